@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Collection of log entries; all loading, keys and parent links come from LogCollectionBase.
+	/// </summary>
+	[Serializable()]
+	public class LogCollection : LogCollectionBase, ILogCollection
+	{
+
+		/// <summary>
+		/// Needed so the collection can be rebuilt by deserialization.
+		/// </summary>
+		public LogCollection(SerializationInfo info, StreamingContext context)
+    : base( info, context )
+		{
+		}
+
+		public LogCollection() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+namespace Welririx.CDR.Planning {
+	using System;
+	using System.Xml.Serialization;
+	using Welririx.Core;
+	using Welririx.Core.Attributes;
+	using Welririx.Core.Business;
+	using Welririx.Core.Data;
+	using Welririx.Core.Data.Paging;
+	using Welririx.Core.Logging;
+	using System.Runtime.Serialization;
+	
+	/// <summary>
+	/// Manual LogTypeCollection class.
+	/// </summary>	
+	[Serializable()]
+	public class LogTypeCollection : LogTypeCollectionBase, ILogTypeCollection, ILogTypeCollectionBase
+	{
+		/// <summary>
+		/// Deserialization constructor; the base constructor restores state from info, then resets
+		/// the table name, CODE key column and default values.
+		/// </summary>
+		public LogTypeCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{ }
+		/// <summary>
+		/// Default constructor binds the collection to the PLANLOGTYPE table keyed on CODE.
+		/// </summary>
+		public LogTypeCollection()
+		{ }
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.CDR.Planning {
+	/// <summary>
+	///  CDR Planning
+	/// </summary>
+	[Serializable()]
+	public class OccupancyTypeCollection : OccupancyTypeCollectionBase, IOccupancyTypeCollection {
+
+		#region constructors
+
+		/// <summary>
+		/// Deserialization constructor; the base sets the PLANOCCUPANCYTYPE table, the CODE key
+		/// column and the default values.
+		/// </summary>
+		public OccupancyTypeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+		/// <summary>
+		/// Both constructors pass to the base, which does all setup, so nothing more is needed
+		/// here.
+		/// </summary>
+		public OccupancyTypeCollection() : base() { }
+
+		#endregion
+	}
+}

@@ -1,0 +1,30 @@
+using System ;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Trace;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters;
+namespace Welririx.CDR.Planning
+{
+	using ConfigurationManager = Welririx.Remote.Configuration.ConfigurationManager;
+
+	/// <summary>
+	/// Collection of condition statuses; both constructors only pass through to the base, which
+	/// sets the table, key and default values.
+	/// </summary>
+	[Serializable()]
+	public class PlanningConditionStatusCollection : PlanningConditionStatusCollectionBase, IPlanningConditionStatusCollection
+	{
+		/// <summary>
+		/// Used when the collection is deserialized.
+		/// </summary>
+		public PlanningConditionStatusCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)		
+		{
+		}
+
+		public PlanningConditionStatusCollection() : base()
+		{
+		}
+	}//end of class
+}//end of namespace

@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Util;
+using Welririx.Core.Data;
+using Welririx.Data;
+using Welririx.Core.Business;
+using Welririx.Data.DBAccess;
+using Welririx.Core.Configuration;
+
+using Welririx.CDR.Planning;
+using Welririx.Common.Data;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Represents the ProcessStateConditionStatusCheckCollection collection of ProcessStateConditionStatusChecks
+	/// </summary>
+	/// <remarks>
+	/// Inherits from a base class which contains UI independent logic
+	/// for the ProcessStateConditionStatusCheckCollection collection.
+	/// </remarks>
+	
+	[Serializable()]
+	public class ProcessStateConditionStatusCheckCollection : ProcessStateConditionStatusCheckCollectionBase,
+	                                                          IProcessStateConditionStatusCheckCollection
+	{
+		/// <summary>
+		/// Note - this constructor should not be used
+		/// </summary>
+		/// <param name="info">SerializationInfo</param>
+		/// <param name="context">StreamingContect</param>
+		public ProcessStateConditionStatusCheckCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{}
+
+		/// <summary>
+		/// Note - this constructor should not be used
+		/// </summary>
+		public ProcessStateConditionStatusCheckCollection() : base()
+		{}
+	}
+}

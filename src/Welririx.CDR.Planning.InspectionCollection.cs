@@ -1,0 +1,28 @@
+using System;
+using Welririx.Core.Collections;
+using Welririx.Core.Utility;
+using Welririx.Core.Utility.Reflection;
+using Welririx.CDR.Common;
+using Welririx.CDR.Data;
+using Welririx.CDR.Planning;
+
+namespace Welririx.CDR.Planning
+{
+    [System.Serializable()]
+    public class InspectionCollection: InspectionCollectionBase
+    {
+        /// <summary>
+        /// Serialization constructor: binary deserialization calls it to rebuild the collection,
+        /// passing the stored data on to the base.
+        /// </summary>
+        public InspectionCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context): 
+                base(info, context) 
+        {}
+        
+        /// <summary>
+        /// Creates an empty collection.
+        /// </summary>
+        public InspectionCollection(): base()
+        { }
+    }
+}
