@@ -3,7 +3,6 @@ namespace Welririx.CDR.Planning
     using System;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     

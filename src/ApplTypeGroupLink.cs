@@ -6,9 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.CDR.Planning;
 #endregion
 
 namespace Welririx.CDR.Planning

@@ -8,7 +8,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.CDR.Planning;
 #endregion
 
 namespace Welririx.CDR.Planning

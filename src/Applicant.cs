@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR;
-using Welririx.Configuration.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Resources;
-using Welririx.Validation;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,16 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.BusinessInterface;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.Resources;
 using BoAttributes = Welririx.Core.Attributes;
-using Welririx.Core.Security;
 namespace Welririx.CDR.Planning
 {
 	/// <summary>

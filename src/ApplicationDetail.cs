@@ -2,13 +2,8 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Util;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 
 using System.Collections.Generic;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning 

@@ -1,12 +1,6 @@
 using System;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,11 +1,7 @@
 using System;
-using System.Data.OleDb;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

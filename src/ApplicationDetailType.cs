@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

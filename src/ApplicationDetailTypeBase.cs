@@ -2,17 +2,11 @@ using System;
 
 namespace Welririx.CDR.Planning {
     #region Using Directives
-        using System.ComponentModel;
         using System.Runtime.Serialization;
-        using System.Security.Permissions;
 
         using System.Xml.Serialization;
 
-        using Welririx.Core;
-        using Welririx.Core.AccessControl;
         using Welririx.Core.Attributes;
-        using Welririx.Core.Business;
-        using Welririx.Core.Data;
     #endregion
 
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

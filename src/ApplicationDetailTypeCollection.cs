@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

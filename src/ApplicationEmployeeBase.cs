@@ -2,15 +2,12 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility.Log;
-using Welririx.Utility;
 using System;                   
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Resources;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Planning
 {
     /// <summary>

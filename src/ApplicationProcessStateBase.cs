@@ -8,11 +8,7 @@ namespace Welririx.CDR.Planning {
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.UserSession;
-    using Welririx.Core.Util;
     using Welririx.Core.Attributes;
-    using Welririx.CDR.Common;
     
     
     /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

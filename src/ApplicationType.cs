@@ -6,10 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Globalization;
 
-using Welririx.CDR;
-using Welririx.CDR.Common.Security;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,18 +4,9 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
-using Welririx.Core.DBHelper;
-using Welririx.Core.Templating;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.CommunityPlanning;
-using Welririx.ComponentLibrary;
-using Welririx.Core.FormulaGenerator;
-using Welririx.CDR;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,7 +1,5 @@
 namespace Welririx.CDR.Planning {
 	using System;
-	using Welririx.Core.Data;
-	using Welririx.Core.Business;
 	using Welririx.Core;
 	using System.Runtime.Serialization;
 	

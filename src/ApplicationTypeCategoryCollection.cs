@@ -2,18 +2,15 @@ namespace Welririx.CDR.Planning
 {
 	using System;
 	using System.Xml.Serialization;
-	using System.ComponentModel;
 	using System.Runtime;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
-	using System.Web;
 	using System.Security.Cryptography;
 	using System.Security.Cryptography.X509Certificates;
 
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Parameters;
 
 	[GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class ApplicationTypeCategoryCollectionBase : ComponentCollection, IApplicationTypeCategoryCollectionBase

@@ -2,14 +2,6 @@ namespace Welririx.CDR.Planning
 {
 	using System;
 	using System.Runtime.Serialization;
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.DBUtility;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Common;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.WhereClause;
 
 	/// <summary>
 	/// <para> A <see cref="ApplicationTypeCollection"/> represents a collection of <see cref="Welririx.CDR.Planning.ApplicationType" /> objects associated

@@ -5,15 +5,8 @@ namespace Welririx.CDR.Planning
 	using System;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Data;
-	using Welririx.Core.DBUtility;
-	using Welririx.Core.Licensing;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Common;
 	using Welririx.Core.Business;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.WhereClause;
 
 	/// <summary>
 	/// The base class for strongly typed collections and their members.

@@ -7,9 +7,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Property;
-using Welririx.CDR;
-using Welririx.AssetManagement.Building;
-using Welririx.AssetManagement;
 using Welririx.GISLib;
 
 #endregion

@@ -8,9 +8,7 @@ namespace Welririx.CDR.Planning
     using Welririx.AssetManagement.Building;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Base;
     using Welririx.Core.Business;
-    using Welririx.Core.Common;
     using Welririx.Core.Data;
     using Welririx.Property;
 

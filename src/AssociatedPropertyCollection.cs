@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using Welririx.Core;
-using Welririx.Utilities;
-using Welririx.Core.Framework;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.DocumentManagement.Data;
-using Welririx.CDR.Configuration;
 
 
 namespace Welririx.CDR.Planning

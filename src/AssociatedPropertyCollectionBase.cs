@@ -1,18 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Linq;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
-using Welririx.Utilities;
-using Welririx.Core.Framework;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.DocumentManagement.Data;
-using Welririx.CDR.Configuration;
-using Welririx.Attachments.Data;
 
 namespace Welririx.CDR.Planning
 {

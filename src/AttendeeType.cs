@@ -2,14 +2,9 @@ namespace Welririx.CDR.Planning
 { 
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Attributes;
-	using Welririx.Core.Business;
-	using Welririx.Core.Utility;
-    using Welririx.Core.Data;
 	
 	#region Class : AttendeeType
 		

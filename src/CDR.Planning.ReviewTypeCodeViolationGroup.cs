@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 
 // Stubs For the Business Layer for Table 'PLANREVIEWTYPECODEVIOLGRP'
 namespace Welririx.CDR.Planning

@@ -2,10 +2,6 @@
 
         using System;
         using Welririx.Core;
-        using Welririx.Core.Attributes;
-        using Welririx.Core.Data;
-        using Welririx.DataObjects;
-        using Welririx.Core.Reporting;
         using System.Runtime.Serialization;
 
 		namespace Welririx.CDR.Planning {

@@ -2,13 +2,6 @@ namespace Welririx.CDR.Planning {
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using Welririx.Core;
-    using Welririx.Core.Attributes;
-    using Welririx.Core.Context;
-    using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Reporting;
-    using Welririx.DataObjects;
 
     /// <summary>
     /// The CodeViolationCollection is a collection of CodeViolation Component objects.

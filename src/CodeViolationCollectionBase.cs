@@ -6,11 +6,7 @@ namespace Welririx.CDR.Planning {
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Context;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Reporting;
-    using Welririx.DataObjects;
 
     /// <summary>
     /// The CodeViolationCollectionBase is a collection of CodeViolationBase Component objects.

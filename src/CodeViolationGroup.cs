@@ -1,15 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Security.Permissions;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Business.Security;
-using Welririx.Core.Transactions;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Planning
 {

@@ -5,12 +5,8 @@ using System.Runtime.Serialization;
 using System.Threading;
 
 using Welririx.Core;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Transactions;
-using Welririx.Core.States;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Resources;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
@@ -7,11 +6,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Data.SQL;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Messages;
-using Welririx.Core.Messaging;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Business.ConflictManagement;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Policy;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning 
 {

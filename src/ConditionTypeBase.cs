@@ -1,17 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
-using Welririx.Core.SystemUtility;
-using Welririx.Core.Utility;
-using Welririx.Common.EntAccessIntegration.Integration;
-using Welririx.CDR.Planning;
-using Welririx.Core.BulkManager;
 
 namespace Welririx.CDR.Planning
 {

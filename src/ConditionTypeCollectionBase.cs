@@ -4,11 +4,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

@@ -1,13 +1,8 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Business;
 using System.Data;
-using Welririx.Core.Data;
 using System.Runtime.Serialization;
-using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,36 +1,13 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
-using Welririx.Data;
-using Welririx.Utility;
 using Welririx.Core;
-using Welririx.DataRelationshipProvider;
 using Welririx.Core.Data;
-using Welririx.Common;
 using Welririx.Core.Business;
-using Welririx.BusinessRuleProvider;
-using Welririx.Exceptions;
-using Welririx.Exportimport;
-using Welririx.Utility;
 using System.Xml;
 using System.Xml.Serialization;
-using Welririx.Core.Security;
-using Welririx.Utility.Email;
-using Welririx.Hud.Portal.Common;
 
-using Welririx.Core.Resources;
-using Welririx.Core.MLNetLinkage;
-using Welririx.Core.Controls;
-using Welririx.Core.Logging;
-using Welririx.Core.Attachments;
 
-using Welririx.Core.Transactions;
-using Welririx.Core.Misc;
-using Welririx.Core.Attributes;
 
-using Welririx.CDR.Planning;
-using Welririx.CDR.Planning.Configuration;
-using Welririx.CDR.Planning.Common;
 
 
 

@@ -1,11 +1,6 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Business;
 using System.Data;
-using Welririx.Core.Data;
 using System.Runtime.Serialization;
-using Welririx.Core.Attributes;
 using System.Xml.Serialization;
 
 namespace Welririx.CDR.Planning

@@ -2,15 +2,11 @@ using System;
 using System.Data;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Planning
 {

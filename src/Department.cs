@@ -4,11 +4,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Utils;
-using Welririx.Core.Attributes;
-using Welririx.Core.Rules;
 
 namespace Welririx.CDR.Planning
 {

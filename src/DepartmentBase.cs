@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
-using Welririx.Core.Rules;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,10 +1,5 @@
 using System;
 using System.Collections;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Utilities;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

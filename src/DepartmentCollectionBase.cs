@@ -3,8 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 

@@ -4,8 +4,6 @@ namespace Welririx.CDR.Planning
     using System.CodeDom.Compiler;
     using System.Resources;
     using System.Runtime.Serialization;
-    using Welririx.Attachments;
-    using Welririx.Configuration;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 
 

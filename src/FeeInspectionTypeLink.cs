@@ -1,15 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.SystemAdmin;
-using Welririx.Core.Manager;
-using Welririx.Core.ServerUtilities;
-using Welririx.Core.Utilities;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Authorization.Resources;
-using Welririx.CDR;
 
 
 namespace Welririx.CDR.Planning

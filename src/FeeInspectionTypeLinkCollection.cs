@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Manager;
-using Welririx.CDR;
-using Welririx.CDR.Administration;
 
 namespace Welririx.CDR.Planning
 {

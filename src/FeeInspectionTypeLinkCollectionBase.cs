@@ -2,11 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities.Xml;
 using System.Xml.Xsl;
-using Welririx.Core.Logging;
 namespace Welririx.CDR.Planning
 {
 		[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -3,15 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.Globalization;
-using Welririx.Core.UserInterface;
-using Welririx.Core.Configuration;
-using Welririx.Core.CreateDevelopment;
-using Welririx.Core.Business.Transactions;
 
 namespace Welririx.CDR.Planning
 {

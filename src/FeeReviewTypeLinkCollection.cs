@@ -2,10 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business.Transactions;
 
 namespace Welririx.CDR.Planning
 {

@@ -6,13 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Globalization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.UserInterface;
-using Welririx.Core.Configuration;
-using Welririx.Core.CreateDevelopment;
-using Welririx.Core.Business.Transactions;
 
 namespace Welririx.CDR.Planning
 {

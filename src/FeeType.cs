@@ -1,20 +1,11 @@
 using System;
 using System.Data;
 using System.Collections;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Welririx.Core.Search;
-using Welririx.Core.Audit;
-using Welririx.Attachments;
-using Welririx.Messaging;
-using Welririx.Globalization;
-using Welririx.Resources;
 using Welririx.Resources.RateTable;
 
 namespace Welririx.CDR.Planning

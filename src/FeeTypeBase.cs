@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.CDR;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;

@@ -1,17 +1,13 @@
 namespace Welririx.CDR.Planning
 {
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
     using Welririx.Core;
-    using Welririx.Core.Components;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Metadata;
     using System;
     
     #region UC:ImportReferences

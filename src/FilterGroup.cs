@@ -2,14 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.IO;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.SecurityInfo;
-using Welririx.Core.UDF;
-using Welririx.Core.XMLInterface;
 namespace Welririx.CDR.Planning
 {
 	/// <summary>

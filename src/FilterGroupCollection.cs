@@ -1,12 +1,6 @@
 using System;
 using System.Xml;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Messaging;
-using Welririx.Core.XMLInterface;
 
 namespace Welririx.CDR.Planning
 {

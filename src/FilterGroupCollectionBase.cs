@@ -5,12 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Messaging;
-using Welririx.Core.XMLInterface;
-using Welririx.Core.SecurityInfo;
-using Welririx.Core.Attributes;
-using Welririx.Core.UDF;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,26 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.CodeDom.Compiler;
-using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Formats;
-using Welririx.Core.Data.Timing;
-using Welririx.Core.Diagnostics;
-using Welririx.Extensions;
-using Welririx.Foundation.EventsAndActions;
-using Welririx.ValueLists;
-using Welririx.License;
-using Welririx.Core.Licensing;
 using Welririx.Core.Attributes;
-using Welririx.Core.AttributeManagement;
 
 namespace Welririx.CDR.Planning {
 #region HearingDetailCollectionBase

@@ -4,7 +4,6 @@ namespace Welririx.CDR.Planning
   using System.Xml.Serialization;
   using System.Xml.Schema;
   using System.CodeDom.Compiler;
-  using System.ComponentModel;
   using System.Runtime.Serialization;
   using System.Linq;
 
@@ -12,9 +11,7 @@ namespace Welririx.CDR.Planning
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Attributes;
-  using Welririx.Core.Navigation;
 
-  using Welririx.Utilities;
 
   /// <summary>
   /// Summary description for [PLANHEARDETAILLOG].

@@ -2,15 +2,8 @@ namespace Welririx.CDR.Planning
 {
    using System;
    using System.Runtime.Serialization;
-   using System.ComponentModel;
    using Welririx.Core;
    using Welririx.Core.Business;
-   using Welririx.Core.Data;
-   using Welririx.Core.Exceptions;
-   using Welririx.Core.Logging;
-   using Welririx.Core.Configuration;
-   using Welririx.Core.Attachments;
-   using Welririx.CDR.CDRCommon;
 
    /// <summary>
    /// The HearingDetailLogCollectionBase component has a collection of HearingDetailLog components.

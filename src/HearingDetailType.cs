@@ -3,14 +3,11 @@ using System.CodeDom.Compiler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 
 namespace Welririx.CDR.Planning
 {

@@ -2,12 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Classes;
-using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Core.ExceptionManagement;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

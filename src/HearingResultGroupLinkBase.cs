@@ -2,14 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Classes;
 using Welririx.Core.Data;
-using Welririx.Core.Debugging;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Security;
-using Welririx.Core.ExceptionManagement;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Planning
 {

@@ -16,13 +16,7 @@ using System.Xml.Serialization;
 
 namespace Welririx.CDR.Planning
 {
-    using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Business.Enum;
-    using Welririx.Core.Data;
-	using Welririx.Core.Data.Common;
 
-    using Welririx.CDR.Planning;
 
 	///<summary>
 	///This file contains the componentcollection code needed to manipulate the data within PLANHEARRESGRPLINK.

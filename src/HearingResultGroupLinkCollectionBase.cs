@@ -19,11 +19,8 @@ namespace Welririx.CDR.Planning
     using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Enum;
     using Welririx.Core.Data;
-	using Welririx.Core.Data.Common;
 
-    using Welririx.CDR.Planning;
 
 	///<summary>
 	///This file contains the componentcollection code needed to manipulate the data within PLANHEARRESGRPLINK.

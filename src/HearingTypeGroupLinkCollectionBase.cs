@@ -7,16 +7,8 @@ namespace Welririx.CDR.Planning
 
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Helpers;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Query;
-	using Welririx.Core.Settings.Query;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.UserManagement;
-	using Welririx.Core.ChangeHistory;
-	using Welririx.Core.Security;
-	using Welririx.Core.Security.Query;
 
 	/// <summary>The base class from which to inherit for a collection of <see cref="Welririx.CDR.Planning.HearingTypeGroupLink" /> objects.</summary>
 	[GeneratedCode("Sample Vendor Ltd - Civic Suite Rev 8.4.0.0", "8.4.0.0")]

@@ -1,9 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR.Planning
 {

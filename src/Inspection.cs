@@ -4,10 +4,6 @@ using System.Text;
 using Welririx.Core;
 using Welririx.Resources;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
-using Welririx.Config.UserInterface;
-using Welririx.CDR;
-using Welririx.CDR.Facility;
 using Welririx.GISLib;
 
 namespace Welririx.CDR.Planning

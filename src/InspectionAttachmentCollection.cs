@@ -1,7 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Planning
 {

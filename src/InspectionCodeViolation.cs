@@ -5,14 +5,7 @@ using System.Runtime.Serialization;
 using System.Resources;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business.Localization;
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.CDR.Base;
-using Welririx.CDR.Base.Setups;
-using System.ComponentModel;
 
 #endregion Using Directives
 

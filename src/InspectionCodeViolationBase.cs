@@ -8,7 +8,6 @@ namespace Welririx.CDR.Planning
 	using Core.Attributes;
 	using Core.Data;
     using Core.Business;
-	using CDRCommon;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute( "Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0" )]
 	public abstract class InspectionCodeViolationBase : Component, IInspectionCodeViolationBase

@@ -6,14 +6,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Resources;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Business.Localization;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.CDR.Base;
-using Welririx.CDR.Base.Setups;
 
 #endregion Using Directives
 

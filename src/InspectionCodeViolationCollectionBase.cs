@@ -2,18 +2,13 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Resources;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business.Localization;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.CDR.Base;
-using Welririx.CDR.Base.Setups;
 
 #endregion Using Directives
 

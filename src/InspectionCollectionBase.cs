@@ -2,17 +2,12 @@ namespace Welririx.CDR.Planning
 {
 	using System;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using System.Xml.Serialization;
-	using System.Data.SqlClient;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Security;
-	using Welririx.CDR.Common;
 	
 	
 	/// <summary>

@@ -3,11 +3,7 @@ using System.Collections;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
-using Welririx.Core.Data;
-using Welririx.Core.Data.SqlFilter;
 using Welririx.Core.Business;
-using Welririx.ExtensibleFramework;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.AccessControl;
-using Welririx.Core.Data;
-using Welririx.Core.Data.SqlFilter;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

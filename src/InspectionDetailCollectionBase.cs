@@ -1,20 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Resources;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Filter;
-using Welririx.Core.Data.SqlFilter;
-using Welririx.Core.Utilities;
-using Welririx.Utilities.Collection;
 
 namespace Welririx.CDR.Planning
 {

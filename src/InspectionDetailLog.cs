@@ -6,10 +6,6 @@ namespace Welririx.CDR.Planning
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Security;
     #endregion
 
     [Serializable]

@@ -5,11 +5,6 @@ namespace Welririx.CDR.Planning
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Security;
     #endregion
 
     /// <summary>

@@ -9,8 +9,6 @@ namespace Welririx.CDR.Planning
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Security;
     using Welririx.Core.Attributes;
     #endregion
 

@@ -3,25 +3,10 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataConversion;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Attachment;
-using Welririx.CDR.People;
-using Welririx.CDR.ICM;
-using Welririx.CDR.CompDev;
-using Welririx.CDR.Pmt;
-using Welririx.CDR.Ams;
-using Welririx.CDR.Workflow;
-using Welririx.CDR.Inspections;
-using Welririx.Core.UDF;
-using Welririx.Common.Data;
-using Welririx.User.Common;
-using Welririx.User.People;
-using Welririx.Common;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,24 +4,9 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 
 
-using Welririx.CDR;
 using Welririx.Core;
-using Welririx.Core.Utils;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR.Common.Types;
-using Welririx.Core.ClientUtils.Interfaces;
-using Welririx.Core.Messaging;
-using Welririx.Core.TableMaintHelper;
-using Welririx.Core.Security;
-using Welririx.Core.TimeTrace;
-using Welririx.Core.Attributes;
-using Welririx.Core.Encription;
-using Welririx.Utilities;
-using Welririx.Utilities.Comparers;
-using Welririx.Core.Logging;
-using Welririx.CDR.Common.Logging;
 
 
 namespace Welririx.CDR.Planning

@@ -1,8 +1,6 @@
 namespace Welririx.CDR.Planning {
    using System;
    using System.Runtime.Serialization;
-   using Welririx.Core.Data;
-   using Welririx.Core.Business;
    
    /// <summary>
    ///  A collection of InspectionResultGroupLink objects<br/>

@@ -7,7 +7,6 @@ namespace Welririx.CDR.Planning {
    using System.Runtime.Serialization;
    
    using Welririx.Core;
-   using Welririx.Core.Business;
       
    using Welririx.Core.Data;
    

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 namespace Welririx.CDR.Planning {

@@ -4,11 +4,9 @@ using System.CodeDom.Compiler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 #endregion
 
 namespace Welririx.CDR.Planning

@@ -2,9 +2,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Util;
 #endregion " System imports "
 
 namespace Welririx.CDR.Planning

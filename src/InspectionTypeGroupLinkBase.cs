@@ -4,16 +4,10 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.CDR.Planning;
-using Welririx.CDR.FW;
 
 using Welririx.Core;
-using Welririx.Core.Report;
-using Welririx.Core.Search;
 using Welririx.Core.Data;
-using Welririx.General;
 using Welririx.Core.Attributes;
-using Welririx.Core.WorkFlow;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning

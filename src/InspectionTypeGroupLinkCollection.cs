@@ -3,14 +3,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Util;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Data.Interfaces;
 #endregion " System imports "
 
 namespace Welririx.CDR.Planning

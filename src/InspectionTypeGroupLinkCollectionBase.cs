@@ -6,11 +6,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Data.Interfaces;
 
 #endregion " System imports "
 

@@ -2,7 +2,6 @@ namespace Welririx.CDR.Planning
 {
     using System;
     using System.Runtime;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
 

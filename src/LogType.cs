@@ -2,9 +2,7 @@ namespace Welririx.CDR.Planning
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
-	using Welririx.Core.Business;
 	
 	/// <summary>
 	/// Component class with implementations specific to the CDR.Planning.LogType component

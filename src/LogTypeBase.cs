@@ -1,8 +1,5 @@
 namespace Welririx.CDR.Planning
 {
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Business;
 	using System.CodeDom.Compiler;
 
 	/// <summary>

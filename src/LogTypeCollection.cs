@@ -3,12 +3,6 @@
 namespace Welririx.CDR.Planning {
 	using System;
 	using System.Xml.Serialization;
-	using Welririx.Core;
-	using Welririx.Core.Attributes;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Logging;
 	using System.Runtime.Serialization;
 	
 	/// <summary>

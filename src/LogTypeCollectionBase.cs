@@ -8,8 +8,6 @@ namespace Welririx.CDR.Planning {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Logging;
 	using System.Runtime.Serialization;
 
 	

@@ -2,11 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning {
 	/// <summary>

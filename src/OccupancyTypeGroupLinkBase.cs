@@ -7,11 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Interfaces;
-using Welririx.Core.QueryManager;
 
-using Welririx.ProductClass;
-using Welririx.FrameworkUtils;
 
 #pragma warning disable 1591
 

@@ -4,11 +4,6 @@ using System.Data;
 using System.Collections;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.CDR;
-using Welririx.CDR.Client;
-using BPABuilding = Welririx.CDR.Building;
 using BPAProject = Welririx.CDR.Project;
 
 namespace Welririx.CDR.Planning

@@ -7,7 +7,6 @@ namespace Welririx.CDR.Planning
 #region Using Directives
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;

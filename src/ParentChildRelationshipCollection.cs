@@ -1,10 +1,6 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.Web.UI.WebControls;
 
 
 

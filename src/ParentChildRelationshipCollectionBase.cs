@@ -2,12 +2,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Web.UI;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
-using Welririx.Core.Web.UI.WebControls;
 using Welririx.Core.Attributes;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
-using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Business;
 

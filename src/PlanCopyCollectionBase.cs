@@ -1,17 +1,14 @@
 using System;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.Planning

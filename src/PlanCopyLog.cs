@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

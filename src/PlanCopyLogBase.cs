@@ -1,5 +1,3 @@
-using Welririx.CDR.Planning;
-using Welririx.CDR.Planning.CodeUpgradeV8;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

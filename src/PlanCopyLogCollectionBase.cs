@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -7,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,17 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.MetaData;
-using Welririx.Core.Security;
-using Welririx.Core.Reflection;
-using Welririx.Core.Data;
-using Welririx.Core.Data.SqlClient;
-using Welririx.Messaging;
-using Welririx.Core.Cache;
-using Welririx.Core.AsyncTask;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Planning

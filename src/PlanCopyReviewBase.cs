@@ -6,11 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Resource;
-using Welririx.Core.Security;
-using Welririx.Zenralio.Framework.Diagnostics.Instrumentation;
-using Welririx.Utility;
-using Welririx.Utility.Ref;
 
 namespace Welririx.CDR.Planning
 {

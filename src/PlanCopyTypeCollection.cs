@@ -1,11 +1,6 @@
 using System;
 using System.Runtime;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR.Planning
 {

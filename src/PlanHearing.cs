@@ -5,10 +5,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 
-using Welririx.CDR; 
 
 namespace Welririx.CDR.Planning
 {

@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning
 {
@@ -13,7 +10,7 @@ namespace Welririx.CDR.Planning
     /// </summary>
 
     [Serializable]
-    public class PlanHearingAttendee : PlanHearingAttendeeBase, IPlanHearingAttendee
+    public partial class PlanHearingAttendee : PlanHearingAttendeeBase, IPlanHearingAttendee
     {
         #region Constructors
         public PlanHearingAttendee(SerializationInfo info, StreamingContext context)

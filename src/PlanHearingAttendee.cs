@@ -1,7 +1,5 @@
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR.Planning
 {

@@ -6,12 +6,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
-using Welririx.DBUtility;
 
 namespace Welririx.CDR.Planning
 {

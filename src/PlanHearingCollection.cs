@@ -1,17 +1,7 @@
-using Welririx.CDR.Common;
 using System;
-using Welririx.CDR.Tenant;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 using System.Data;
-using Welririx.Collections.Generic;
-using Welririx.CDR;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Planning
 {	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 
 using Welririx.Core;
-using Welririx.Core.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;

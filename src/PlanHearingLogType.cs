@@ -1,21 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.Windows.Forms;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Utilities;
-using Welririx.Utilities;
-using Welririx.Core.Organization;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Att = Attachments;
-using Welririx.Core.Security;
-using Welririx.Core.Defaults;
-using Welririx.Core.ComponentCode;
-using Core=Welririx.Core;
 
 
 namespace Welririx.CDR.Planning

@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

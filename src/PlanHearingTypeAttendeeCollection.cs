@@ -1,12 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Obfuscate;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Configuration;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,14 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Obfuscate;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning

@@ -1,14 +1,7 @@
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRules;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.IO;
-using Welririx.Core.Search;
-using Welririx.Resources;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

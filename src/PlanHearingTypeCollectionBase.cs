@@ -1,15 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Business.ComponentManagement;
 
 namespace Welririx.CDR.Planning
 {

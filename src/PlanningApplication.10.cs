@@ -4,25 +4,10 @@ using System.Data;
 using System.Text;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Core.Reporting;
-using Welririx.Core.Reporting.Schema;
-using Welririx.Core.Security;
 using Welririx.Cashiering;
 using Welririx.Resources;
-using Welririx.Query;
-using Welririx.Xml;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Environment;
-using Welririx.Communication;
-using Welririx.Property;
-using Welririx.Staging;
-using Welririx.Collections;
-using Welririx.Correspondence;
-using Welririx.Correspondence.Schema;
-using Welririx.AssetManagement;
 using Welririx.Billing;
 
 namespace Welririx.CDR.Planning

@@ -3,20 +3,8 @@ using System.Data;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.CDR;
 using Welririx.CDR.CodeEnforcement;
-using Welririx.Property;
-using Welririx.CDR.Inspection;
-using Welririx.Inspection;
-using Welririx.CDR.AccessControl;
-using Welririx.CDR.Security;
-using Welririx.CDR.Finance;
-using Welririx.CDR.AddressParcelActivity;
-using Welririx.Activity;
-using Welririx.Address;
 using Welririx.Core.Attributes;
-using IComponentCode = Welririx.Core.Business.IComponentCode;
-using ComponentCode = Welririx.Core.Business.ComponentCode;
 
 
 namespace Welririx.CDR.Planning

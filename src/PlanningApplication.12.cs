@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using Welririx.CDR;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,34 +4,6 @@ using System.Data;
 using System.Resources;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Security;
-using Welririx.Text;
-using Welririx.Utility;
-using Welririx.Persist;
-using Welririx.DBMetaData;
-using Welririx.DataAccess;
-using Welririx.DataAccess.SqlClientFactory;
-using Welririx.CDR.Document;
-using Welririx.CDR.Administration;
-using Welririx.Property;
-using Welririx.Logging;
-using Welririx.CDR.Deployment;
-using Welririx.FlexUI;
-using Welririx.HelpServer;
-using Welririx.CDR.Configuration;
-using Welririx.CDR.Calendar;
-using Welririx.CDR.CashEntry;
-using Welririx.CDR;
-using Welririx.CDR.CodeEnforcement;
-using Welririx.CDR.LicenseAndAbc;
-using Welririx.CDR.Work;
-using Welririx.CDR.Inspections;
-using Welririx.CDR.Contractor;
-using Welririx.CDR.BuildingAndTrade;
-using Welririx.CDR.Bution;
-using Welririx.CDR.RealEstate;
-using Welririx.CDR.Scheduling;
-using Welririx.CDR.Portal.WebClient.Library;
 
 namespace Welririx.CDR.Planning
 {

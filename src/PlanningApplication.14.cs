@@ -1,15 +1,12 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections;
-using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.CDR;
 
 #region Using directives
 

@@ -3,21 +3,8 @@ using System.Resources;
 using System.Collections;
 using System.Collections.Generic;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
-using Welririx.Core.ApplicationConfiguration;
-using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
-using Welririx.Core.LicensingEnhancements;
-using Welririx.CDR;
-using Welririx.GISLib;
-using Welririx.Resources;
-using Welririx.CDR.ADF;
 using Welririx.CDR.Building;
-using Welririx.CDR.Building.Application.Business;
-using Welririx.CDR.Building.ADF;
-using Welririx.CDR.Permits.Application.Business;
-using Welririx.CDR.Planning.ADF;
-using Welririx.CDR.Planning.Application.Business;
 
 namespace Welririx.CDR.Planning
 {
@@ -27,8 +14,7 @@ namespace Welririx.CDR.Planning
 	/// <remarks>
 	/// <para>Client side Planning Application object.</para>
 	/// </remarks>
-	[Serializable]
-	public partial class PlanningApplication : PlanningApplicationBase, Welririx.CDR.Planning.Application.Business.IPlanningApplication
+	public partial class PlanningApplication : PlanningApplicationBase, IPlanningApplication
 	{
 #region APP specific methods
 

@@ -4,20 +4,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Xml.Serialization;
-using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Helper;
-using Welririx.Core.Serialization;
-using Welririx.GISLib;
-using Welririx.Resources;
-using Welririx.Scheduler;
 
-using Welririx.CDR;
-using Welririx.CDR.Workflow;
-using Welririx.CDR.Attachments;
-using Welririx.CDR.Planning;
 using Welririx.Core;
 
 namespace Welririx.CDR.Planning

@@ -1,23 +1,11 @@
 using System;
 using System.Collections;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using Welririx.Configuration;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.BatchProcessing;
-using Welririx.Core.ConfigurationNew.Derived.CDR;
-using Welririx.Core.Schema;
 using Welririx.Billing;
-using Welririx.CDR;
-using Welririx.Core.Events;
-using Welririx.ExceptionManagement;
-using Welririx.EventServices;
 using Welririx.Resources;
-using Welririx.GISLib;
-using Welririx.Security.Cryptography;
-using Welririx.Core.AccessControl;
 using System.Collections.Generic;
 
 namespace Welririx.CDR.Planning
@@ -25,7 +13,6 @@ namespace Welririx.CDR.Planning
 	/// <summary>
 	/// The class PlanningApplication is used to store the application information and methods that manipulate the application information.
 	/// </summary>
-	[Serializable]
 	public partial class PlanningApplication : PlanningApplicationBase
 	{
         #region Methods

@@ -2,18 +2,9 @@ using System;
 using System.Collections;
 using System.Data.Common;
 using Welririx.Core;
-using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
-using Welririx.Core.Persistence;
 using Welririx.Resources;
-using Welririx.Attachments.GhostScript;
-using Welririx.Core.Notification;
 
-using Welririx.CDR;
-using Welririx.Measurements;
-using CDR = Welririx.CDR;
-using Contact = Welririx.Resources.Contact;
 
 
 namespace Welririx.CDR.Planning

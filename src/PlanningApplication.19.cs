@@ -5,17 +5,10 @@ namespace Welririx.CDR.Planning
 	using System.IO;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.BatchProcessing;
-	using Welririx.Core.BatchManager;
-	using Welririx.Core.BatchManager.BatchTasks;
 	using System.Collections;
-	using Welririx.CDR.SharedData;
-	using Welririx.CDR.PubRecords;
-	using Welririx.Licensing;
-	using Welririx.Core.Attachments;
 
 	public partial class PlanningApplication : PlanningApplicationBase, IPlanningApplication
 	{

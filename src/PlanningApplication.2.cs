@@ -3,17 +3,8 @@ using System;
 #else
 #endif
 using System.Diagnostics;
-using Welririx.CDR;
-using Welririx.GISLib;
-using Welririx.License;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Attachments;
-using Welririx.Core.MessageDefinition;
-using Welririx.Core.Settings;
-using Welririx.Logging;
-using Welririx.LinkTypeManager;
-using Welririx.Core.ExtendedAttributes;
 
 #region ServerApplication Custom
 

@@ -4,45 +4,12 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Linq;
 
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Types;
-using Welririx.Core.Logging;
-using Welririx.Core.AccessControl;
-using Welririx.Core.BatchProcessing;
-using Welririx.Core.NaturalLanguageSearch.Derived;
 using Welririx.Core.Business;
-using Welririx.Core.ConfigurationNew;
 
-using Welririx.CDR;
-using Welririx.CDR.Configuration;
-using Welririx.CDR.Configuration.Derived;
-using Welririx.Contractor;
 using Welririx.Billing;
-using Welririx.Billing.Transaction;
-using Welririx.Inspection;
-using Welririx.Resources;
-using Welririx.Workflow;
-using Welririx.ADManager;
-using Welririx.ChangePattern;
-using Welririx.String;
-using Welririx.Lookup;
-using Welririx.Number;
-using Welririx.GISLib;
-using Welririx.Core.ConfigurationNew.Derived.Map;
-using Welririx.Core.ConfigurationNew.Derived.SysAdmin;
-using Welririx.Property;
-using Welririx.Property.Derived;
-using Welririx.Document;
-using Welririx.DB;
-using Welririx.Core.Wfc;
-using Welririx.BulkAgent;
-using Welririx.AssetManagement;
 
-using Welririx.CDR.Planning;
-using Welririx.CDR.Planning.BI;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.BatchProcessing;
-using Welririx.GISLib;
-using Welririx.CDR;
 using Welririx.Property;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;

@@ -2,21 +2,9 @@ namespace Welririx.CDR.Planning
 {
   using Welririx.Core;
   using Welririx.Core.Business;
-  using Welririx.Core.BatchProcessing;
-  using Welririx.Core.Content;
-  using Welririx.Core.Messaging;
-  using Welririx.Core.Security;
   using System;
   using System.Xml.Serialization;
-  using Welririx.Core.Logging;
-  using Welririx.GISLib;
-  using Welririx.Core.Data.Paging;
-  using Configuration;
-  using Diagnostics;
   using Welririx.Property;
-  using Welririx.CDR.Settings;
-  using Welririx.Core.Notification;
-  using Welririx.CDR.Financial;
 
   public partial class PlanningApplication :PlanningApplicationBase, IPlanningApplication
   {

@@ -1,16 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRules;
-using Welririx.Core.Data;
-using Welririx.Core.Data.DataAccess.Routines;
-using Welririx.Core.Data.Paging;
 using Welririx.Property;
 using Welririx.Resources;
 

@@ -4,15 +4,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
-using ErrorEventArgs = Welririx.Core.Business.ErrorEventArgs;
-using Welririx.CDR;
-using Welririx.GISLib;
-using Welririx.Core.Messaging;
-using Welririx.BaseLib;
-using Welririx.Core.BatchProcessing;
 using Welririx.Resources;
-using Attachments;
 using System.Xml.Xsl;
 using System.IO;
 

@@ -4,22 +4,8 @@ using System.Reflection;
 using System.Data;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
-using Welririx.Util.SQLProcedures;
-using Welririx.DataService;
 using Welririx.Resources;
-using Welririx.Document;
-using Welririx.Geometry;
-using Welririx.CDR;
-using Welririx.FieldInspection;
-using Welririx.Conditions;
-using Welririx.InfoNet;
-using Welririx.Data;
-using Welririx.GISLib;
-using Welririx.CDRCommon;
-using Welririx.ProgramFramework;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Xml.Serialization;
 
-using Welririx.GISLib;
-using Welririx.Core.BatchProcessing;
 using Welririx.Core;
-using Welririx.CDR.Interaction;
-using Welririx.Core.Business;
-using Welririx.Core.Metadata;
-using Welririx.AssetManagement;
 using Welririx.Property;
-using Welririx.Reminders;
 
 namespace Welririx.CDR.Planning 
 {

@@ -4,7 +4,6 @@ namespace Welririx.CDR.Planning
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Support;
 	using Welririx.Property;
 	
 	/// <summary>

@@ -1,12 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Resources;
 using Welririx.Core.Business;
-using Welririx.Core.DataMap;
-using Welririx.Core.Attributes;
 using System.Xml.Serialization;
-using Welririx.CDR;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,14 +4,7 @@ namespace Welririx.CDR.Planning
     using System.CodeDom.Compiler;
 
     using Welririx.Core;
-    using Welririx.Log;
-    using Welririx.Domain;
-    using Welririx.Utility;
-    using Welririx.Core.Utils;
     using Welririx.Core.Business;
-    using Welririx.Core.Persistence;
-    using Welririx.Core.Configuration;
-    using Welririx.Core.Database.Utils;
 
     /// <summary>
     /// Component base class that represents a PLANAPPL

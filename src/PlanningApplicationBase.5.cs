@@ -1,24 +1,9 @@
 using System;
 using System.Data.Common;
-using System.ComponentModel;
 using System.Xml.Serialization;
-using System.Security.Permissions;
-using System.Workflow.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Utility;
-using Welririx.Utility.Localization;
-using Welririx.Core.Validator;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Workflow;
-using Welririx.Database;
-using Welririx.Database.DataAccess;
-using Welririx.Attachments;
-using Welririx.CDR.Planning;
-using Welririx.CDR.Common;
-using Welririx.Common;
-using Welririx.Common.Data;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;        
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Config;
-using Welririx.Common;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
 
-using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,18 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Resource;
-using Welririx.Core.Server;
-using Welririx.Core.Server.Messaging;
-using Welririx.Core.Server.Persistence;
-using Welririx.Framework.Infrastructure.Services;
-using Welririx.Framework.Infrastructure.Exceptions;
-using Welririx.Common;
-using Welririx.Common.Exceptions;
-using Welririx.Attachments.Business.Interfaces;
-using Welririx.Attachments.Business.Impl;
-using Welririx.Data.Common;
-using System.Data.SqlClient;
 
 namespace Welririx.CDR.Planning
 {

@@ -5,14 +5,9 @@ namespace Welririx.CDR.Planning
 	using System;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
-	using Welririx.CDR;
-	using Welririx.AssetManagement;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.CDR.Building;
-	using Welririx.Property;
-	using Welririx.Resources;
 
 	/// <summary>
 	/// Data component of PlanningApplication component.
@@ -24,8 +19,6 @@ namespace Welririx.CDR.Planning
 	/// </code>
 	/// </example>
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Contoso Generator Rev" +
-	    " 8.4.0.0", "8.4.0.0")]
 	public abstract partial class PlanningApplicationBase : Welririx.Core.Business.Component, IPlanningApplicationBase
 	{
 		#region Constructors
@@ -77,23 +70,6 @@ namespace Welririx.CDR.Planning
 
 		#region Public Properties
 
-		/// <summary>
-		/// The <see cref="PlanningApplicationKey"/> property represents the primary identifier of <see cref="PlanningApplication"/>.<para></para>
-		/// </summary>
-		public virtual int PlanningApplicationKey { get; set; }
-/// <summary>
-		/// The <see cref="Property"/> property represents the value of a many-to-one association with the <see
-		/// cref="IPropertyInformation"/> business component.		
-		/// <para>
-		/// The property may be null if there is no associated instance of <see cref="IPropertyInformation"/>.
-		/// </para>
-		/// <seealso cref="IPropertyInformation"/>
-		/// </summary>
-		public virtual global::Welririx.Property.IPropertyInformation Property
-		{
-		    get;
-		    set;
-		}
 
 		/// <summary>
 		/// Gets or sets the Actual Valuation.

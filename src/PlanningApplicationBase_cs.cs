@@ -1,20 +1,7 @@
 #region
 
 using Welririx.AssetManagement.Building;
-using Welririx.CDR;
-using Welririx.CDR.Planning;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Errors;
-using Welririx.Core.GlobalEvents;
-using Welririx.Core.GlobalProc;
-using Welririx.Core.Persistence.Actions;
-using Welririx.Core.Requests;
-using Welririx.Core.Xml;
-using Welririx.Events.Property;
-using Welririx.Events.Resources;
-using Welririx.Persistence;
-using Welririx.Persistence.OleDb;
 using Welririx.Property;
 using Welririx.Resources;
 using System;

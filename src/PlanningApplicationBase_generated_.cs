@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 namespace Welririx.CDR.Planning
 {
-	using Welririx;
 	using Welririx.Core;
-	using Welririx.Core.Attachments;
 	using Welririx.Core.Business;
-	using Welririx.Core.Configuration;
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class PlanningApplicationBase : Welririx.Core.Business.Component, IPlanningApplicationBase
 	{

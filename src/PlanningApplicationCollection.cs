@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.CDR;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
 

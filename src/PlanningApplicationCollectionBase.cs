@@ -5,7 +5,6 @@ using Welririx.Core.Business;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning

@@ -1,5 +1,4 @@
 using System;
-using Welririx.Core.Configuration;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.AccessControl;
 using Welririx.CDR.Building;
 using Welririx.CDR.Project;
 using System.Runtime.Serialization;

@@ -3,7 +3,6 @@ namespace Welririx.CDR.Planning
 	#region Using Directives
 	using System;
 	using System.Xml.Serialization;
-	using System.Data.SqlClient;
 	using System.ComponentModel;
 	using System.Collections;
 	using System.Runtime.Serialization;
@@ -13,7 +12,6 @@ namespace Welririx.CDR.Planning
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Extensibility;
 	#endregion
 
 

@@ -5,15 +5,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBManager;
-using Welririx.Core.Data.DBConnectionManager;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Localization;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Core.Search;
-using Welririx.Core.UserManager;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,23 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
-using Welririx.Core.BusinessProperties;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.DataAccess;
-using Welririx.Logging;
-using Welririx.Security.Business.SmartRolesAdmin;
-using Welririx.Common;
-using Welririx.Common.BusinessComponents;
-using Welririx.CDR.Planning;
-using Welririx.CDR.Building;
-using Welririx.Core.Localize;
 
 namespace Welririx.CDR.Planning
 {

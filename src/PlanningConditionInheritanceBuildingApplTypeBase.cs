@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,18 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
-using System.Security.Permissions;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.MetaData;
 
 namespace Welririx.CDR.Planning
 {

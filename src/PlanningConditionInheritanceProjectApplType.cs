@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core.Serialization;
 using Welririx.Core;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR.Project;
 
 namespace Welririx.CDR.Planning
 {

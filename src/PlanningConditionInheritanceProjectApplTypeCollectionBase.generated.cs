@@ -6,10 +6,6 @@ using System.Xml.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Extensibility;
-using Welririx.Core.Media;
-using Welririx.Core.Serialization;
-using Welririx.Core.Business.Data;
 using Welririx.Core;
 
 namespace Welririx.CDR.Planning

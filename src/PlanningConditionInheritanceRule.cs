@@ -3,11 +3,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.LandManagement.Common.Business.Property;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,16 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Welririx.Utility;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
-using Welririx.Core.CDRException;
-using Welririx.Core.Configure;
 
 
 namespace Welririx.CDR.Planning

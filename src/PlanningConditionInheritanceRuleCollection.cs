@@ -2,15 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.LandManagement.Common.Business.Property;
 
 namespace Welririx.CDR.Planning
 {
-    using Welririx.Core.Attributes;
 
     /// <summary>
     /// List version of the rule; it adds only constructors, so field access by name comes from its

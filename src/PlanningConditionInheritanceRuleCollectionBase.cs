@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -8,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.LandManagement.Common.Business.Property;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,10 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Security.Authorization;
-using Welririx.Core.Resource;
-using Welririx.Core.Data;
-using Welririx.Attachments;
 using System.Resources;
 using System.Runtime.Serialization;
 namespace Welririx.CDR.Planning

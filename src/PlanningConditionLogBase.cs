@@ -3,14 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessEvents;
-using Welririx.Core.Metadata;
-using Welririx.Core.Attributes;
-using Welririx.Core.PerformanceCounters;
-using CDR.Core.Data;
-using AppData=Welririx.Common.DataUtility.AppData;
 namespace Welririx.CDR.Planning
 {
 	/// <summary>

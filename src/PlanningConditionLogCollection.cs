@@ -1,10 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Resource;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Security.Authorization;
 using System.Resources;
 namespace Welririx.CDR.Planning
 {

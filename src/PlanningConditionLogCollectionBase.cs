@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Security.Authorization;
-using Welririx.Core.Resource;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Resources;
 namespace Welririx.CDR.Planning
 {

@@ -6,16 +6,9 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
-using Welririx.Core.Transaction;
-using Welririx.Core.Attachment;
 using Welririx.Core.Attributes;
-using Welririx.CDR;
-using Welririx.CDR.Common;
-using Welririx.CDR.Diagnostics;
 
 namespace Welririx.CDR.Planning
 {

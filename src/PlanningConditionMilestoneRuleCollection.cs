@@ -1,4 +1,3 @@
-using Welririx.Core.Business;
 using System;
 using System.Runtime.Serialization;
 

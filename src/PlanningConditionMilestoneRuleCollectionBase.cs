@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
 
 namespace Welririx.CDR.Planning
 {

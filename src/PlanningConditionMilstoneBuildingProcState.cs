@@ -4,14 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Core.Configuration;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.CDR.Building;
-using Welririx.CDR.Land;
-using Welririx.CDR.Queuing;
 
 namespace Welririx.CDR.Planning
 {

@@ -3,17 +3,11 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
-using Welririx.CDR.Building;
-using Welririx.CDR.Land;
-using Welririx.CDR.Queuing;
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning
 {

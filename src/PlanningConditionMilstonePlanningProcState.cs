@@ -1,11 +1,7 @@
 using System;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 namespace Welririx.CDR.Planning
 {
 	/// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

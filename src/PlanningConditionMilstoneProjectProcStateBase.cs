@@ -1,23 +1,14 @@
 using System;
 
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Gateways.Security;
-using Welririx.License;
 using Welririx.Core.Attributes;
 
-using Welririx.CDR;
-using Welririx.CDR.Planning;
-using Welririx.CDR.Document.AddressParcelUsage;
-using Welririx.CDR.Project;
 
 
 

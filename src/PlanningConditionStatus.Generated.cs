@@ -1,9 +1,7 @@
 using System ;
 using System.Xml;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

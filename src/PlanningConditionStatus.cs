@@ -1,18 +1,10 @@
 using System ;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 using System.Security.Cryptography;
-using System.Security.Permissions;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Remote;
-using Welririx.Remote.Configuration;
-using Welririx.Security.Principal;
 namespace Welririx.CDR.Planning
 {
-	using ConfigurationManager = Welririx.Remote.Configuration.ConfigurationManager;
 	using Result = Welririx.Core.Result;
 
 	/// <summary>

@@ -1,13 +1,8 @@
 using System ;
 using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Trace;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 namespace Welririx.CDR.Planning
 {
-	using ConfigurationManager = Welririx.Remote.Configuration.ConfigurationManager;
 
 	/// <summary>
 	/// Collection of condition statuses; both constructors only pass through to the base, which

@@ -3,12 +3,8 @@ using System.Runtime.Serialization;
 using System.Linq.Expressions;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.BusinessConfiguration;
 using Welririx.Core.Data;
-using Welririx.Core.ObjectExecutionLibrary;
 using Welririx.Core.Business;
-using Welririx.Core.Business.SQL;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
 
 

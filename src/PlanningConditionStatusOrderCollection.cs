@@ -1,16 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Core.Resources;
-using Welririx.Core.Runtime;
-using Welririx.Core.Utility;
-using Welririx.Core.Data.Paging;
 using System.Xml.Serialization;
-using Welririx.Util.XmlUtilities;
 
 namespace Welririx.CDR.Planning
 {

@@ -3,15 +3,8 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.ExceptionHandling;
-using Welririx.CDR.Common;
-using System.ComponentModel;
-using Welririx.Core.Resources;
-using Welririx.Core.Runtime;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning

@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.System.Collections;
-using Welririx.CDR;
-using Welririx.CDR.Common;
-using Welririx.CDR.Configuration;
 
 namespace Welririx.CDR.Planning
 {

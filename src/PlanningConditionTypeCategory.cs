@@ -4,10 +4,7 @@ using System;
 using System.Data.SqlTypes;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
-using Welririx.CDR.Common;
 
 #endregion
 

@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 
 namespace Welririx.CDR.Planning
 {

@@ -5,11 +5,7 @@ using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
-using Welririx.CDR.Common;
 
 #endregion
 

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.CodeDom.Compiler;
 
@@ -9,7 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.CDR.Common;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
@@ -8,9 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Utilities.Configuration;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning
 {

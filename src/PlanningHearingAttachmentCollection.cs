@@ -1,16 +1,9 @@
 #region Using Directives
 
 using System;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 
-using Welririx.Core.Attachments;
-using Welririx.Core.Permissions;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 
 #endregion

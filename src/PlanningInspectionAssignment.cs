@@ -4,18 +4,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Data;
-using Welririx.Data.Paging;
-using Welririx.Utilities;
 
-using Welririx.Resources;
-using Welririx.Genericproperties;
-using Welririx.Process;
-using Welririx.AWDocuments.Property;
 
 namespace Welririx.CDR.Planning
 {

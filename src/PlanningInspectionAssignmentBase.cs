@@ -6,11 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Reporting;
-using Welririx.Core.Validation;
 using Welririx.Resources;
-using Welririx.Resources.Validation;
 
 namespace Welririx.CDR.Planning
 {

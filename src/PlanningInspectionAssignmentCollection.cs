@@ -2,15 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Data;
-using Welririx.Data.Paging;
-using Welririx.Utilities;
-using Welririx.Resources;
-using Welririx.Genericproperties;
 
 
 namespace Welririx.CDR.Planning

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -7,12 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Data;
-using Welririx.Data.Paging;
-using Welririx.Utilities;
-using Welririx.Resources;
-using Welririx.Genericproperties;
 
 
 namespace Welririx.CDR.Planning

@@ -6,10 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-using Welririx.CDR;
 using Welririx.CDR.Project;
-using Welririx.CDR.Building;
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,15 +4,12 @@ namespace Welririx.CDR.Planning
 
     using System;
     using System.Runtime.Serialization;
-    using System.ComponentModel;
     using System.CodeDom.Compiler;
 
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.CDR.Common;
-    using Welririx.CDR.Planning;
     using Welririx.CDR.Project;
 
     #endregion

@@ -9,8 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using TimeZone = Welririx.Core.Struct.TimeZone;
-using CultureInfo = Welririx.Core.Struct.CultureInfo;
 
 /// <summary>
 /// C# class for:     CDR.Planning.PlanningReviewAssignment

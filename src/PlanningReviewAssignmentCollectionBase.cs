@@ -1,16 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Configuration;
-using Welririx.Core.Patterns;
-using Welririx.Core.Exporting;
-using Welririx.Resources;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning

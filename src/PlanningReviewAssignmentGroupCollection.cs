@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning

@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Attachments;
 
 namespace Welririx.CDR.Planning
 {

@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Attachments;
 
 namespace Welririx.CDR.Planning
 {

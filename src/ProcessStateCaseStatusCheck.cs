@@ -2,12 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.CCWS.Processes;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,13 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Data.Paging;
-using Welririx.CCWS;
 
 namespace Welririx.CDR.Planning
 {

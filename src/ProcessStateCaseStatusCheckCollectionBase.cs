@@ -1,23 +1,14 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Welririx;
-using Welririx.Core.Security;
-using Welririx.CCWS.Security;
-using Welririx.Core.Exceptions;
-using Welririx.CDR.Planning;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.CCWS;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning
 {

@@ -3,16 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Core.Util;
-using Welririx.Core.Data;
-using Welririx.Common;
-using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Data.DBAccess;
 
-using Welririx.CDR.Planning;
-using Welririx.Common.Data;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,15 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using System.Xml.Serialization;
-using Welririx.Utility.Xml;
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning{
 ///<summary>

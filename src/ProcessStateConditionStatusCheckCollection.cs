@@ -2,16 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Util;
-using Welririx.Core.Data;
-using Welririx.Data;
-using Welririx.Core.Business;
-using Welririx.Data.DBAccess;
-using Welririx.Core.Configuration;
 
-using Welririx.CDR.Planning;
-using Welririx.Common.Data;
 
 namespace Welririx.CDR.Planning
 {

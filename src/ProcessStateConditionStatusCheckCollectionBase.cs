@@ -1,18 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Util;
 using Welririx.Core.Data;
-using Welririx.Data;
 using Welririx.Core.Business;
-using Welririx.Data.DBAccess;
-using Welririx.Core.Configuration;
 
-using Welririx.CDR.Planning;
-using Welririx.Common.Data;
 
 namespace Welririx.CDR.Planning
 {

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logs;
-using Welririx.CDR;
 using System.CodeDom.Compiler;
 namespace Welririx.CDR.Planning
 {

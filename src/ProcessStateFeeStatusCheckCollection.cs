@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using Welririx.Core;
 namespace Welririx.CDR.Planning
 {
 	/// <summary>

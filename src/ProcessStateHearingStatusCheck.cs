@@ -2,14 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Utilities;
-using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Configuration;
-using Welririx.Core.Data;
-using Welririx.Diagnostics;
-using Welririx.EnterpriseServices;
-using Welririx.Core.Diagnostics;
 
 namespace Welririx.CDR.Planning
 {

@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Config.ComponentAttributes;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 
 namespace Welririx.CDR.Planning
 {

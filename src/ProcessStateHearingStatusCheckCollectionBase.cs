@@ -3,15 +3,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Diagnostics;
-using Welririx.EnterpriseServices;
-using Welririx.Core.Diagnostics;
 namespace Welririx.CDR.Planning
 {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR.Planning
 {

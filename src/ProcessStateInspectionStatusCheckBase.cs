@@ -1,19 +1,12 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Welririx;
-using Welririx.Abstract.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Extensions;
-using Welririx.Core.Formats;
-using Welririx.CDR.Planning;
-using Welririx.Core.Interface;
 namespace Welririx.CDR.Planning
 {
     /// <summary>

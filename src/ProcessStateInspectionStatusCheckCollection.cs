@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Messaging;
-using Welririx.Core.Reporting;
 
 namespace Welririx.CDR.Planning
 {

@@ -5,9 +5,6 @@ namespace Welririx.CDR.Planning
   using System;
   using System.Runtime.Serialization;
 
-  using Welririx.Core;
-  using Welririx.Core.Data;
-  using Welririx.Core.Business;
   #endregion
 
   /// <summary>

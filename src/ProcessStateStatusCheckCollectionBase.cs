@@ -8,8 +8,6 @@ namespace Welririx.CDR.Planning
   using Welririx.Core;
   using Welririx.Core.Data;
   using Welririx.Core.Business;
-  using Welririx.Core.Attributes;
-  using Welririx.Core.Localization;
   using System.CodeDom.Compiler;
   #endregion
 

@@ -3,10 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Welririx.Core.Attachments;
 
 
 

@@ -4,11 +4,9 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attachments;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 
 

@@ -4,13 +4,10 @@
    using System.CodeDom.Compiler;
    using System.Runtime.Serialization;
    using System.Xml.Serialization;
-   using Attachments.Business;
    using Welririx.Core;
    using Welririx.Core.Attributes;
    using Welririx.Core.Business;
    using Welririx.Core.Data;
-   using Welririx.CDR.Common;
-   using Welririx.Resources;
    
    
    [GeneratedCode("Example Vendor Rev 8.4.0.0", "8.4.0.0")]

@@ -2,12 +2,9 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 using System.Collections.Generic;
 
 namespace Welririx.CDR.Planning

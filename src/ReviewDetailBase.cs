@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data.CDOQueries;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 #pragma warning disable 1591

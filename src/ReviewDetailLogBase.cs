@@ -7,12 +7,10 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Scripting;
 using System;
 using System.CodeDom.Compiler;
 using System.Resources;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using System.Xml.Serialization;
 
 namespace Welririx.CDR.Planning

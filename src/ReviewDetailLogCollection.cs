@@ -1,9 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Common;
-using Welririx.Core.Security.Common;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,13 +1,8 @@
 using System;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Common;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Common;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,17 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Caching;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,14 +1,11 @@
 using System;
 using System.Data.SqlTypes;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Services.Server;
 
 
 namespace Welririx.CDR.Planning

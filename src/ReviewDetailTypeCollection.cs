@@ -1,24 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom;
 using System.CodeDom.Compiler;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Registration;
-using Welririx.Core.Caching;
-using Welririx.Core.Configuration;
-using Welririx.Core.Session;
 
-using Welririx.Core.Business;
-using Welririx.Core.Business.Specialized;
-using Welririx.CDR.AppCommon;
-using Welririx.CDR.AppCommon.Gateways;
-using Welririx.CDR.AppCommon.Gateways.Plugins;
-using Welririx.CDR.AppCommon.Specialized;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Connector;
-using Welririx.Core.Data.Common;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Planning

@@ -2,8 +2,6 @@ using System;
 using System.Resources;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Configuration;
 
 
 namespace Welririx.CDR.Planning

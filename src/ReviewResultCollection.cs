@@ -1,10 +1,6 @@
 using System;
 using System.Resources;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Configuration;
 
 
 namespace Welririx.CDR.Planning

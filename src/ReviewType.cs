@@ -4,12 +4,8 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collections;
-using Welririx.Core.Attachments;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Planning
 {

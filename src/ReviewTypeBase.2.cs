@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Planning
 {

@@ -3,17 +3,10 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Events;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
-using Welririx.Logging;
-using Welririx.Utility;
-using Welririx.Attachments;
 
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,10 +4,7 @@ namespace Welririx.CDR.Planning
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
 
-    using Welririx.CDR.Planning;
 
 
 

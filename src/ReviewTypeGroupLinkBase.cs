@@ -8,7 +8,6 @@ namespace Welririx.CDR.Planning
     using Welririx.Core.Data;
     using Welririx.Core.Business;
 
-    using Welririx.CDR.Planning;
 
     /// <summary>
     ///  This is the auto generated Base class for the class ReviewTypeGroupLink.

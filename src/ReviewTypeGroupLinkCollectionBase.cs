@@ -4,8 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Util;
-using Welririx.Util.Reflection;
 
 // ReSharper disable CheckNamespace
 namespace Welririx.CDR.Planning

@@ -1,10 +1,6 @@
 using System;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,9 +1,5 @@
 using System;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.DataStore;
 
 namespace Welririx.CDR.Planning
 {

@@ -11,12 +11,10 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataStore;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning

@@ -1,7 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Database;
-using Welririx.Core.Statistics;
 using System;
 using System.Runtime.Serialization;
 using System.Security;

@@ -9,7 +9,6 @@ namespace Welririx.CDR.Planning
     using System.Diagnostics;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
-    using System.Security.Permissions;
     
     /// <summary>
     /// Base class for StatusLog.

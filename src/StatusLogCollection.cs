@@ -1,10 +1,6 @@
 using System;
 using System.Security;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Statistics;
-using Welririx.Core.Database;
-using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning
 {

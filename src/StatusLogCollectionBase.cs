@@ -2,12 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Security;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Statistics;
-using Welririx.Core.Database;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Planning

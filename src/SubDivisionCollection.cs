@@ -2,17 +2,6 @@ namespace Welririx.CDR.Planning
 {
 	using System;
 	using System.Runtime.Serialization;
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.History;
-	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Collections.Schema;
-	using Welririx.Core.Data.Querying;
-	using Welririx.Core.Data.Schema.Sort;
-	using Welririx.Core.Collections.Sorting;
-	using Welririx.Core.Data.Schema.Filter;
-	using Welririx.Core.Security.Provider;
 
 
 	/// <summary>This is the generated SubDivisionCollection class</summary>

@@ -2,14 +2,10 @@ namespace Welririx.CDR.Planning
 
 {
   using System;
-  using System.ComponentModel;
   using Welririx.Core;
   using Welririx.Core.Data;
-  using Welririx.Core.Extension;
-  using Welririx.Core.Security;
   using Welririx.Core.Business;
   using Welririx.Core.Attributes;
-  using Welririx.Core.Exceptions;
   using System.Runtime.Serialization;
 
   /// <summary>This is the generated SubDivisionCollectionBase class</summary>
@@ -202,7 +198,7 @@ namespace Welririx.CDR.Planning
           {
             result = new Result(
               (long)Component.Components.Component,
-              (ulong)Welririx.Core.Business.Component.Component.Result.InvalidValue,
+              (ulong)ResultCodes.DataComponent_ErrorInvalidValue,
               LoadLocalString(
               "Component_ErrorInvalidValue",
               new string[]{name, typeof(string).FullName, Convert.ToString(value)}),

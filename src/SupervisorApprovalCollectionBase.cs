@@ -2,13 +2,10 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Interfaces;
 
 namespace Welririx.CDR.Planning
 {

@@ -4,8 +4,6 @@ namespace Welririx.CDR.Planning
 {
     using System.Runtime.Serialization;
 
-    using Welririx.Core;
-    using Welririx.Core.Business;
 
     /// <summary>
     /// Time preference business object collection.  You use this object to create, edit and delete <see cref="TimePreference">TimePreference</see>

@@ -3,7 +3,6 @@ using System;
 namespace Welririx.CDR.Planning
 {
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.Serialization;
     using System.Xml.Schema;
@@ -13,8 +12,6 @@ namespace Welririx.CDR.Planning
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-    using Welririx.Core.Logging;
 
     /// <summary>
     /// The base time preference entity collection.

@@ -2,8 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using System.Security.Permissions;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 

@@ -1,12 +1,5 @@
 namespace Welririx.CDR.Planning
 {
-    using Welririx.Core;
-    using Welririx.Core.Attributes;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Serialization;
-    using Welririx.Core.Validation;
     using System;
     using System.Runtime.Serialization;
 

@@ -4,12 +4,8 @@ namespace Welririx.CDR.Planning
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Serialization;
-    using Welririx.Core.Validation;
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Data.Common;
     using System.Runtime.Serialization;
 

@@ -1,10 +1,4 @@
 using System;
-using Welririx.Core.Collections;
-using Welririx.Core.Utility;
-using Welririx.Core.Utility.Reflection;
-using Welririx.CDR.Common;
-using Welririx.CDR.Data;
-using Welririx.CDR.Planning;
 
 namespace Welririx.CDR.Planning
 {

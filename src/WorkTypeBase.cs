@@ -1,16 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Delegates;
-using CDR=Welririx.CDR.Common;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Planning
 {

@@ -1,21 +1,14 @@
 using System;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Runtime;
-using Welririx.Core.Runtime.Cache;
 using Welririx.Core;
 using Welririx.Core.Data;
 using System.Data.SqlTypes;
-using System.ComponentModel;
 using System.Xml.Serialization;
 
 using System.Runtime.Serialization;
 
-using Welririx.Core.Error;
-using Welririx.Core.Resources;
-using Welririx.Core.Utility;
 
-using Welririx.Concurrency;
 
 namespace Welririx.CDR.Planning {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Runtime.Serialization; //Allows properties to be serialized
 
 using Welririx.Core;
 using Welririx.Core.Data; //Allow database access
-using Welririx.Core.UserRoles;
 using Welririx.Core.Business;
 
 /* Caution
