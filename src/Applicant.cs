@@ -10,7 +10,7 @@ namespace Welririx.CDR.Planning
     /// This is a BO class, and has been auto-generated
     /// </summary>
     [Serializable]
-    public class Applicant : ApplicantBase, ICommonApplicant
+    public class Applicant : ApplicantBase, IApplicant, ICommonApplicant
     {
         #region ICommonApplicant Members
         #region Properties

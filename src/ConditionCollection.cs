@@ -14,6 +14,7 @@ namespace Welririx.CDR.Planning
 /// </summary>
 public interface IConditionCollectionBase : IComponentCollection
 {
+    int PlanningApplication { get; set; }
 }
 #endregion
 

@@ -12,7 +12,7 @@ namespace Welririx.CDR.Planning
     /// Summary description for ConditionType
     /// </summary>
     [Serializable()]
-    public class ConditionType : ConditionTypeBase
+    public class ConditionType : ConditionTypeBase, IConditionType
     {
 
 

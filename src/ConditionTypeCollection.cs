@@ -8,7 +8,7 @@ namespace Welririx.CDR.Planning
     /// Summary description for ConditionTypeCollection.
     /// </summary>
     [Serializable()]
-    public class ConditionTypeCollection : ConditionTypeCollectionBase
+    public class ConditionTypeCollection : ConditionTypeCollectionBase, IConditionTypeCollection
     {
 
 

@@ -16,7 +16,7 @@ namespace Welririx.CDR.Planning
 	/// Component that defines the Department entity.
 	/// </summary>
 	[GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	abstract public class DepartmentBase : Welririx.Core.ComponentCode, IDepartmentBase
+	abstract public partial class DepartmentBase : Welririx.Core.ComponentCode, IDepartmentBase
 	{
 		#region DepartmentBaseData
 

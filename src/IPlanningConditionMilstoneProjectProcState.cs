@@ -24,6 +24,7 @@ namespace Welririx.CDR.Planning
 		{
 			// Key of the parent milestone rule that this collection is linked by.
 			get;
+			set;
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ using BPAProject = Welririx.CDR.Project;
 namespace Welririx.CDR.Planning
 {   
     [Serializable()]
-    public class ParentChildRelationship : ParentChildRelationshipBase
+    public class ParentChildRelationship : ParentChildRelationshipBase, IParentChildRelationship
     {
         public ParentChildRelationship(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
         {}

@@ -12,7 +12,7 @@ namespace Welririx.CDR.Planning
 	/// It inherits from PlanCopyBase which has all of its base properties and methods.
 	/// </summary>
 	[Serializable()]	
-	public class PlanCopy : Welririx.CDR.Planning.PlanCopyBase
+	public class PlanCopy : Welririx.CDR.Planning.PlanCopyBase, IPlanCopy
 	{
 		const string m_History = "History";
 	

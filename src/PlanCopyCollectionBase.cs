@@ -497,7 +497,7 @@ namespace Welririx.CDR.Planning
 
 
 	[Serializable()]
-	public class PlanCopyCollection : PlanCopyCollectionBase, IPlanCopyCollection
+	public partial class PlanCopyCollection : PlanCopyCollectionBase, IPlanCopyCollection
 	{
 		public PlanCopyCollection() : base() {}
 		public PlanCopyCollection(SerializationInfo info, StreamingContext context) : base(info, context) {}

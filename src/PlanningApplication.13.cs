@@ -172,8 +172,8 @@ namespace Welririx.CDR.Planning
 											sStatusCheckTitle = "";
 											sStatusCheckTitle = oCheck.CheckTitle.ToString();
 
-											if ( oCheck.CheckType == (Int32) GeneralCheckType.Condition ||
-												 oCheck.CheckType == (Int32) GeneralCheckType.Planning_Condition )
+											if ( (Int32)oCheck.CheckType == (Int32) GeneralCheckType.Condition ||
+												 (Int32)oCheck.CheckType == (Int32) GeneralCheckType.Planning_Condition )
 											{
 												// Process Condition Check
 												bStatus = CheckApplicationStatusConditions( oCheck );
@@ -198,7 +198,7 @@ namespace Welririx.CDR.Planning
 														bStatus = CheckApplicationStatusConditions( bShowDetail, oCheck, ref dtStatus );
 												}
 											}
-											else if ( oCheck.CheckType == (Int32) GeneralCheckType.Fee )
+											else if ( (Int32)oCheck.CheckType == (Int32) GeneralCheckType.Fee )
 											{
 												// Process Fee Check
 												bStatus = CheckApplicationStatusFees( oCheck );
@@ -222,7 +222,7 @@ namespace Welririx.CDR.Planning
 													bStatus = false;
 												}
 											}
-											else if ( oCheck.CheckType == (Int32) GeneralCheckType.Inspection )
+											else if ( (Int32)oCheck.CheckType == (Int32) GeneralCheckType.Inspection )
 											{
 												// Process Inspection Check
 												bStatus = CheckApplicationStatusInspections( oCheck );
@@ -242,7 +242,7 @@ namespace Welririx.CDR.Planning
 														bStatus = CheckApplicationStatusInspections( bShowDetail,  oCheck, ref dtStatus );
 												}
 											}
-											else if ( oCheck.CheckType == (Int32) GeneralCheckType.Review )
+											else if ( (Int32)oCheck.CheckType == (Int32) GeneralCheckType.Review )
 											{
 												// Process Review Check
 												bStatus = CheckApplicationStatusReviews( oCheck );
@@ -262,7 +262,7 @@ namespace Welririx.CDR.Planning
 														bStatus = CheckApplicationStatusReviews( bShowDetail, oCheck, ref dtStatus );
 												}
 											}
-											else if ( oCheck.CheckType == (Int32) GeneralCheckType.Planning_Hearing )
+											else if ( (Int32)oCheck.CheckType == (Int32) GeneralCheckType.Planning_Hearing )
 											{
 												// Process Hearing Check
 												bStatus = CheckApplicationStatusHearings( oCheck );
@@ -282,7 +282,7 @@ namespace Welririx.CDR.Planning
 														bStatus = CheckApplicationStatusHearings( bShowDetail, oCheck, ref dtStatus );
 												}
 											}
-											else if ( oCheck.CheckType == (Int32) GeneralCheckType.CheckOpenCaseCode )
+											else if ( (Int32)oCheck.CheckType == (Int32) GeneralCheckType.CheckOpenCaseCode )
 											{
 												// Process Planning Application Case for Open code enforcement cases
 												bStatus = CheckApplicationStatusOpenCase( oStatusCodes );
@@ -372,7 +372,7 @@ namespace Welririx.CDR.Planning
 				foreach ( IProcessStateConditionStatusCheck oConditionProcessCheck in objStatusCheck.ProcessStateConditionStatusChecks )
 				{
 					iConditionCount = 0;
-					if ( objStatusCheck.CheckType == (Int32)GeneralCheckType.Condition )
+					if ( (Int32)objStatusCheck.CheckType == (Int32)GeneralCheckType.Condition )
 					{
 						iConditionCount = this.CheckConditionStatus(	oConditionProcessCheck.ConditionType.Code
 																	, oConditionProcessCheck.ApprovalCode.Code.ToString() 
@@ -383,7 +383,7 @@ namespace Welririx.CDR.Planning
 							break; 
 						}
 					}
-					else if ( objStatusCheck.CheckType == (Int32)GeneralCheckType.Planning_Condition )
+					else if ( (Int32)objStatusCheck.CheckType == (Int32)GeneralCheckType.Planning_Condition )
 					{
 						iConditionCount = this.CheckConditionStatus(	oConditionProcessCheck.ConditionType.Code
 																	,	""
@@ -420,7 +420,7 @@ namespace Welririx.CDR.Planning
 				foreach ( IProcessStateConditionStatusCheck oConditionProcessCheck in objStatusCheck.ProcessStateConditionStatusChecks )
 				{
 					iConditionCount = 0;
-					if ( objStatusCheck.CheckType == (Int32)GeneralCheckType.Condition )
+					if ( (Int32)objStatusCheck.CheckType == (Int32)GeneralCheckType.Condition )
 					{
 						iConditionCount = this.CheckConditionStatus( bShowAll
 																, sProceeStateStatusKey
@@ -433,7 +433,7 @@ namespace Welririx.CDR.Planning
 							bPassed = true;
 						}
 					}
-					else if ( objStatusCheck.CheckType == (Int32)GeneralCheckType.Planning_Condition )
+					else if ( (Int32)objStatusCheck.CheckType == (Int32)GeneralCheckType.Planning_Condition )
 					{
 						iConditionCount = this.CheckConditionStatus( bShowAll
 																,  sProceeStateStatusKey

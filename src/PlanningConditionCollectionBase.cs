@@ -19,7 +19,7 @@ namespace Welririx.CDR.Planning
     Refer to the PlanningCondition comments to find out what this component is used for.
 	*/
 	[System.CodeDom.Compiler.GeneratedCode("Northwind Systems - Northwind Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class PlanningConditionCollectionBase : ComponentCollection, IPlanningConditionCollectionBase, IComponentCollection, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, System.IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
+	public class PlanningConditionCollectionBase : Welririx.Core.Business.ComponentCollection, IPlanningConditionCollectionBase, IComponentCollection, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, System.IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
 	{
 		
 		#region Member Variables

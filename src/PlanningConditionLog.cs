@@ -8,7 +8,7 @@ namespace Welririx.CDR.Planning
 	/// Public Class PlanningConditionLog.
 	/// </summary>
 	[Serializable]
-	public class PlanningConditionLog : PlanningConditionLogBase, IPlanningConditionLog
+	public partial class PlanningConditionLog : PlanningConditionLogBase, IPlanningConditionLog
 	{	
 		/// <summary>
 		/// Constructor used for deserialization of the object.

@@ -9,7 +9,7 @@ namespace Welririx.CDR.Planning
 {
     /// <summary>Entity Collection object for entity ProcessStateInspectionStatusCheckCollection</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class ProcessStateInspectionStatusCheckCollectionBase : ComponentCollection
+    public class ProcessStateInspectionStatusCheckCollectionBase : ComponentCollection, IProcessStateInspectionStatusCheckCollectionBase
 	{
         private ProcessStateInspectionStatusCheckBase.ProcessStateInspectionStatusCheckBaseData _processStateInspectionStatusCheckBaseData = new ProcessStateInspectionStatusCheckBase.ProcessStateInspectionStatusCheckBaseData();
 

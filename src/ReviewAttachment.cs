@@ -11,7 +11,7 @@ namespace Welririx.CDR.Planning {
   /// Description of the ReviewAttachment class.
   /// </summary>
   [Serializable()]
-  public class ReviewAttachment : ReviewAttachmentBase {
+  public class ReviewAttachment : ReviewAttachmentBase, IReviewAttachment {
 
     /// <summary>
     /// Deserialization Ctor for ReviewAttachment.

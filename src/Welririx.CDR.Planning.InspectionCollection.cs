@@ -3,7 +3,7 @@ using System;
 namespace Welririx.CDR.Planning
 {
     [System.Serializable()]
-    public class InspectionCollection: InspectionCollectionBase
+    public class InspectionCollection: InspectionCollectionBase, IInspectionCollection
     {
         /// <summary>
         /// Serialization constructor: binary deserialization calls it to rebuild the collection,

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>Link between a filter group and a hearing type.</summary>
+	[Serializable]
+	public class HearingTypeGroupLink : HearingTypeGroupLinkBase
+	{
+		public HearingTypeGroupLink()
+		{
+		}
+
+		public HearingTypeGroupLink(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

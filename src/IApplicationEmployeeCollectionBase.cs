@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for ApplicationEmployeeCollectionBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IApplicationEmployeeCollectionBase : IComponentCollection
+	{
+		/// <summary>
+		/// PlanningApplication
+		/// </summary>
+		/// <remarks>
+		/// Planning - Application Key
+		/// </remarks>
+		int PlanningApplication { get; set; }
+	}
+}

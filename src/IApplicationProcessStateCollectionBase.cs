@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for ApplicationProcessStateCollectionBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IApplicationProcessStateCollectionBase : IComponentCollection
+	{
+		/// <value>integer</value>
+		int ApplicationType { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for FeeInspectionTypeLinkCollectionBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IFeeInspectionTypeLinkCollectionBase : ILinkComponentCollection
+	{
+		/// <summary>
+		/// InspectionType
+		/// </summary>
+		/// <value>int</value>
+		int InspectionType { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for FeeReviewTypeLink	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IFeeReviewTypeLink : IFeeReviewTypeLinkBase
+	{
+		IFeeType FeeType { get; set; }
+
+		IReviewType ReviewType { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for FeeTypeCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IFeeTypeCollection : IFeeTypeCollectionBase
+	{
+		/// <summary>
+		/// PLAN APPLICATION TYPE PROCESS STATE
+		/// /// </summary>
+		int AddOnProcessState { get; set; }
+	}
+}

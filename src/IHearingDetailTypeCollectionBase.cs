@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for HearingDetailTypeCollectionBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IHearingDetailTypeCollectionBase : IComponentCollection
+	{
+		/// <summary>A simple value for this component</summary>
+		int HearingType { get; set; }
+	}
+}

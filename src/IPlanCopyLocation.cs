@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanCopyLocation	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanCopyLocation : IComponentCode
+	{
+		/// <summary>Gets or sets the Y/N flag of column SINGLEPLAN.</summary>
+		bool IsSinglePlan { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanCopyReviewCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanCopyReviewCollection : IPlanCopyReviewCollectionBase
+	{
+		int PlanCopy { get; set; }
+
+		/// <summary>
+		/// Key of the planning review the collection is filtered by (the Review filter).
+		/// </summary>
+		int PlanningReview { get => Review; set => Review = value; }
+	}
+}

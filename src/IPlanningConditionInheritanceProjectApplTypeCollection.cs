@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanningConditionInheritanceProjectApplTypeCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningConditionInheritanceProjectApplTypeCollection : IPlanningConditionInheritanceProjectApplTypeCollectionBase
+	{
+		/// <summary>
+		///  Access to the APPLANPLCONDINHERITKEY property
+		/// </summary>
+		int PlanningConditionInheritance { get; set; }
+	}
+}

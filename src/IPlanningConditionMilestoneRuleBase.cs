@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanningConditionMilestoneRuleBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningConditionMilestoneRuleBase : IComponent
+	{
+		/// <summary>Unique identifier of Planning Condition Milestone Rule.</summary>
+		System.Int32 PlanningConditionMilestoneRuleKey { get; set; }
+	}
+}

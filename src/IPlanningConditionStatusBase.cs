@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanningConditionStatusBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningConditionStatusBase : IComponent
+	{
+		/// <summary>
+		/// The Primary Key.
+		/// </summary>
+		int PlanningConditionStatusKey { get; set; }
+	}
+}

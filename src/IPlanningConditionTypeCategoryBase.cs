@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanningConditionTypeCategoryBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningConditionTypeCategoryBase : IComponent
+	{
+		/// <summary>
+		/// Accesses the Planning Condition Type Category Key. (ID)
+		/// </summary>
+		System.Int32 PlanningConditionTypeCategoryKey { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanningConditionTypeCollectionBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningConditionTypeCollectionBase : IComponentCollection
+	{
+		int Milestone { get; set; }
+
+		int PlanningConditionTypeCategory { get; set; }
+
+		int Status { get; set; }
+	}
+}

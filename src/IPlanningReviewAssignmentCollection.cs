@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for PlanningReviewAssignmentCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningReviewAssignmentCollection : IPlanningReviewAssignmentCollectionBase
+	{
+		int AssignmentGroup { get; set; }
+
+		int ReviewType { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for ProcessStateHearingStatusCheckCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IProcessStateHearingStatusCheckCollection : IProcessStateHearingStatusCheckCollectionBase
+	{
+		/// <summary>
+		/// Gets or sets the value for HEARINGTYPEKEY
+		/// </summary>
+		int HearingType { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for ProcessStateInspectionStatusCheckCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IProcessStateInspectionStatusCheckCollection : IProcessStateInspectionStatusCheckCollectionBase
+	{
+		/// <summary>Foreign key INSPECTION TYPE KEY</summary>
+		int InspectionType { get; set; }
+	}
+}

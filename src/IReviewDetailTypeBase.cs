@@ -1,0 +1,15 @@
+using System;
+using System.CodeDom.Compiler;
+using Welririx.Core.Business;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for ReviewDetailTypeBase	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IReviewDetailTypeBase : IComponent
+	{
+		Int32 ReviewDetailTypeKey { get; set; }
+	}
+}

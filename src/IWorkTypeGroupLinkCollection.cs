@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>
+	/// Interface Definition for WorkTypeGroupLinkCollection	
+	/// </summary>
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IWorkTypeGroupLinkCollection : IWorkTypeGroupLinkCollectionBase
+	{
+		/// <summary>
+		/// Property relating to database column PLANWORKTYPEGRPLINK.FILTERGRP.
+		/// </summary>
+		int FilterGroup { get; set; }
+	}
+}

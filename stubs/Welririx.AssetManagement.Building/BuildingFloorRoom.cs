@@ -1,0 +1,193 @@
+// Stand-in for Welririx.AssetManagement.Building's BuildingFloor and BuildingRoom (other module): floors
+// (BLDGFLOR) and rooms (BLDGROOM) of a building, each keyed by BLDGDTLKEY, with an ID and dates.
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
+
+namespace Welririx.AssetManagement.Building
+{
+	public interface IBuildingFloorBase : IComponent
+	{
+		int FloorDetailKey { get; set; }
+	}
+
+	public interface IBuildingFloor : IBuildingFloorBase
+	{
+		int AssetKey { get; set; }
+		string FloorID { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+	}
+
+	[Serializable]
+	public partial class BuildingFloor : ModuleComponent, IBuildingFloor
+	{
+		[Serializable]
+		public class BuildingFloorData : ComponentData<BuildingFloorData>
+		{
+			public BuildingFloorData() : base(ModuleSchema.FieldCount(typeof(BuildingFloorData))) { }
+			public int BLDGDTLKEY;
+			public int COMPKEY;
+			public string FLOORID;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(BuildingFloorData from, BuildingFloorData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private BuildingFloorData _data = new BuildingFloorData();
+
+		public BuildingFloor() : base() { Init(); }
+		public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "BLDGFLOR";
+			KeyColumns.Add(new DBRef(m_sTableName, "BLDGDTLKEY"));
+			SetDefaultValues();
+		}
+
+		public int FloorDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
+
+		public int AssetKey { get { return Read("COMPKEY", ref _data.COMPKEY); } set { Write("COMPKEY", ref _data.COMPKEY, value); } }
+
+		public string FloorID { get { return Read("FLOORID", ref _data.FLOORID); } set { Write("FLOORID", ref _data.FLOORID, value); } }
+
+		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
+
+		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
+
+		/// <summary>Effective by its dates.</summary>
+		public override bool IsEffective
+		{
+			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Building"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.BLDGDTLKEY = NullDefault.IntDefault;
+			_data.COMPKEY = 1;
+			_data.FLOORID = NullDefault.StringDefault;
+			_data.EFFDATE = NullDefault.DateTimeDefault;
+			_data.EXPDATE = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("BLDGFLOR", "AssetManagement_Building", "BuildingFloor", "AssetManagement.Building", "Welririx.AssetManagement.Building.BuildingFloor", true);
+				ModuleSchema.Col(t, "BLDGDTLKEY", "FloorDetailKey", "I", true);
+				ModuleSchema.Col(t, "COMPKEY", "AssetKey", "I", false, "AssetManagement.COMP", "COMPKEY", "AssetManagement.Asset");
+				ModuleSchema.Col(t, "FLOORID", "FloorID", "V");
+				ModuleSchema.Col(t, "EFFDATE", "EffectiveDate", "T");
+				ModuleSchema.Col(t, "EXPDATE", "ExpireDate", "T");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	public interface IBuildingRoomBase : IComponent
+	{
+		int RoomDetailKey { get; set; }
+	}
+
+	public interface IBuildingRoom : IBuildingRoomBase
+	{
+		int FloorDetailKey { get; set; }
+		string RoomID { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+	}
+
+	[Serializable]
+	public partial class BuildingRoom : ModuleComponent, IBuildingRoom
+	{
+		[Serializable]
+		public class BuildingRoomData : ComponentData<BuildingRoomData>
+		{
+			public BuildingRoomData() : base(ModuleSchema.FieldCount(typeof(BuildingRoomData))) { }
+			public int BLDGDTLKEY;
+			public int FLOORKEY;
+			public string ROOMID;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(BuildingRoomData from, BuildingRoomData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private BuildingRoomData _data = new BuildingRoomData();
+
+		public BuildingRoom() : base() { Init(); }
+		public BuildingRoom(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "BLDGROOM";
+			KeyColumns.Add(new DBRef(m_sTableName, "BLDGDTLKEY"));
+			SetDefaultValues();
+		}
+
+		public int RoomDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
+
+		public int FloorDetailKey { get { return Read("FLOORKEY", ref _data.FLOORKEY); } set { Write("FLOORKEY", ref _data.FLOORKEY, value); } }
+
+		public string RoomID { get { return Read("ROOMID", ref _data.ROOMID); } set { Write("ROOMID", ref _data.ROOMID, value); } }
+
+		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
+
+		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
+
+		/// <summary>Effective by its dates.</summary>
+		public override bool IsEffective
+		{
+			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Building"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.BLDGDTLKEY = NullDefault.IntDefault;
+			_data.FLOORKEY = 1;
+			_data.ROOMID = NullDefault.StringDefault;
+			_data.EFFDATE = NullDefault.DateTimeDefault;
+			_data.EXPDATE = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("BLDGROOM", "AssetManagement_Building", "BuildingRoom", "AssetManagement.Building", "Welririx.AssetManagement.Building.BuildingRoom", true);
+				ModuleSchema.Col(t, "BLDGDTLKEY", "RoomDetailKey", "I", true);
+				ModuleSchema.Col(t, "FLOORKEY", "FloorDetailKey", "I", false, "AssetManagement.Building.BLDGFLOR", "BLDGDTLKEY", "AssetManagement.Building.BuildingFloor");
+				ModuleSchema.Col(t, "ROOMID", "RoomID", "V");
+				ModuleSchema.Col(t, "EFFDATE", "EffectiveDate", "T");
+				ModuleSchema.Col(t, "EXPDATE", "ExpireDate", "T");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+}

@@ -1,0 +1,261 @@
+// Stand-in for Welririx.AssetManagement's Asset and AssetType (other module): an asset (AssetManagement.COMP, key COMPKEY)
+// with its ID, type (AssetManagement.ASSETTYPE), address, parcel and dates; its address and property links are child
+// collections. AssetType.Building is the key of the building asset type.
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
+
+namespace Welririx.AssetManagement
+{
+	public interface IAssetTypeBase : IComponent
+	{
+		int AssetTypeKey { get; set; }
+	}
+
+	public interface IAssetType : IAssetTypeBase
+	{
+		string Description { get; set; }
+	}
+
+	[Serializable]
+	public partial class AssetType : ModuleComponent, IAssetType
+	{
+		[Serializable]
+		public class AssetTypeData : ComponentData<AssetTypeData>
+		{
+			public AssetTypeData() : base(ModuleSchema.FieldCount(typeof(AssetTypeData))) { }
+			public int ASSETTYPE;
+			public string DESCRIPT;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(AssetTypeData from, AssetTypeData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private AssetTypeData _data = new AssetTypeData();
+
+		public AssetType() : base() { Init(); }
+		public AssetType(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "ASSETTYPE";
+			KeyColumns.Add(new DBRef(m_sTableName, "ASSETTYPE"));
+			SetDefaultValues();
+		}
+
+		public int AssetTypeKey { get { return _data.ASSETTYPE; } set { Write("ASSETTYPE", ref _data.ASSETTYPE, value, true); } }
+
+		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
+
+		/// <summary>Key of the building asset type.</summary>
+		public const int Building = 2;
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Management"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.ASSETTYPE = NullDefault.IntDefault;
+			_data.DESCRIPT = NullDefault.StringDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("ASSETTYPE", "AssetManagement", "AssetType", "AssetManagement", "Welririx.AssetManagement.AssetType", true);
+				ModuleSchema.Col(t, "ASSETTYPE", "AssetType", "I", true);
+				ModuleSchema.Col(t, "DESCRIPT", "Description", "V");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	public interface IAssetBase : IComponent
+	{
+		int AssetKey { get; set; }
+	}
+
+	public interface IAsset : IAssetBase
+	{
+		string AssetID { get; set; }
+		IAssetType AssetType { get; set; }
+		Welririx.Property.IAddress Address { get; set; }
+		Welririx.Property.IParcel Parcel { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+		IAssetAddressCollection AssetAddresses { get; }
+		IAssetPropertyCollection AssetProperties { get; }
+		string GetFormattedAssetID();
+		string GetFormattedAssetID(string floorID, string roomID);
+		string GetFormattedAssetID(double linearFrom, double linearTo);
+	}
+
+	[Serializable]
+	public partial class Asset : ModuleComponent, IAsset
+	{
+		[Serializable]
+		public class AssetData : ComponentData<AssetData>
+		{
+			public AssetData() : base(ModuleSchema.FieldCount(typeof(AssetData))) { }
+			public int COMPKEY;
+			public string ASSETID;
+			public int ASSETTYPE;
+			public int ADDRKEY;
+			public int PRCLKEY;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(AssetData from, AssetData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private AssetData _data = new AssetData();
+
+		public Asset() : base() { Init(); }
+		public Asset(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "COMP";
+			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			IDColumns.Add(new DBRef(m_sTableName, "ASSETID"));
+			SetDefaultValues();
+		}
+
+		public int AssetKey { get { return _data.COMPKEY; } set { Write("COMPKEY", ref _data.COMPKEY, value, true); } }
+
+		public string AssetID { get { return Read("ASSETID", ref _data.ASSETID); } set { Write("ASSETID", ref _data.ASSETID, value); } }
+
+		public IAssetType AssetType
+		{
+			get { return Child<IAssetType, int>("Welririx.AssetManagement.AssetType", "AssetType", "ASSETTYPE", false, ref _data.ASSETTYPE, 1, c => c.AssetTypeKey, (c, k) => c.AssetTypeKey = k); }
+			set { SetChildKey("Welririx.AssetManagement.AssetType", "AssetType", "ASSETTYPE", false, ref _data.ASSETTYPE, 1, value, c => c.AssetTypeKey); }
+		}
+
+		public Welririx.Property.IAddress Address
+		{
+			get { return Child<Welririx.Property.IAddress, int>("Welririx.Property.Address", "Address", "ADDRKEY", false, ref _data.ADDRKEY, 1, c => c.AddressKey, (c, k) => c.AddressKey = k); }
+			set { SetChildKey("Welririx.Property.Address", "Address", "ADDRKEY", false, ref _data.ADDRKEY, 1, value, c => c.AddressKey); }
+		}
+
+		public Welririx.Property.IParcel Parcel
+		{
+			get { return Child<Welririx.Property.IParcel, int>("Welririx.Property.Parcel", "Parcel", "PRCLKEY", false, ref _data.PRCLKEY, 1, c => c.ParcelKey, (c, k) => c.ParcelKey = k); }
+			set { SetChildKey("Welririx.Property.Parcel", "Parcel", "PRCLKEY", false, ref _data.PRCLKEY, 1, value, c => c.ParcelKey); }
+		}
+
+		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
+
+		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
+
+		public IAssetAddressCollection AssetAddresses
+		{
+			get
+			{
+				IComponent child = null;
+				Result result = GetChild("Welririx.AssetManagement.AssetAddressCollection", "AssetAddresses", ref child, true);
+				IAssetAddressCollection coll = child as IAssetAddressCollection;
+				if (coll != null && (result[0].Code == 30 || coll.Asset != AssetKey))
+					coll.Asset = AssetKey;
+				return coll;
+			}
+		}
+
+		public IAssetPropertyCollection AssetProperties
+		{
+			get
+			{
+				IComponent child = null;
+				Result result = GetChild("Welririx.AssetManagement.AssetPropertyCollection", "AssetProperties", ref child, true);
+				IAssetPropertyCollection coll = child as IAssetPropertyCollection;
+				if (coll != null && (result[0].Code == 30 || coll.AssetKey != AssetKey))
+					coll.AssetKey = AssetKey;
+				return coll;
+			}
+		}
+
+		/// <summary>Effective by its dates.</summary>
+		public override bool IsEffective
+		{
+			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
+		}
+
+		/// <summary>The asset ID as shown to users.</summary>
+		public string GetFormattedAssetID()
+		{
+			return (AssetID ?? "").Trim();
+		}
+
+		/// <summary>The asset ID followed by the floor and room, e.g. "B-12 Floor 2 Room 204" (empty parts left out).</summary>
+		public string GetFormattedAssetID(string floorID, string roomID)
+		{
+			string text = GetFormattedAssetID();
+			if (!string.IsNullOrWhiteSpace(floorID))
+				text += " Floor " + floorID.Trim();
+			if (!string.IsNullOrWhiteSpace(roomID))
+				text += " Room " + roomID.Trim();
+			return text;
+		}
+
+		/// <summary>The asset ID followed by the linear range, e.g. "P-7 (10 - 25.5)".</summary>
+		public string GetFormattedAssetID(double linearFrom, double linearTo)
+		{
+			return GetFormattedAssetID() + " (" + linearFrom.ToString(System.Globalization.CultureInfo.InvariantCulture) + " - "
+				+ linearTo.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
+		}
+
+		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
+		protected override void SyncChildKeys()
+		{
+			object kassettype = AssetType;
+			object kaddrkey = Address;
+			object kprclkey = Parcel;
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Management"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.COMPKEY = NullDefault.IntDefault;
+			_data.ASSETID = NullDefault.StringDefault;
+			_data.ASSETTYPE = NullDefault.IntDefault;
+			_data.ADDRKEY = NullDefault.IntDefault;
+			_data.PRCLKEY = NullDefault.IntDefault;
+			_data.EFFDATE = NullDefault.DateTimeDefault;
+			_data.EXPDATE = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("COMP", "AssetManagement", "Asset", "AssetManagement", "Welririx.AssetManagement.Asset", true);
+				ModuleSchema.Col(t, "COMPKEY", "AssetKey", "I", true);
+				ModuleSchema.Col(t, "ASSETID", "AssetID", "V");
+				ModuleSchema.Col(t, "ASSETTYPE", "AssetType", "I", false, "AssetManagement.ASSETTYPE", "ASSETTYPE", "AssetManagement.AssetType");
+				ModuleSchema.Col(t, "ADDRKEY", "Address", "I", false, "Property.ADDRESS", "ADDRKEY", "Property.Address");
+				ModuleSchema.Col(t, "PRCLKEY", "Parcel", "I", false, "Property.PARCEL", "PRCLKEY", "Property.Parcel");
+				ModuleSchema.Col(t, "EFFDATE", "EffectiveDate", "T");
+				ModuleSchema.Col(t, "EXPDATE", "ExpireDate", "T");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+}

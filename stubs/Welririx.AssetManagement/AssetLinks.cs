@@ -1,0 +1,253 @@
+// Stand-in for Welririx.AssetManagement's asset-address (ASSETADDR) and asset-property (ASSETPROP) links (other
+// module), each with its collection filtered by either side.
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
+
+namespace Welririx.AssetManagement
+{
+	public interface IAssetAddress : IComponent
+	{
+		IAsset Asset { get; set; }
+		Welririx.Property.IAddress Address { get; set; }
+	}
+
+	[Serializable]
+	public partial class AssetAddress : ModuleComponent, IAssetAddress
+	{
+		[Serializable]
+		public class AssetAddressData : ComponentData<AssetAddressData>
+		{
+			public AssetAddressData() : base(ModuleSchema.FieldCount(typeof(AssetAddressData))) { }
+			public int COMPKEY;
+			public int ADDRKEY;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(AssetAddressData from, AssetAddressData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private AssetAddressData _data = new AssetAddressData();
+
+		public AssetAddress() : base() { Init(); }
+		public AssetAddress(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "ASSETADDR";
+			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
+			SetDefaultValues();
+		}
+
+		public IAsset Asset
+		{
+			get { return Child<IAsset, int>("Welririx.AssetManagement.Asset", "Asset", "COMPKEY", true, ref _data.COMPKEY, 1, c => c.AssetKey, (c, k) => c.AssetKey = k); }
+			set { SetChildKey("Welririx.AssetManagement.Asset", "Asset", "COMPKEY", true, ref _data.COMPKEY, 1, value, c => c.AssetKey); }
+		}
+
+		public Welririx.Property.IAddress Address
+		{
+			get { return Child<Welririx.Property.IAddress, int>("Welririx.Property.Address", "Address", "ADDRKEY", true, ref _data.ADDRKEY, 1, c => c.AddressKey, (c, k) => c.AddressKey = k); }
+			set { SetChildKey("Welririx.Property.Address", "Address", "ADDRKEY", true, ref _data.ADDRKEY, 1, value, c => c.AddressKey); }
+		}
+
+		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
+		protected override void SyncChildKeys()
+		{
+			object kcompkey = Asset;
+			object kaddrkey = Address;
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Management"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.COMPKEY = NullDefault.IntDefault;
+			_data.ADDRKEY = NullDefault.IntDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("ASSETADDR", "AssetManagement", "AssetAddress", "AssetManagement", "Welririx.AssetManagement.AssetAddress", false);
+				ModuleSchema.Col(t, "COMPKEY", "Asset", "I", true, "AssetManagement.COMP", "COMPKEY", "AssetManagement.Asset");
+				ModuleSchema.Col(t, "ADDRKEY", "Address", "I", true, "Property.ADDRESS", "ADDRKEY", "Property.Address");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	public interface IAssetAddressCollection : IComponentCollection
+	{
+		int Asset { get; set; }
+		int Address { get; set; }
+	}
+
+	[Serializable]
+	public partial class AssetAddressCollection : ModuleCollection, IAssetAddressCollection
+	{
+		private AssetAddress.AssetAddressData _data = new AssetAddress.AssetAddressData();
+
+		public AssetAddressCollection() : base() { Init(); }
+		public AssetAddressCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "ASSETADDR";
+			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
+			SetDefaultValues();
+		}
+
+		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetAddress"; } }
+
+		public int Asset { get { return _data.COMPKEY; } set { Filter("COMPKEY", ref _data.COMPKEY, value); } }
+
+		public int Address { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Management"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.COMPKEY = NullDefault.IntDefault;
+			_data.ADDRKEY = NullDefault.IntDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { return AssetAddress.GetSchemaTable(out oTable); }
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return AssetAddress.GetSchemaTable(out oTable); }
+	}
+
+	public interface IAssetProperty : IComponent
+	{
+		IAsset AssetKey { get; set; }
+		Welririx.Property.IPropertyInformation PropertyKey { get; set; }
+	}
+
+	[Serializable]
+	public partial class AssetProperty : ModuleComponent, IAssetProperty
+	{
+		[Serializable]
+		public class AssetPropertyData : ComponentData<AssetPropertyData>
+		{
+			public AssetPropertyData() : base(ModuleSchema.FieldCount(typeof(AssetPropertyData))) { }
+			public int COMPKEY;
+			public int PROPKEY;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(AssetPropertyData from, AssetPropertyData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private AssetPropertyData _data = new AssetPropertyData();
+
+		public AssetProperty() : base() { Init(); }
+		public AssetProperty(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "ASSETPROP";
+			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
+			SetDefaultValues();
+		}
+
+		public IAsset AssetKey
+		{
+			get { return Child<IAsset, int>("Welririx.AssetManagement.Asset", "AssetKey", "COMPKEY", true, ref _data.COMPKEY, 1, c => c.AssetKey, (c, k) => c.AssetKey = k); }
+			set { SetChildKey("Welririx.AssetManagement.Asset", "AssetKey", "COMPKEY", true, ref _data.COMPKEY, 1, value, c => c.AssetKey); }
+		}
+
+		public Welririx.Property.IPropertyInformation PropertyKey
+		{
+			get { return Child<Welririx.Property.IPropertyInformation, int>("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", true, ref _data.PROPKEY, 1, c => c.PropertyKey, (c, k) => c.PropertyKey = k); }
+			set { SetChildKey("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", true, ref _data.PROPKEY, 1, value, c => c.PropertyKey); }
+		}
+
+		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
+		protected override void SyncChildKeys()
+		{
+			object kcompkey = AssetKey;
+			object kpropkey = PropertyKey;
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Management"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.COMPKEY = NullDefault.IntDefault;
+			_data.PROPKEY = NullDefault.IntDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("ASSETPROP", "AssetManagement", "AssetProperty", "AssetManagement", "Welririx.AssetManagement.AssetProperty", false);
+				ModuleSchema.Col(t, "COMPKEY", "AssetKey", "I", true, "AssetManagement.COMP", "COMPKEY", "AssetManagement.Asset");
+				ModuleSchema.Col(t, "PROPKEY", "PropertyKey", "I", true, "Property.PROPERTYINFORMATION", "PROPKEY", "Property.PropertyInformation");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	public interface IAssetPropertyCollection : IComponentCollection
+	{
+		int AssetKey { get; set; }
+		int PropertyKey { get; set; }
+	}
+
+	[Serializable]
+	public partial class AssetPropertyCollection : ModuleCollection, IAssetPropertyCollection
+	{
+		private AssetProperty.AssetPropertyData _data = new AssetProperty.AssetPropertyData();
+
+		public AssetPropertyCollection() : base() { Init(); }
+		public AssetPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "ASSETPROP";
+			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
+			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
+			SetDefaultValues();
+		}
+
+		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetProperty"; } }
+
+		public int AssetKey { get { return _data.COMPKEY; } set { Filter("COMPKEY", ref _data.COMPKEY, value); } }
+
+		public int PropertyKey { get { return _data.PROPKEY; } set { Filter("PROPKEY", ref _data.PROPKEY, value); } }
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Asset Management"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.COMPKEY = NullDefault.IntDefault;
+			_data.PROPKEY = NullDefault.IntDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { return AssetProperty.GetSchemaTable(out oTable); }
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return AssetProperty.GetSchemaTable(out oTable); }
+	}
+}

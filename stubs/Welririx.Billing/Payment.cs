@@ -1,0 +1,211 @@
+// Stand-in for Welririx.Billing's Payment and Account (other module): a billing payment (Billing.PAYMENT, key PAYKEY:
+// method, amount, date, escrow account, void date) and a billing account (Billing.ACCOUNT, key ACCTKEY: number,
+// type, contact, balance).
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
+
+namespace Welririx.Billing
+{
+	public interface IPaymentBase : IComponent
+	{
+		int PaymentKey { get; set; }
+	}
+
+	public interface IPayment : IPaymentBase
+	{
+		int Account { get; set; }
+		string Method { get; set; }
+		decimal PaymentAmount { get; set; }
+		DateTime PaymentDateTime { get; set; }
+		Welririx.Resources.IEscrowAccount EscrowAccount { get; set; }
+		DateTime VoidDateTime { get; set; }
+	}
+
+	[Serializable]
+	public partial class Payment : ModuleComponent, IPayment
+	{
+		[Serializable]
+		public class PaymentData : ComponentData<PaymentData>
+		{
+			public PaymentData() : base(ModuleSchema.FieldCount(typeof(PaymentData))) { }
+			public int PAYKEY;
+			public int ACCTKEY;
+			public string METHOD;
+			public decimal PAYAMT;
+			public DateTime PAYDTTM;
+			public int ESCROWACCTKEY;
+			public DateTime VOIDDTTM;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(PaymentData from, PaymentData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private PaymentData _data = new PaymentData();
+
+		public Payment() : base() { Init(); }
+		public Payment(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "PAYMENT";
+			KeyColumns.Add(new DBRef(m_sTableName, "PAYKEY"));
+			SetDefaultValues();
+		}
+
+		public int PaymentKey { get { return _data.PAYKEY; } set { Write("PAYKEY", ref _data.PAYKEY, value, true); } }
+
+		public int Account { get { return Read("ACCTKEY", ref _data.ACCTKEY); } set { Write("ACCTKEY", ref _data.ACCTKEY, value); } }
+
+		public string Method { get { return Read("METHOD", ref _data.METHOD); } set { Write("METHOD", ref _data.METHOD, value); } }
+
+		public decimal PaymentAmount { get { return Read("PAYAMT", ref _data.PAYAMT); } set { Write("PAYAMT", ref _data.PAYAMT, value); } }
+
+		public DateTime PaymentDateTime { get { return Read("PAYDTTM", ref _data.PAYDTTM); } set { Write("PAYDTTM", ref _data.PAYDTTM, value); } }
+
+		public Welririx.Resources.IEscrowAccount EscrowAccount
+		{
+			get { return Child<Welririx.Resources.IEscrowAccount, int>("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCTKEY", false, ref _data.ESCROWACCTKEY, 1, c => c.EscrowAccountKey, (c, k) => c.EscrowAccountKey = k); }
+			set { SetChildKey("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCTKEY", false, ref _data.ESCROWACCTKEY, 1, value, c => c.EscrowAccountKey); }
+		}
+
+		public DateTime VoidDateTime { get { return Read("VOIDDTTM", ref _data.VOIDDTTM); } set { Write("VOIDDTTM", ref _data.VOIDDTTM, value); } }
+
+		/// <summary>A payment is in effect until it is voided.</summary>
+		public override bool IsEffective
+		{
+			get { return Read("VOIDDTTM", ref _data.VOIDDTTM) == NullDefault.DateTimeDefault; }
+		}
+
+		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
+		protected override void SyncChildKeys()
+		{
+			object kescrowacctkey = EscrowAccount;
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "CDR Billing"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.PAYKEY = NullDefault.IntDefault;
+			_data.ACCTKEY = 1;
+			_data.METHOD = NullDefault.StringDefault;
+			_data.PAYAMT = 0m;
+			_data.PAYDTTM = NullDefault.DateTimeDefault;
+			_data.ESCROWACCTKEY = NullDefault.IntDefault;
+			_data.VOIDDTTM = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("PAYMENT", "Billing", "Payment", "Billing", "Welririx.Billing.Payment", true);
+				ModuleSchema.Col(t, "PAYKEY", "PaymentKey", "I", true);
+				ModuleSchema.Col(t, "ACCTKEY", "Account", "I", false, "Billing.ACCOUNT", "ACCTKEY", "Billing.Account");
+				ModuleSchema.Col(t, "METHOD", "Method", "V");
+				ModuleSchema.Col(t, "PAYAMT", "PaymentAmount", "C");
+				ModuleSchema.Col(t, "PAYDTTM", "PaymentDateTime", "T");
+				ModuleSchema.Col(t, "ESCROWACCTKEY", "EscrowAccount", "I", false, "Resources.ESCROWACCT", "ESCROWACCTKEY", "Resources.EscrowAccount");
+				ModuleSchema.Col(t, "VOIDDTTM", "VoidDateTime", "T");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	public interface IAccountBase : IComponent
+	{
+		int AccountKey { get; set; }
+	}
+
+	public interface IAccount : IAccountBase
+	{
+		string Number { get; set; }
+		int AccountType { get; set; }
+		int Contact { get; set; }
+		decimal Balance { get; set; }
+	}
+
+	[Serializable]
+	public partial class Account : ModuleComponent, IAccount
+	{
+		[Serializable]
+		public class AccountData : ComponentData<AccountData>
+		{
+			public AccountData() : base(ModuleSchema.FieldCount(typeof(AccountData))) { }
+			public int ACCTKEY;
+			public string ACCTNO;
+			public int ACCTTYPE;
+			public int CNTCTKEY;
+			public decimal BALANCE;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(AccountData from, AccountData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private AccountData _data = new AccountData();
+
+		public Account() : base() { Init(); }
+		public Account(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "ACCOUNT";
+			KeyColumns.Add(new DBRef(m_sTableName, "ACCTKEY"));
+			IDColumns.Add(new DBRef(m_sTableName, "ACCTNO"));
+			SetDefaultValues();
+		}
+
+		public int AccountKey { get { return _data.ACCTKEY; } set { Write("ACCTKEY", ref _data.ACCTKEY, value, true); } }
+
+		public string Number { get { return Read("ACCTNO", ref _data.ACCTNO); } set { Write("ACCTNO", ref _data.ACCTNO, value); } }
+
+		public int AccountType { get { return Read("ACCTTYPE", ref _data.ACCTTYPE); } set { Write("ACCTTYPE", ref _data.ACCTTYPE, value); } }
+
+		public int Contact { get { return Read("CNTCTKEY", ref _data.CNTCTKEY); } set { Write("CNTCTKEY", ref _data.CNTCTKEY, value); } }
+
+		public decimal Balance { get { return Read("BALANCE", ref _data.BALANCE); } set { Write("BALANCE", ref _data.BALANCE, value); } }
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "CDR Billing"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.ACCTKEY = NullDefault.IntDefault;
+			_data.ACCTNO = NullDefault.StringDefault;
+			_data.ACCTTYPE = 0;
+			_data.CNTCTKEY = 1;
+			_data.BALANCE = 0m;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("ACCOUNT", "Billing", "Account", "Billing", "Welririx.Billing.Account", true);
+				ModuleSchema.Col(t, "ACCTKEY", "AccountKey", "I", true);
+				ModuleSchema.Col(t, "ACCTNO", "Number", "V");
+				ModuleSchema.Col(t, "ACCTTYPE", "AccountType", "I");
+				ModuleSchema.Col(t, "CNTCTKEY", "Contact", "I", false, "Resources.CONTACT", "CNTCTKEY", "Resources.Contact");
+				ModuleSchema.Col(t, "BALANCE", "Balance", "C");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+}

@@ -1,0 +1,314 @@
+// Stand-in support for the shared CDR module (Welririx.CDR): the pieces its generated-style components share —
+// schema building for the CDR tables (Owner "CDR", ProductFamily "CDR"), field copy for the XBaseData classes, and
+// the property/child accessor bodies the generated code writes out per column (lazy load, dirty/null flags).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+	/// <summary>Builds SchemaTable/SchemaColumn objects the way the generated GetSchemaTable methods do.</summary>
+	internal static class CDRSchema
+	{
+		public static SchemaTable Table(string name, string commonID, string moniker, bool hasNullRec)
+		{
+			SchemaTable t = new SchemaTable();
+			t.Name = name;
+			t.Owner = "CDR";
+			t.CommonID = commonID;
+			t.ProductFamily = "CDR";
+			t.HasNullRec = hasNullRec;
+			t.Moniker = moniker;
+			t.TableType = TableType.Transaction;
+			return t;
+		}
+
+		/// <summary>Adds a column. DataType: I int, F double, C decimal, V varchar, T datetime. fKey = "CDR.AP" style;
+		/// an FK column defaults to 1 (the null record).</summary>
+		public static SchemaColumn Col(SchemaTable t, string name, string commonID, string dataType, bool primaryKey = false,
+			string fKey = null, string fKeyColName = null, string fKeyAsCommonID = null)
+		{
+			SchemaColumn c = new SchemaColumn();
+			c.Name = name;
+			c.CommonID = commonID;
+			c.DataType = dataType;
+			c.ParentObject = t;
+			c.Length = dataType == "V" ? 255 : 0;
+			c.DefaultValue = fKey != null ? "1" : "";
+			if (fKey != null)
+			{
+				c.FKey = fKey;
+				c.FKeyColName = fKeyColName;
+				c.FKeyAsCommonID = fKeyAsCommonID;
+			}
+			if (primaryKey)
+			{
+				c.Key = "PRIMARY";
+				c.RefTable = "ZEQ_" + t.Name;
+				t.PrimaryKeyColl.Add(name);
+			}
+			t.Columns.Add(name, c);
+			return c;
+		}
+
+		/// <summary>The ADDBY/ADDDTTM/MODBY/MODDTTM audit columns every generated table has.</summary>
+		public static void Audit(SchemaTable t)
+		{
+			Col(t, "ADDBY", "AddedBy", "V");
+			Col(t, "ADDDTTM", "AddedDateTime", "T").DefaultValue = "GETDATE()";
+			Col(t, "MODBY", "LastModifiedBy", "V");
+			Col(t, "MODDTTM", "LastModifiedDateTime", "T");
+		}
+
+		public static int IndexOf(Type dataType, string name)
+		{
+			FieldInfo[] fields = dataType.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+			for (int i = 0; i < fields.Length; i++)
+			{
+				if (string.Equals(fields[i].Name, name, StringComparison.OrdinalIgnoreCase))
+					return i;
+			}
+			return -1;
+		}
+
+		public static int FieldCount(Type dataType)
+		{
+			return dataType.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Length;
+		}
+
+		public static void CopyFields(object from, object to)
+		{
+			foreach (FieldInfo f in from.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+				f.SetValue(to, f.GetValue(from));
+		}
+
+		/// <summary>Sets every public column field of a data object to its NullDefault (SetDefaultValues).</summary>
+		public static void ResetFields(object data)
+		{
+			foreach (FieldInfo f in data.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+				f.SetValue(data, NullDefault.For(f.FieldType));
+		}
+
+		/// <summary>Rows of a CDR table whose columns equal the given values.</summary>
+		public static DataTable Select(CDBProvider provider, string table, params object[] columnValuePairs)
+		{
+			SchemaTable t = SchemaRegistry.ForTable(table);
+			Dictionary<string, object> equals = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			for (int i = 0; i + 1 < columnValuePairs.Length; i += 2)
+				equals[(string)columnValuePairs[i]] = columnValuePairs[i + 1];
+			return Rows.Select(provider, t, equals);
+		}
+
+		public static decimal Dec(object v)
+		{
+			if (v == null || v is DBNull)
+				return 0m;
+			return Convert.ToDecimal(v, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		public static int Int(object v)
+		{
+			if (v == null || v is DBNull)
+				return 0;
+			return Convert.ToInt32(v, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>EFFDATE on or before now and EXPDATE unset or on/after now.</summary>
+		public static bool IsInEffect(DateTime effective, DateTime expire)
+		{
+			DateTime today = ServerApplication.GetDateToday();
+			bool started = effective == NullDefault.DateTimeDefault || effective.Date <= today;
+			bool notEnded = expire == NullDefault.DateTimeDefault || expire.Date >= today;
+			return started && notEnded;
+		}
+	}
+
+	/// <summary>Component base holding the accessor bodies of the generated code (lazy load, dirty/null flags, children).</summary>
+	[Serializable]
+	public abstract class CDRComponent : Component
+	{
+		protected CDRComponent() : base() { }
+		protected CDRComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		/// <summary>Reads a non-key column, loading the record first when it can.</summary>
+		protected T Read<T>(string column, ref T field)
+		{
+			if (CanAutoLoad(column))
+				LoadByKey();
+			return field;
+		}
+
+		/// <summary>Reads a numeric column; an unset value reads as 0.</summary>
+		protected decimal ReadAmount(string column, ref decimal field)
+		{
+			decimal v = Read(column, ref field);
+			return v == NullDefault.DecimalDefault ? 0m : v;
+		}
+
+		protected double ReadNumber(string column, ref double field)
+		{
+			double v = Read(column, ref field);
+			return v == NullDefault.DoubleDefault ? 0.0 : v;
+		}
+
+		protected int ReadInt(string column, ref int field)
+		{
+			int v = Read(column, ref field);
+			return v == NullDefault.IntDefault ? 0 : v;
+		}
+
+		/// <summary>"Y"/"N" flag columns.</summary>
+		protected bool ReadFlag(string column, ref string field)
+		{
+			return Read(column, ref field) == "Y";
+		}
+
+		protected void WriteFlag(string column, ref string field, bool value)
+		{
+			Write(column, ref field, value ? "Y" : "N");
+		}
+
+		/// <summary>Writes a column; a key change invalidates the loaded state and tells the parent.</summary>
+		protected void Write<T>(string column, ref T field, T value, bool isKey = false)
+		{
+			if (!isKey && CanAutoLoad(column))
+				LoadByKey();
+			if (!object.Equals(field, value))
+			{
+				UnderlyingDataStore.SetDirty(column);
+				if (isKey)
+				{
+					IsValid = false;
+					IsLoaded = false;
+				}
+				field = value;
+				if (isKey)
+					NotifyParent();
+				InternalOnPropertyChanged(column, value);
+			}
+			if (Component.IsEmptyValue(value))
+				UnderlyingDataStore.SetNull(column);
+			else
+				UnderlyingDataStore.SetNotNull(column);
+		}
+
+		/// <summary>Child component reached through a foreign key column (null record key when unset): a new child
+		/// (code 30) takes this record's key; an existing child is the source of truth for the key.</summary>
+		protected TChild Child<TChild, TKey>(string moniker, string property, string column, ref TKey fk, TKey nullKey,
+			Func<TChild, TKey> getKey, Action<TChild, TKey> setKey) where TChild : class
+		{
+			if (CanAutoLoad(column))
+				LoadByKey();
+			if (Component.IsEmptyValue(fk))
+			{
+				fk = nullKey;
+				UnderlyingDataStore.SetNotNull(column);
+			}
+			IComponent child = null;
+			Result result = GetChild(moniker, property, ref child, true);
+			TChild typed = child as TChild;
+			if (result[0].Code == 30)
+			{
+				if (typed != null)
+					setKey(typed, fk);
+			}
+			else if (typed != null)
+			{
+				TKey childKey = getKey(typed);
+				if (!Component.IsEmptyValue(childKey) && !object.Equals(childKey, fk))
+				{
+					fk = childKey;
+					UnderlyingDataStore.SetDirty(column);
+					UnderlyingDataStore.SetNotNull(column);
+					InternalOnPropertyChanged(column, fk);
+				}
+			}
+			return typed;
+		}
+
+		protected void SetChildKey<TChild, TKey>(string moniker, string property, string column, ref TKey fk, TKey nullKey,
+			TChild value, Func<TChild, TKey> getKey) where TChild : class
+		{
+			TKey newKey = nullKey;
+			if (value == null || Component.IsEmptyValue(getKey(value)) || object.Equals(getKey(value), 0))
+			{
+				RemoveChild(moniker, property);
+			}
+			else
+			{
+				SetChild(moniker, property, (IComponent)value);
+				newKey = getKey(value);
+			}
+			Write(column, ref fk, newKey);
+		}
+
+		/// <summary>A cached budget-number child given by code gets its key into the column (new codes are added).</summary>
+		protected void ResolveBudget(string property, string column, ref int field)
+		{
+			IComponent child = null;
+			GetChild("Welririx.CDR.BudgetNumber", property, ref child, false);
+			IBudgetNumber budget = child as IBudgetNumber;
+			if (budget != null)
+				Write(column, ref field, BudgetNumber.KeyOf(budget));
+		}
+
+		/// <summary>Copies every column of another component of the same data class into this one.</summary>
+		public virtual Result CopyFrom(IComponent source)
+		{
+			ComponentDataBase from = source == null ? null : source.UnderlyingDataStore as ComponentDataBase;
+			if (from == null || Data == null || from.GetType() != Data.GetType())
+				return new Result(28011L, ResultSeverity.Error, "Cannot copy " + (source == null ? "null" : source.GetType().Name) + " into " + GetType().Name);
+			bool loaded = source.IsLoaded;
+			Clear();
+			Data.CopyFrom(from);
+			foreach (string column in Data.ColumnNames)
+				Data.SetDirty(column);
+			IsLoaded = loaded;
+			IsValid = true;
+			return Result.Success;
+		}
+	}
+
+	/// <summary>Collection base: filter columns are set on the collection's own data store before Load().</summary>
+	[Serializable]
+	public abstract class CDRCollection : ComponentCollection
+	{
+		protected CDRCollection() : base() { }
+		protected CDRCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		protected void Filter<T>(string column, ref T field, T value)
+		{
+			if (!object.Equals(field, value))
+			{
+				UnderlyingDataStore.SetDirty(column);
+				IsValid = false;
+				IsLoaded = false;
+			}
+			field = value;
+			if (Component.IsEmptyValue(value))
+				UnderlyingDataStore.SetNull(column);
+			else
+				UnderlyingDataStore.SetNotNull(column);
+		}
+
+		/// <summary>The element whose key equals <paramref name="key"/> (null when none).</summary>
+		public Result FindByKey(int key, ref IComponent item)
+		{
+			item = null;
+			foreach (IComponent c in this)
+			{
+				if (c.PrimaryKey is int && (int)c.PrimaryKey == key)
+				{
+					item = c;
+					return Result.Success;
+				}
+			}
+			return Result.NoDataFound;
+		}
+	}
+}

@@ -1,0 +1,139 @@
+// Stand-in for Welririx.Property's Parcel (other module): a parcel (Property.PARCEL, key PRCLKEY) with ID, name
+// and dates; its address and property links are child collections.
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
+
+namespace Welririx.Property
+{
+	public interface IParcelBase : IComponent
+	{
+		int ParcelKey { get; set; }
+	}
+
+	public interface IParcel : IParcelBase
+	{
+		string ParcelID { get; set; }
+		string ParcelName { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+		IAddressParcelLinkCollection AddressParcelLinks { get; }
+		IProperty_ParcelCollection Property_Parcels { get; }
+		bool IsCurrent { get; }
+	}
+
+	[Serializable]
+	public partial class Parcel : ModuleComponent, IParcel
+	{
+		[Serializable]
+		public class ParcelData : ComponentData<ParcelData>
+		{
+			public ParcelData() : base(ModuleSchema.FieldCount(typeof(ParcelData))) { }
+			public int PRCLKEY;
+			public string PRCLID;
+			public string PRCLNAME;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(ParcelData from, ParcelData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private ParcelData _data = new ParcelData();
+
+		public Parcel() : base() { Init(); }
+		public Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "PARCEL";
+			KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
+			IDColumns.Add(new DBRef(m_sTableName, "PRCLID"));
+			SetDefaultValues();
+		}
+
+		public int ParcelKey { get { return _data.PRCLKEY; } set { Write("PRCLKEY", ref _data.PRCLKEY, value, true); } }
+
+		public string ParcelID { get { return Read("PRCLID", ref _data.PRCLID); } set { Write("PRCLID", ref _data.PRCLID, value); } }
+
+		public string ParcelName { get { return Read("PRCLNAME", ref _data.PRCLNAME); } set { Write("PRCLNAME", ref _data.PRCLNAME, value); } }
+
+		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
+
+		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
+
+		public IAddressParcelLinkCollection AddressParcelLinks
+		{
+			get
+			{
+				IComponent child = null;
+				Result result = GetChild("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", ref child, true);
+				IAddressParcelLinkCollection coll = child as IAddressParcelLinkCollection;
+				if (coll != null && (result[0].Code == 30 || coll.Parcel != ParcelKey))
+					coll.Parcel = ParcelKey;
+				return coll;
+			}
+		}
+
+		public IProperty_ParcelCollection Property_Parcels
+		{
+			get
+			{
+				IComponent child = null;
+				Result result = GetChild("Welririx.Property.Property_ParcelCollection", "Property_Parcels", ref child, true);
+				IProperty_ParcelCollection coll = child as IProperty_ParcelCollection;
+				if (coll != null && (result[0].Code == 30 || coll.ParcelKey != ParcelKey))
+					coll.ParcelKey = ParcelKey;
+				return coll;
+			}
+		}
+
+		/// <summary>Effective by its dates.</summary>
+		public override bool IsEffective
+		{
+			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
+		}
+
+		/// <summary>Current: not expired and already effective (by EFFDATE/EXPDATE), and not the null record.</summary>
+		public bool IsCurrent
+		{
+			get { return !IsNullRec && ModuleSchema.IsInEffect(EffectiveDate, ExpireDate); }
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Property"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.PRCLKEY = NullDefault.IntDefault;
+			_data.PRCLID = NullDefault.StringDefault;
+			_data.PRCLNAME = NullDefault.StringDefault;
+			_data.EFFDATE = NullDefault.DateTimeDefault;
+			_data.EXPDATE = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("PARCEL", "Property", "Parcel", "Property", "Welririx.Property.Parcel", true);
+				ModuleSchema.Col(t, "PRCLKEY", "ParcelKey", "I", true);
+				ModuleSchema.Col(t, "PRCLID", "ParcelID", "V");
+				ModuleSchema.Col(t, "PRCLNAME", "ParcelName", "V");
+				ModuleSchema.Col(t, "EFFDATE", "EffectiveDate", "T");
+				ModuleSchema.Col(t, "EXPDATE", "ExpireDate", "T");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+}

@@ -1,0 +1,179 @@
+// Stand-in for Welririx.Property's PropertyGroup and PropertyOccupancy (other module): a named group of properties
+// (Property.PGROUP, key GROUPKEY) and an occupancy of a property (Property.POCCUP, key POCCUPKEY).
+using System;
+using System.Collections;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
+
+namespace Welririx.Property
+{
+	public interface IPropertyGroupBase : IComponent
+	{
+		int GroupKey { get; set; }
+	}
+
+	public interface IPropertyGroup : IPropertyGroupBase
+	{
+		string GroupName { get; set; }
+	}
+
+	[Serializable]
+	public partial class PropertyGroup : ModuleComponent, IPropertyGroup
+	{
+		[Serializable]
+		public class PropertyGroupData : ComponentData<PropertyGroupData>
+		{
+			public PropertyGroupData() : base(ModuleSchema.FieldCount(typeof(PropertyGroupData))) { }
+			public int GROUPKEY;
+			public string GROUPNAME;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(PropertyGroupData from, PropertyGroupData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private PropertyGroupData _data = new PropertyGroupData();
+
+		public PropertyGroup() : base() { Init(); }
+		public PropertyGroup(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "PGROUP";
+			KeyColumns.Add(new DBRef(m_sTableName, "GROUPKEY"));
+			SetDefaultValues();
+		}
+
+		public int GroupKey { get { return _data.GROUPKEY; } set { Write("GROUPKEY", ref _data.GROUPKEY, value, true); } }
+
+		public string GroupName { get { return Read("GROUPNAME", ref _data.GROUPNAME); } set { Write("GROUPNAME", ref _data.GROUPNAME, value); } }
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Property"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.GROUPKEY = NullDefault.IntDefault;
+			_data.GROUPNAME = NullDefault.StringDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("PGROUP", "Property", "PropertyGroup", "Property", "Welririx.Property.PropertyGroup", true);
+				ModuleSchema.Col(t, "GROUPKEY", "GroupKey", "I", true);
+				ModuleSchema.Col(t, "GROUPNAME", "GroupName", "V");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	public interface IPropertyOccupancyBase : IComponent
+	{
+		int PropertyOccupancyKey { get; set; }
+	}
+
+	public interface IPropertyOccupancy : IPropertyOccupancyBase
+	{
+		IPropertyInformation Property { get; set; }
+		string Occupant { get; set; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; set; }
+	}
+
+	[Serializable]
+	public partial class PropertyOccupancy : ModuleComponent, IPropertyOccupancy
+	{
+		[Serializable]
+		public class PropertyOccupancyData : ComponentData<PropertyOccupancyData>
+		{
+			public PropertyOccupancyData() : base(ModuleSchema.FieldCount(typeof(PropertyOccupancyData))) { }
+			public int POCCUPKEY;
+			public int PROPKEY;
+			public string OCCUPANT;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
+			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+			protected override void Copy(PropertyOccupancyData from, PropertyOccupancyData to) { ModuleSchema.CopyFields(from, to); }
+		}
+
+		private static SchemaTable m_SchemaTable;
+		private PropertyOccupancyData _data = new PropertyOccupancyData();
+
+		public PropertyOccupancy() : base() { Init(); }
+		public PropertyOccupancy(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
+
+		private void Init()
+		{
+			m_sTableName = "POCCUP";
+			KeyColumns.Add(new DBRef(m_sTableName, "POCCUPKEY"));
+			SetDefaultValues();
+		}
+
+		public int PropertyOccupancyKey { get { return _data.POCCUPKEY; } set { Write("POCCUPKEY", ref _data.POCCUPKEY, value, true); } }
+
+		public IPropertyInformation Property
+		{
+			get { return Child<IPropertyInformation, int>("Welririx.Property.PropertyInformation", "Property", "PROPKEY", false, ref _data.PROPKEY, 1, c => c.PropertyKey, (c, k) => c.PropertyKey = k); }
+			set { SetChildKey("Welririx.Property.PropertyInformation", "Property", "PROPKEY", false, ref _data.PROPKEY, 1, value, c => c.PropertyKey); }
+		}
+
+		public string Occupant { get { return Read("OCCUPANT", ref _data.OCCUPANT); } set { Write("OCCUPANT", ref _data.OCCUPANT, value); } }
+
+		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
+
+		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
+
+		/// <summary>Effective by its dates.</summary>
+		public override bool IsEffective
+		{
+			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
+		}
+
+		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
+		protected override void SyncChildKeys()
+		{
+			object kpropkey = Property;
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+		public override string SystemLicense { get { return "Property"; } }
+
+		public override void SetDefaultValues()
+		{
+			_data.POCCUPKEY = NullDefault.IntDefault;
+			_data.PROPKEY = NullDefault.IntDefault;
+			_data.OCCUPANT = NullDefault.StringDefault;
+			_data.EFFDATE = NullDefault.DateTimeDefault;
+			_data.EXPDATE = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			if (m_SchemaTable == null)
+			{
+				SchemaTable t = ModuleSchema.Table("POCCUP", "Property", "PropertyOccupancy", "Property", "Welririx.Property.PropertyOccupancy", true);
+				ModuleSchema.Col(t, "POCCUPKEY", "PropertyOccupancyKey", "I", true);
+				ModuleSchema.Col(t, "PROPKEY", "Property", "I", false, "Property.PROPERTYINFORMATION", "PROPKEY", "Property.PropertyInformation");
+				ModuleSchema.Col(t, "OCCUPANT", "Occupant", "V");
+				ModuleSchema.Col(t, "EFFDATE", "EffectiveDate", "T");
+				ModuleSchema.Col(t, "EXPDATE", "ExpireDate", "T");
+				m_SchemaTable = t;
+			}
+			oTable = m_SchemaTable;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+}
