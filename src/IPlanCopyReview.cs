@@ -13,10 +13,6 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		IPlanCopy PlanCopy { get; set; }
 
-		/// <summary>
-		/// The planning review this copy is linked to (the Review link).
-		/// </summary>
-		IReview PlanningReview { get => Review; set => Review = value; }
 
 		/// <summary>
 		/// Related Component with Family CDR.Planning, and Moniker Welririx.CDR.Planning.Review.

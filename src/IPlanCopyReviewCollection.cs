@@ -10,9 +10,5 @@ namespace Welririx.CDR.Planning
 	{
 		int PlanCopy { get; set; }
 
-		/// <summary>
-		/// Key of the planning review the collection is filtered by (the Review filter).
-		/// </summary>
-		int PlanningReview { get => Review; set => Review = value; }
 	}
 }

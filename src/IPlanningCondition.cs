@@ -103,19 +103,9 @@ namespace Welririx.CDR.Planning
 		Welririx.CDR.ConditionTypeEnum ConditionType { get; set; }
 
 		/// <summary>
-		/// Copies every column of another planning condition into this one and marks them dirty (used when conditions are copied between applications); a Component.CopyFrom of the framework takes precedence when it exists.
+		/// Copies every column of another planning condition into this one and marks them dirty (used when conditions are copied between applications).
 		/// </summary>
-		Result CopyFrom(IComponent source)
-		{
-			ComponentDataBase from = source == null ? null : source.UnderlyingDataStore as ComponentDataBase;
-			ComponentDataBase to = UnderlyingDataStore as ComponentDataBase;
-			if (from == null || to == null || from.GetType() != to.GetType())
-				return new Result(28011L, ResultSeverity.Error, "Cannot copy " + (source == null ? "null" : source.GetType().Name) + " into " + GetType().Name);
-			to.CopyFrom(from);
-			foreach (string column in to.ColumnNames)
-				to.SetDirty(column);
-			return Result.Success;
-		}
+		Result CopyFrom(IComponent source);
 
 		/// <summary>
 		/// <para>

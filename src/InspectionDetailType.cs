@@ -45,20 +45,20 @@ namespace Welririx.CDR.Planning
 		public override Result Add()
 		{
 			Result oResult = Result.Success;
-			oResult = BeginTransaction(InspectionDetailType.AddSavePoint);
+			oResult = BeginTransaction(AddSavePoint);
 			if (oResult.IsSuccess)
 			{
 				try
 				{
 					oResult = AddInternal();
 					if (oResult.IsSuccess)
-						oResult = CommitTransaction(InspectionDetailType.AddSavePoint);
+						oResult = CommitTransaction(AddSavePoint);
 					else
-						oResult = oResult.Add(RollBackTransaction(InspectionDetailType.AddSavePoint));
+						oResult = oResult.Add(RollBackTransaction(AddSavePoint));
 				}
 				catch (Exception ex)
 				{
-					oResult = oResult.Add(RollBackTransaction(InspectionDetailType.AddSavePoint));
+					oResult = oResult.Add(RollBackTransaction(AddSavePoint));
 					oResult = oResult.Add(new Result(2031, ResultSeverity.Error, ex));
 
 				}
@@ -69,20 +69,20 @@ namespace Welririx.CDR.Planning
 		public override Result Update()
 		{
 			Result oResult = Result.Success;
-			oResult = BeginTransaction(InspectionDetailType.UpdateSavePoint);
+			oResult = BeginTransaction(UpdateSavePoint);
 			if (oResult.IsSuccess)
 			{
 				try
 				{
 					oResult = UpdateInternal();
 					if (oResult.IsSuccess)
-						oResult = CommitTransaction(InspectionDetailType.UpdateSavePoint);
+						oResult = CommitTransaction(UpdateSavePoint);
 					else
-						oResult = oResult.Add(RollBackTransaction(InspectionDetailType.UpdateSavePoint));
+						oResult = oResult.Add(RollBackTransaction(UpdateSavePoint));
 				}
 				catch (Exception ex)
 				{
-					oResult = oResult.Add(RollBackTransaction(InspectionDetailType.UpdateSavePoint));
+					oResult = oResult.Add(RollBackTransaction(UpdateSavePoint));
 					oResult = oResult.Add(new Result(2032, ResultSeverity.Error, ex));
 
 				}
@@ -93,20 +93,20 @@ namespace Welririx.CDR.Planning
 		public override Result Delete()
 		{
 			Result oResult = Result.Success;
-			oResult = BeginTransaction(InspectionDetailType.DeleteSavePoint);
+			oResult = BeginTransaction(DeleteSavePoint);
 			if (oResult.IsSuccess)
 			{
 				try
 				{
 					oResult = DeleteInternal();
 					if (oResult.IsSuccess)
-						oResult = CommitTransaction(InspectionDetailType.DeleteSavePoint);
+						oResult = CommitTransaction(DeleteSavePoint);
 					else
-						oResult = oResult.Add(RollBackTransaction(InspectionDetailType.DeleteSavePoint));
+						oResult = oResult.Add(RollBackTransaction(DeleteSavePoint));
 				}
 				catch (Exception ex)
 				{
-					oResult = oResult.Add(RollBackTransaction(InspectionDetailType.DeleteSavePoint));
+					oResult = oResult.Add(RollBackTransaction(DeleteSavePoint));
 					oResult = oResult.Add(new Result(2033, ResultSeverity.Error, ex));
 
 				}

@@ -731,7 +731,7 @@ namespace Welririx.CDR.Planning
 			// Create new plancopies based on the plancopies in the source application
 			foreach ( IPlanCopy PlanCopy in oSourceApplication.Application.PlanCopies )
 			{
-				IPlanCopy PlanCopyNew = (IPlanCopy)ServerApplication.NewComponent( "Welririx.CDR.PlanCopy", UserInfo );
+				IPlanCopy PlanCopyNew = (IPlanCopy)ServerApplication.NewComponent( "Welririx.CDR.Planning.PlanCopy", UserInfo );
 				
 				if (PlanCopyNew != null)
 				{

@@ -667,11 +667,11 @@ namespace Welririx.CDR.Planning
             {
                 // Check to ensure the Conditiontype is still effective, before applying it.
                 ICondition oCond;
-                // && binds tighter than ||, so an empty effective date (year below 1) passes
+                // && binds tighter than ||, so an empty effective date (year 1 or below) passes
                 // without the expiry check; the expiry check applies only to a set effective date
                 // already in the past.
-                if (oPermitCond.EffectiveDate.Year < 1 || oPermitCond.EffectiveDate < ServerApplication.GetDateNow()
-                    && (oPermitCond.ExpireDate.Year < 1 || oPermitCond.ExpireDate > ServerApplication.GetDateNow()))
+                if (oPermitCond.EffectiveDate.Year <= 1 || oPermitCond.EffectiveDate < ServerApplication.GetDateNow()
+                    && (oPermitCond.ExpireDate.Year <= 1 || oPermitCond.ExpireDate > ServerApplication.GetDateNow()))
                 {
                     oCond = (ICondition)ServerApplication.NewComponent("Welririx.CDR.Planning.Condition", null, UserInfo);
                     if (oCond != null)

@@ -114,7 +114,7 @@ namespace Welririx.CDR.Planning
                         oPlancpyrvwColl = ServerApplication.NewComponent<IPlanCopyReviewCollection>();
                         if (oPlancpyrvwColl != null)
                         {
-                            oPlancpyrvwColl.PlanningReview = this.ReviewKey;
+                            oPlancpyrvwColl.Review = this.ReviewKey;
                             oPlancpyrvwColl.Load();
                             foreach (IPlanCopyReview oPlancpyrvw in oPlancpyrvwColl)
                             {
@@ -1178,7 +1178,7 @@ namespace Welririx.CDR.Planning
                                         {
                                             oPlnCpyRevw = ServerApplication.NewComponent<IPlanCopyReview>();
                                             oPlnCpyRevw.PlanCopy = oPlnCpy;
-                                            oPlnCpyRevw.PlanningReview = this;
+                                            oPlnCpyRevw.Review = this;
                                             result = result + oPlnCpyRevw.Add();
                                             break;
                                         }

@@ -256,22 +256,6 @@ namespace Welririx.CDR
 			if (budget != null)
 				Write(column, ref field, BudgetNumber.KeyOf(budget));
 		}
-
-		/// <summary>Copies every column of another component of the same data class into this one.</summary>
-		public virtual Result CopyFrom(IComponent source)
-		{
-			ComponentDataBase from = source == null ? null : source.UnderlyingDataStore as ComponentDataBase;
-			if (from == null || Data == null || from.GetType() != Data.GetType())
-				return new Result(28011L, ResultSeverity.Error, "Cannot copy " + (source == null ? "null" : source.GetType().Name) + " into " + GetType().Name);
-			bool loaded = source.IsLoaded;
-			Clear();
-			Data.CopyFrom(from);
-			foreach (string column in Data.ColumnNames)
-				Data.SetDirty(column);
-			IsLoaded = loaded;
-			IsValid = true;
-			return Result.Success;
-		}
 	}
 
 	/// <summary>Collection base: filter columns are set on the collection's own data store before Load().</summary>

@@ -799,6 +799,17 @@ namespace Welririx.Core.Business
 			}
 		}
 
+		/// <summary>Forgets the cached child components (their keys come from the columns just loaded); child
+		/// collections stay, they are filtered by this record's key.</summary>
+		private void DropChildComponents()
+		{
+			foreach (KeyValuePair<string, object> kv in new List<KeyValuePair<string, object>>(m_children))
+			{
+				if (!(kv.Value is ComponentCollection))
+					m_children.Remove(kv.Key);
+			}
+		}
+
 		/// <summary>Saves the cached child collections (new items added, changed ones updated).</summary>
 		private Result SaveChildCollections()
 		{
@@ -841,7 +852,7 @@ namespace Welririx.Core.Business
 						data.SetNotNull(dc.ColumnName);
 				}
 				data.ClearDirty();
-				m_children.Clear();
+				DropChildComponents();
 				m_missedKey = null;
 				IsLoaded = true;
 				IsValid = true;
@@ -887,6 +898,16 @@ namespace Welririx.Core.Business
 					v = null;
 				ids[r.Column] = v;
 			}
+			// ID columns left empty do not narrow the search (callers set only the part they know, e.g. a type's
+			// code and owner without its description), unless every one is empty.
+			Dictionary<string, object> given = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			foreach (KeyValuePair<string, object> kv in ids)
+			{
+				if (kv.Value != null)
+					given[kv.Key] = kv.Value;
+			}
+			if (given.Count > 0)
+				ids = given;
 			return LoadWhere(ids, false);
 		}
 
@@ -950,6 +971,22 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Back to a new component: default values, nothing loaded, no children.</summary>
+		/// <summary>Copies every column of another component of the same data class into this one.</summary>
+		public virtual Result CopyFrom(IComponent source)
+		{
+			ComponentDataBase from = source == null ? null : source.UnderlyingDataStore as ComponentDataBase;
+			if (from == null || Data == null || from.GetType() != Data.GetType())
+				return new Result(28011L, ResultSeverity.Error, "Cannot copy " + (source == null ? "null" : source.GetType().Name) + " into " + GetType().Name);
+			bool loaded = source.IsLoaded;
+			Clear();
+			Data.CopyFrom(from);
+			foreach (string column in Data.ColumnNames)
+				Data.SetDirty(column);
+			IsLoaded = loaded;
+			IsValid = true;
+			return Result.Success;
+		}
+
 		public virtual Result Clear()
 		{
 			m_children.Clear();
@@ -1029,11 +1066,7 @@ namespace Welririx.Core.Business
 			try
 			{
 				SyncChildKeys();
-				result = CheckBeforeAdd();
-				if (result.IsSuccess)
-					result = result + CheckAllRequired();
-				if (result.IsSuccess && !SkipChildChecks)
-					result = result + CheckChildrenInDatabase();
+				result = RunChecks(CheckBeforeAdd);
 				if (!result.IsSuccess)
 					return result;
 
@@ -1081,11 +1114,7 @@ namespace Welririx.Core.Business
 			if (t == null || data == null)
 				return new Result(InvalidRecordCode, ResultSeverity.Error, "No schema for " + GetType().FullName);
 			SyncChildKeys();
-			Result result = CheckBeforeUpdate();
-			if (result.IsSuccess)
-				result = result + CheckAllRequired();
-			if (result.IsSuccess && !SkipChildChecks)
-				result = result + CheckChildrenInDatabase();
+			Result result = RunChecks(CheckBeforeUpdate);
 			if (!result.IsSuccess)
 				return result;
 			if (!KeysPresent)
@@ -1130,6 +1159,27 @@ namespace Welririx.Core.Business
 			IsLoaded = false;
 			IsValid = false;
 			return n > 0 ? Result.Success : Result.NoDataFound;
+		}
+
+		/// <summary>The checks before a save (IsValidating meanwhile): the given one, required columns, then the
+		/// referenced records unless BatchFlags says PassiveAdd / NoValidateChildren.</summary>
+		private Result RunChecks(Func<Result> before)
+		{
+			bool was = IsValidating;
+			IsValidating = true;
+			try
+			{
+				Result result = before();
+				if (result.IsSuccess)
+					result = result + CheckAllRequired();
+				if (result.IsSuccess && !SkipChildChecks)
+					result = result + CheckChildrenInDatabase();
+				return result;
+			}
+			finally
+			{
+				IsValidating = was;
+			}
 		}
 
 		private static void Stamp(ComponentDataBase data, string column, object value)

@@ -74,9 +74,19 @@ namespace Welririx.Core.Business
 			m_byKey.Clear();
 		}
 
+		/// <summary>Enumerates key/value pairs (DictionaryEntry): the key given on Add (null when none), the item as value.</summary>
 		public IEnumerator GetEnumerator()
 		{
-			return m_items.GetEnumerator();
+			foreach (IComponent item in m_items)
+			{
+				string key = null;
+				foreach (KeyValuePair<string, IComponent> kv in m_byKey)
+				{
+					if (ReferenceEquals(kv.Value, item))
+						key = kv.Key;
+				}
+				yield return new DictionaryEntry(key, item);
+			}
 		}
 	}
 

@@ -608,10 +608,8 @@ namespace Welririx.Core.Business
 			foreach (IComponent item in new List<IComponent>(m_items))
 			{
 				object key = item.PrimaryKey;
-				if (IsEmptyValue(key))
+				if (IsEmptyValue(key) || (key is int && (int)key <= 1))
 					result.Add(item.Add());
-				else if (key is int && (int)key <= 1)
-					continue;
 				else if (!item.IsLoaded && !ExistsInDatabase(item))
 					result.Add(item.Add());
 				else if (HasDirtyColumn(item))
