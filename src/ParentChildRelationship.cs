@@ -466,7 +466,7 @@ namespace Welririx.CDR.Planning
             result = this.LoadByKey();
             if ( result.IsSuccess )
             {
-                result += this.ParentApplication.FindAllPlanningConditions(ref sourceConditions, ref types, false);
+                result += this.ParentApplication.FindAllPlanningConditionTypes(ref sourceConditions, ref types, false);
                 if (result.IsSuccess)
                     result += this.ChildApplication.GetInheritedPlanningConditionCount(sourceConditions,
                         ref types, ref targetConditionsCount);

@@ -396,8 +396,8 @@ namespace Welririx.CDR.Planning
 						foreach(IPlanHearingAttendee oItem in this.HearingAttendees)
 						{
 							
-							// Attendees are staged into a fresh collection. They are not written
-							// by any step shown in this method.
+							// Attendees are staged into a fresh collection and written after the
+							// master row, like the logs below.
 							functionReturn += oAttendees.Add(oItem);
 							if (functionReturn.HasFailed)
 							{
@@ -467,6 +467,19 @@ namespace Welririx.CDR.Planning
 							{
 								break;
 							}
+						}
+
+						// The staged attendees are written the same way under the new master key;
+						// their local numbers give way to keys assigned on insert.
+						foreach(IPlanHearingAttendee oItem in oAttendees)
+						{
+							if (functionReturn.HasFailed)
+							{
+								break;
+							}
+							oItem.PlanHearing = this;
+							oItem.HearingAttendeeKey = 1;
+							functionReturn = oItem.Add();
 						}
                                         
 					}

@@ -540,7 +540,7 @@ namespace Welririx.CDR.Planning
                 if (bPending == false)
                 {
                     ArrayList objConditionCollection;
-                    retVal = CheckRequiredConstraints(out objConditionCollection);
+                    retVal += CheckRequiredConstraints(out objConditionCollection);
                     if (retVal.IsSuccess && objConditionCollection.Count > 0)
                         bPending = true;
                 }

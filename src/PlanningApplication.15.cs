@@ -368,8 +368,10 @@ namespace Welririx.CDR.Planning
 						// A key with no stored row is skipped without any error.
 						if ( result.IsSuccess && !result.IsNoDataFound )
 						{
-							// The new row is re-pointed to this application before it is inserted.
+							// The new row is re-pointed to this application and its key cleared (a new key is
+							// assigned on insert, as in GroupAppPlanningConditions) before it is inserted.
 							newCondition.PlanningApplication.PlanningApplicationKey = this.PlanningApplicationKey;
+							newCondition.PlanningConditionKey = 1;
 							result = newCondition.AddPlanningCondition();	
 							// An insert failure stops further copies, but rows already added stay
 							// in place. No transaction is opened here.

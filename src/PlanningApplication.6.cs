@@ -154,8 +154,8 @@ namespace Welririx.CDR.Planning
                 DateTime dtEffectiveDate = oReviewType.EffectiveDate;
 
                 //Insert only review types which are not effective or which are effective and inside the range
-                if ((dtEffectiveDate.Year <= 1) ||
-                    (oReviewType.EffectiveDate < ServerApplication.GetDateNow() && (oReviewType.ExpireDate.Year <= 1 ||
+                if ((dtEffectiveDate.Year < 1) ||
+                    (oReviewType.EffectiveDate < ServerApplication.GetDateNow() && (oReviewType.ExpireDate.Year < 1 ||
                     oReviewType.ExpireDate > ServerApplication.GetDateNow())))
                 {
                     IReview oReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Planning.Review", null, this.UserInfo);

@@ -356,9 +356,9 @@ namespace Welririx.CDR.Planning
 			{
 
 				// create a new inspection and add it to the component collection
-				if (oInspectionTypeBusObj.EffectiveDate.Year <= 1
+				if (oInspectionTypeBusObj.EffectiveDate.Year < 1
 					|| (oInspectionTypeBusObj.EffectiveDate < ServerApplication.GetDateNow()
-						&& (oInspectionTypeBusObj.ExpireDate.Year <= 1
+						&& (oInspectionTypeBusObj.ExpireDate.Year < 1
 							|| oInspectionTypeBusObj.ExpireDate > ServerApplication.GetDateNow())))
 				{
 					IInspection oPlanInspection = (IInspection)ServerApplication.NewComponent("Welririx.CDR.Planning.Inspection", null, this.UserInfo);

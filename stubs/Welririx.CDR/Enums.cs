@@ -19,7 +19,9 @@ namespace Welririx.CDR
 		ProjectApplication = 3,
 		ProjectType = 3,
 		Environmental = 4,
-		LandManagement = 5,
+		// The planning product's family name: the planning module passes it where a planning application is meant
+		// (ParentChildRelationship: CheckInheritance on the planning child, ParentCDRType of a planning parent).
+		LandManagement = 2,
 		PROFESSIONAL = 6
 	}
 

@@ -47,9 +47,13 @@ namespace Welririx.Core.Business
 		private UserInfo m_user;
 		private object m_parent;
 		private bool m_loading;
+
+		/// <summary>Set when Delete removed this component's row (a collection holding it does not add it again).</summary>
+		internal bool RowDeleted { get; private set; }
 		private bool m_autoLoad = true;
 		private bool m_processRecursively;
 		private ComponentProcessStatus m_status = ComponentProcessStatus.Normal;
+		private bool m_inserted;
 		private ComponentBatchFlags? m_batchFlags;
 		private string m_missedKey;
 		private DataSource m_dataSource;
@@ -593,6 +597,19 @@ namespace Welririx.Core.Business
 			return IsEmptyValue(value);
 		}
 
+		/// <summary>The record as text: its ID (natural key) column values, else its key values, separated by spaces
+		/// (src compares a review type's text with "typeKey code description" and stores an employee as its ID).</summary>
+		public override string ToString()
+		{
+			ComponentDataBase data = Data;
+			if (data == null)
+				return base.ToString();
+			List<string> parts = new List<string>();
+			foreach (DBRef r in IDColumns.Count > 0 ? IDColumns : KeyColumns)
+				parts.Add(Convert.ToString(data.GetField(r.Column), global::System.Globalization.CultureInfo.InvariantCulture));
+			return string.Join(" ", parts);
+		}
+
 		public object GetProperty(string name)
 		{
 			PropertyInfo p = FindProperty(name);
@@ -768,6 +785,28 @@ namespace Welririx.Core.Business
 			m_children.Remove(property ?? string.Empty);
 		}
 
+		/// <summary>For a search by ID: a cached child given only by its own ID columns (no key, or the null record's)
+		/// is looked up by them first, so that its key takes part in this record's natural key (a planning fee type is
+		/// found by its application type and the code/description of its fee library type).</summary>
+		private void LoadChildrenGivenByID()
+		{
+			foreach (object value in new List<object>(m_children.Values))
+			{
+				Component child = value as Component;
+				if (child == null || child.IDColumns.Count == 0 || child.KeysPresent && !child.IsNullRec)
+					continue;
+				ComponentDataBase data = child.Data;
+				bool given = false;
+				foreach (DBRef r in child.IDColumns)
+				{
+					if (data != null && !data.IsNullColumn(r.Column) && !IsEmptyValue(data.GetField(r.Column)))
+						given = true;
+				}
+				if (given)
+					child.LoadByID();
+			}
+		}
+
 		/// <summary>Copies the key of every cached child component into the column that refers to it (column CommonID =
 		/// property name): a cached child is the source of truth for its foreign key.</summary>
 		private void SyncChildKeys()
@@ -800,12 +839,13 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Forgets the cached child components (their keys come from the columns just loaded); child
-		/// collections stay, they are filtered by this record's key.</summary>
+		/// collections with unsaved changes stay, the others are read again by this record's key.</summary>
 		private void DropChildComponents()
 		{
 			foreach (KeyValuePair<string, object> kv in new List<KeyValuePair<string, object>>(m_children))
 			{
-				if (!(kv.Value is ComponentCollection))
+				ComponentCollection coll = kv.Value as ComponentCollection;
+				if (coll == null || !coll.IsDirty())
 					m_children.Remove(kv.Key);
 			}
 		}
@@ -888,6 +928,7 @@ namespace Welririx.Core.Business
 		{
 			if (IDColumns.Count == 0)
 				return LoadByKey();
+			LoadChildrenGivenByID();
 			SyncChildKeys();
 			ComponentDataBase data = Data;
 			Dictionary<string, object> ids = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -965,9 +1006,40 @@ namespace Welririx.Core.Business
 			return FillFromRow(table.Rows[0]);
 		}
 
+		/// <summary>
+		/// Loads every row that matches the columns given a value on this component (the key left out) into a
+		/// collection of its class ("&lt;Class&gt;Collection"), which becomes this component's parent
+		/// (ParentIReadOnlyComponent); with <paramref name="active"/> only effective rows are kept.
+		/// </summary>
 		public Result LoadCollectionByActiveIndex(bool active)
 		{
-			return Load();
+			SchemaTable t = Schema;
+			ComponentDataBase data = Data;
+			ComponentCollection collection = ServerApplication.NewComponent(GetType().FullName + "Collection", null, UserInfo) as ComponentCollection;
+			if (t == null || data == null || collection == null)
+				return new Result(InvalidRecordCode, ResultSeverity.Error, "No collection for " + GetType().FullName);
+			SyncChildKeys();
+			List<string> keys = KeyColumnNames;
+			Dictionary<string, object> given = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			foreach (SchemaColumn c in t.Columns)
+			{
+				if (!keys.Contains(c.Name) && data.HasColumn(c.Name) && data.IsDirtyColumn(c.Name) && !data.IsNullColumn(c.Name) && !IsEmptyValue(data.GetField(c.Name)))
+					given[c.Name] = DbValue(data, c.Name);
+			}
+			Result result = collection.MakeItemList(Rows.Select(GetProvider(), t, given));
+			if (active)
+			{
+				List<IComponent> loaded = new List<IComponent>();
+				foreach (IComponent item in collection)
+					loaded.Add(item);
+				foreach (IComponent item in loaded)
+				{
+					if (!item.IsEffective)
+						collection.Remove(item);
+				}
+			}
+			m_parent = collection;
+			return result;
 		}
 
 		/// <summary>Back to a new component: default values, nothing loaded, no children.</summary>
@@ -1071,7 +1143,8 @@ namespace Welririx.Core.Business
 					return result;
 
 				List<string> keys = KeyColumnNames;
-				if (keys.Count == 1 && data.GetFieldType(keys[0]) == typeof(int) && IsNullKeyValue(data.GetField(keys[0])))
+				// a component whose own row is stored already adds a new row under a new key
+				if (keys.Count == 1 && data.GetFieldType(keys[0]) == typeof(int) && (IsNullKeyValue(data.GetField(keys[0])) || m_inserted))
 				{
 					data.SetField(keys[0], SchemaRegistry.NextKey(GetProvider(), t));
 					data.SetNotNull(keys[0]);
@@ -1091,8 +1164,10 @@ namespace Welririx.Core.Business
 						values[c.Name] = DbValue(data, c.Name);
 				}
 				Rows.Insert(GetProvider(), t, values);
+				m_inserted = true;
 				data.ClearDirty();
 				m_missedKey = null;
+				RowDeleted = false;
 				IsLoaded = true;
 				IsValid = true;
 			}
@@ -1158,6 +1233,7 @@ namespace Welririx.Core.Business
 			int n = Rows.Delete(GetProvider(), t, KeyValues());
 			IsLoaded = false;
 			IsValid = false;
+			RowDeleted = n > 0;
 			return n > 0 ? Result.Success : Result.NoDataFound;
 		}
 

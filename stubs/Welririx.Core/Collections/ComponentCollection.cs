@@ -18,7 +18,7 @@ namespace Welririx.Core.Business
 {
 	[Serializable]
 	public abstract partial class ComponentCollection : IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent,
-		IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, global::System.ComponentModel.IListSource
+		IReadOnlyCollection, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, global::System.ComponentModel.IListSource
 	{
 		/// <summary>Result codes of collections (inherits the codes of Welririx.Core.ResultCode).</summary>
 		public class ResultCode : Welririx.Core.ResultCode
@@ -484,6 +484,7 @@ namespace Welririx.Core.Business
 		public virtual Result MakeItemList(DataTable table)
 		{
 			Result result = Result.Success;
+			List<IComponent> previous = new List<IComponent>(m_items);
 			m_items.Clear();
 			m_removed.Clear();
 			if (table != null)
@@ -501,6 +502,11 @@ namespace Welririx.Core.Business
 					Result filled = component.FillFromRow(row);
 					if (!filled.IsSuccess)
 						result.Add(filled);
+					// an element this collection already held for the same row is kept (refreshed from the row), so
+					// what the caller set on it in memory stays
+					Component earlier = previous.Find(p => p.GetType() == item.GetType() && !(item.PrimaryKey is object[]) && Equals(p.PrimaryKey, item.PrimaryKey)) as Component;
+					if (earlier != null && filled.IsSuccess && earlier.FillFromRow(row).IsSuccess)
+						item = earlier;
 					m_items.Add(item);
 				}
 			}
@@ -605,10 +611,22 @@ namespace Welririx.Core.Business
 		{
 			Result result = Result.Success;
 			CopyParentLinkages();
+			// new items (neither loaded nor stored) that carry a key hold a placeholder (e.g. NextAvailableKey): their
+			// rows get keys of their own, so one never lands on the row another item was just given
+			List<IComponent> placeholders = new List<IComponent>(m_items).FindAll(i => i is Component && i.PrimaryKey is int && (int)i.PrimaryKey > 1
+				&& !i.IsLoaded && !((Component)i).RowDeleted && !ExistsInDatabase(i));
 			foreach (IComponent item in new List<IComponent>(m_items))
 			{
 				object key = item.PrimaryKey;
-				if (IsEmptyValue(key) || (key is int && (int)key <= 1))
+				if (item is Component && ((Component)item).RowDeleted)
+					continue;
+				if (placeholders.Contains(item))
+				{
+					Component component = (Component)item;
+					SetField(item.UnderlyingDataStore as ComponentDataBase, component.Schema.PrimaryKeyColl[0], 1, true);
+					result.Add(item.Add());
+				}
+				else if (IsEmptyValue(key) || (key is int && (int)key <= 1))
 					result.Add(item.Add());
 				else if (!item.IsLoaded && !ExistsInDatabase(item))
 					result.Add(item.Add());

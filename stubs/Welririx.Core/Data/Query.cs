@@ -118,7 +118,11 @@ namespace Welririx.Core.Data
         {
             if (m_schema == null || Provider == null)
                 return new Result(DbValue.ErrorCode, ResultSeverity.Error, "DataSource is not initialised.");
-            return Run(Provider, m_schema, select, where, orderBy, MaxRecords, ref pager);
+            Result result = Run(Provider, m_schema, select, where, orderBy, MaxRecords, ref pager);
+            // No rows: NoDataFound (a success), which callers such as ValidateInspectionType test for.
+            if (result.IsSuccess && pager != null && pager.Tables.Count > 0 && pager.Tables[0].Rows.Count == 0)
+                result = Result.NoDataFound;
+            return result;
         }
 
         public Result Select_AsSingleTable<T>(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy, out T pager) where T : class

@@ -93,6 +93,7 @@ namespace Welririx.Core.AccessControl
 				SchemaTable t = CoreSchema.Table("ACCESSITEMS", "Core.AccessControl", "AccessItem", "Welririx.Core.AccessControl.AccessItem", true);
 				CoreSchema.Col(t, "ACCESSID", "AccessId", "I", 0, true);
 				CoreSchema.Col(t, "ACCESSPATH", "AccessPath", "V", 500);
+				CoreSchema.Col(t, "SOURCEID", "SourceId", "I"); // access item a virtual item was made for (StatusCode.RemoveVirtualItems)
 				m_SchemaTable = t;
 			}
 			oTable = m_SchemaTable;

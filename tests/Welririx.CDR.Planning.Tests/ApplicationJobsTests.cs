@@ -1,0 +1,613 @@
+using System.Collections.Generic;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Resources;
+using Xunit;
+
+namespace Welririx.CDR.Planning.Tests
+{
+	/// <summary>Jobs A1-A13 of the planning module: applications, applicants, sites.</summary>
+	public class ApplicationJobsTests : PlanningTest
+	{
+		private ApplicationType _type;
+		private ApplicationProcessState _intake;
+		private ApplicationProcessState _review;
+
+		/// <summary>Status codes Open/InReview linked to type SUBDIV, states INTAKE (initial) → REVIEW, the user's employee.</summary>
+		private void SetUpType()
+		{
+			StatusCode open = NewCode("Open");
+			StatusCode inReview = NewCode("InReview");
+			_type = NewType("SUBDIV", open, inReview);
+			_review = NewState("REVIEW", inReview, null);
+			_intake = NewState("INTAKE", open, _review);
+			Employee clerk = New<Employee>("Welririx.Resources.Employee");
+			clerk.EmployeeID = User.UserName;
+			clerk.Contact = NewContact("Cleo", "Clerk");
+			Ok(clerk.Add());
+		}
+
+		private ApplicationType NewType(string code, params StatusCode[] statuses)
+		{
+			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			type.ApplicationType = code;
+			type.Description = code;
+			Ok(type.Add());
+			foreach (StatusCode status in statuses)
+			{
+				StatusCodeLink link = New<StatusCodeLink>("Welririx.CDR.Planning.StatusCodeLink");
+				link.PlanTypeKey = type;
+				link.StatusCode = status;
+				Ok(link.Add());
+			}
+			return type;
+		}
+
+		private StatusCode NewCode(string code)
+		{
+			StatusCode status = New<StatusCode>("Welririx.CDR.Planning.StatusCode");
+			status.Code = code;
+			status.Description = code;
+			Ok(status.Add());
+			return status;
+		}
+
+		private ApplicationProcessState NewState(string code, StatusCode status, ApplicationProcessState next)
+		{
+			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			state.ApplicationType = _type;
+			state.Code = code;
+			state.PlanApplicationStatus = status;
+			state.IsInitialProcessState = next != null;
+			if (next != null)
+				state.DefaultNextState = next;
+			Ok(state.Add());
+			return state;
+		}
+
+		private Contact NewContact(string firstName, string lastName)
+		{
+			ContactIdentity identity = New<ContactIdentity>("Welririx.Resources.ContactIdentity");
+			identity.FirstName = firstName;
+			identity.LastName = lastName;
+			Ok(identity.Add());
+			Contact contact = New<Contact>("Welririx.Resources.Contact");
+			contact.Identity = identity;
+			Ok(contact.Add());
+			return contact;
+		}
+
+		/// <summary>A planning application of type SUBDIV at INTAKE on a new CDR application record, not yet added.</summary>
+		private PlanningApplication NewApplication(string number)
+		{
+			Welririx.CDR.Application record = New<Welririx.CDR.Application>("Welririx.CDR.Application");
+			record.CDRProductFamily = CDRProductFamily.Planning;
+			Ok(record.Add());
+			PlanningApplication application = New<PlanningApplication>(PlanningApplication.ClassName);
+			application.ApplicationNumber = number;
+			application.ApplicationType = _type;
+			application.Application = record;
+			application.ProcessState = _intake;
+			return application;
+		}
+
+		private PlanningApplication Registered(string number)
+		{
+			PlanningApplication application = NewApplication(number);
+			Ok(application.AddWithoutInitialProcessing());
+			return application;
+		}
+
+		private Applicant NewApplicant(Contact contact, bool primary)
+		{
+			Applicant applicant = New<Applicant>("Welririx.CDR.Planning.Applicant");
+			applicant.Contact = contact;
+			applicant.IsPrimaryApplicant = primary;
+			return applicant;
+		}
+
+		private PlanningApplication Reload(int key)
+		{
+			PlanningApplication stored = New<PlanningApplication>(PlanningApplication.ClassName);
+			stored.PlanningApplicationKey = key;
+			Ok(stored.LoadByKey());
+			return stored;
+		}
+
+		private ApplicationDetailType NewDetailType(string description, bool shownAtStart)
+		{
+			ApplicationDetailType type = New<ApplicationDetailType>("Welririx.CDR.Planning.ApplicationDetailType");
+			type.ApplicationType = _type;
+			type.Description = description;
+			type.AddOnProcessState = _intake;
+			type.IsShownInStartApplication = shownAtStart;
+			Ok(type.Add());
+			return type;
+		}
+
+		private Welririx.Property.Address NewAddress(string streetNumber)
+		{
+			Welririx.Property.Address address = New<Welririx.Property.Address>("Welririx.Property.Address");
+			address.StreetNumber = streetNumber;
+			address.StreetName = "Mill Lane";
+			Ok(address.Add());
+			return address;
+		}
+
+		private Welririx.Property.Parcel NewParcel(string id)
+		{
+			Welririx.Property.Parcel parcel = New<Welririx.Property.Parcel>("Welririx.Property.Parcel");
+			parcel.ParcelID = id;
+			Ok(parcel.Add());
+			return parcel;
+		}
+
+		/// <summary>Last names of the stored applicants ("*" marks the primary one), by key.</summary>
+		private List<string> StoredApplicants(int applicationKey)
+		{
+			List<string> names = new List<string>();
+			foreach (IApplicant applicant in Reload(applicationKey).Applicants)
+				names.Add(applicant.Contact.Identity.LastName + (applicant.IsPrimaryApplicant ? "*" : ""));
+			return names;
+		}
+
+		/// <summary>An address linked to a new parcel and a new property.</summary>
+		private Welririx.Property.Address AddressWithParcelAndProperty(out Welririx.Property.Parcel parcel, out Welririx.Property.PropertyInformation property)
+		{
+			Welririx.Property.Address address = NewAddress("12");
+			parcel = NewParcel("P-1");
+			Welririx.Property.AddressParcelLink toParcel = New<Welririx.Property.AddressParcelLink>("Welririx.Property.AddressParcelLink");
+			toParcel.Address = address;
+			toParcel.Parcel = parcel;
+			Ok(toParcel.Add());
+			property = New<Welririx.Property.PropertyInformation>("Welririx.Property.PropertyInformation");
+			property.PropertyID = "PR-1";
+			Ok(property.Add());
+			Welririx.Property.PropertyAddressLink toProperty = New<Welririx.Property.PropertyAddressLink>("Welririx.Property.PropertyAddressLink");
+			toProperty.PropertyKey = property;
+			toProperty.AddressKey = address;
+			Ok(toProperty.Add());
+			return address;
+		}
+
+		/// <summary>Makes the contact a current owner of the address (a contact link in effect since yesterday).</summary>
+		private void OwnerOf(Welririx.Property.Address address, Contact owner)
+		{
+			Welririx.Property.AddressContactLink link = New<Welririx.Property.AddressContactLink>("Welririx.Property.AddressContactLink");
+			link.Address = address;
+			link.Contact = owner;
+			link.EffectiveDate = System.DateTime.Today.AddDays(-1);
+			Ok(link.Add());
+		}
+
+		private static int CountReal(System.Collections.IEnumerable items)
+		{
+			int n = 0;
+			foreach (IComponent item in items)
+				if (!item.IsNullRec)
+					n++;
+			return n;
+		}
+
+		private static void Ok(Result result)
+		{
+			Assert.True(result.IsSuccess, result.ToString());
+		}
+
+		// Issue 6: the example's chain — register, next state, two applicants, read back.
+		[Fact]
+		public void RegisterMoveAndAddApplicants_StoresTheApplication()
+		{
+			SetUpType();
+			PlanningApplication application = NewApplication("PL-0001");
+			Ok(application.AddWithoutInitialProcessing());
+			Ok(application.ProcessNextState());
+			Ok(application.AddApplicant(NewApplicant(NewContact("Ada", "Moss"), true)));
+			Ok(application.AddApplicant(NewApplicant(NewContact("Ben", "Hale"), false)));
+
+			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			Assert.Equal("PL-0001", stored.ApplicationNumber);
+			Assert.Equal("REVIEW", stored.ProcessState.Code);
+			Assert.Equal("InReview", stored.PlanApplicationStatus.Code);
+			Assert.Equal(new[] { "Moss*", "Hale" }, StoredApplicants(stored.PlanningApplicationKey));
+			IStatusLog log = null;
+			foreach (IStatusLog entry in stored.StatusLog)
+				log = entry;
+			Assert.Equal("REVIEW", log.ProcessState.Code);
+		}
+
+		// A1: registered without processing: default status Open (linked to the type), start details added.
+		[Fact]
+		public void AddWithoutInitialProcessing_SetsOpenStatusAndStartDetails()
+		{
+			SetUpType();
+			ApplicationDetailType shown = NewDetailType("Soil report", true);
+			NewDetailType("Traffic study", false);
+			PlanningApplication application = NewApplication("PL-0001");
+			Ok(application.AddStartApplicationDetails());
+			Ok(application.AddWithoutInitialProcessing());
+
+			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			Assert.Equal("Open", stored.PlanApplicationStatus.Code);
+			Assert.Equal("INTAKE", stored.ProcessState.Code);
+			List<int> details = new List<int>();
+			foreach (IApplicationDetail detail in stored.ApplicationDetails)
+				details.Add(detail.ApplicationDetailType.ApplicationDetailTypeKey);
+			Assert.Equal(new[] { shown.ApplicationDetailTypeKey }, details);
+		}
+
+		// A1 rules: no "Open" link leaves the status blank; a missing application number stores nothing.
+		[Fact]
+		public void AddWithoutInitialProcessing_StatusOnlyWhenLinked_NumberRequired()
+		{
+			SetUpType();
+			PlanningApplication unlinked = NewApplication("PL-0002");
+			unlinked.ApplicationType = NewType("NOLINK");
+			unlinked.ProcessState = null;
+			Ok(unlinked.AddWithoutInitialProcessing());
+			Assert.Equal("", Reload(unlinked.PlanningApplicationKey).PlanApplicationStatus.Code.Trim());
+
+			PlanningApplication unnumbered = NewApplication("");
+			Result result = unnumbered.AddWithoutInitialProcessing();
+			Assert.False(result.IsSuccess);
+			Assert.Contains("ApplicationNumber", result.ToString());
+			PlanningApplicationCollection all = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
+			Ok(all.Load());
+			Assert.Equal(1, CountReal(all));
+		}
+
+		// A2: an application with fees is deleted logically: status Deleted, row kept, applicants removed.
+		[Fact]
+		public void Delete_WithFees_MarksDeletedAndRemovesApplicants()
+		{
+			SetUpType();
+			NewCode(ThePlanningStatus.Deleted);
+			PlanningApplication application = Registered("PL-0001");
+			Ok(application.AddApplicant(NewApplicant(NewContact("Ada", "Moss"), true)));
+			Welririx.CDR.Fee fee = New<Welririx.CDR.Fee>("Welririx.CDR.Fee");
+			fee.Application = application.Application;
+			fee.FeeDescription = "Filing fee";
+			fee.TotalAmount = 120m;
+			Ok(fee.Add());
+
+			Ok(application.DeleteApplication());
+
+			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			Assert.Equal(ThePlanningStatus.Deleted, stored.PlanApplicationStatus.Code);
+			Assert.Equal(0, CountReal(stored.Applicants));
+		}
+
+		// A2 branch: without fees the row itself is deleted.
+		[Fact]
+		public void Delete_WithoutFees_RemovesTheRow()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Ok(application.DeleteApplication());
+			PlanningApplication stored = New<PlanningApplication>(PlanningApplication.ClassName);
+			stored.PlanningApplicationKey = application.PlanningApplicationKey;
+			Assert.True(stored.LoadByKey().IsNoDataFound);
+		}
+
+		// A3: the last activity is stamped with the server clock and stored.
+		[Fact]
+		public void UpdateLastActivity_StoresTheClock()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			ServerApplication.ClockOverride = new System.DateTime(2026, 3, 4, 10, 30, 0);
+			Ok(application.UpdateLastActivityForApplication());
+			Assert.Equal(new System.DateTime(2026, 3, 4, 10, 30, 0), Reload(application.PlanningApplicationKey).LastActivityDateTime);
+		}
+
+		// A3 rules: address and parcel not both; the milestone must belong to the type; an address already used
+		// as a site of the application may not become its address.
+		[Fact]
+		public void Validation_AddressParcelMilestoneAndSiteRules()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			application.Address = NewAddress("12");
+			Ok(application.DataValidation());
+			application.Parcel = NewParcel("P-1");
+			Result both = application.DataValidation();
+			Assert.False(both.IsSuccess);
+			Assert.Equal(2140999L, (long)both[0].Code);
+
+			Assert.True(application.IsCurrentMilestoneValid());
+			ApplicationType other = _type;
+			_type = NewType("OTHER");
+			application.ProcessState = NewState("OTHERSTATE", NewCode("Other"), null);
+			Assert.False(application.IsCurrentMilestoneValid());
+			_type = other;
+
+			Welririx.Property.Address site = NewAddress("14");
+			AssociatedProperty associated = New<AssociatedProperty>("Welririx.CDR.Planning.AssociatedProperty");
+			associated.PlanningApplication = application;
+			associated.Address = site;
+			Ok(associated.Add());
+			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			Assert.False(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, site.AddressKey));
+			Assert.True(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, NewAddress("16").AddressKey));
+		}
+
+		// A4: a checked add of a new primary applicant demotes the old primary; the next state follows the add.
+		[Fact]
+		public void AddApplicant_NewPrimaryDemotesOldPrimary()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Ok(application.AddApplicant(NewApplicant(NewContact("Ada", "Moss"), true), true));
+			Ok(application.AddApplicant(NewApplicant(NewContact("Ben", "Hale"), true), true));
+
+			Assert.Equal(new[] { "Moss", "Hale*" }, StoredApplicants(application.PlanningApplicationKey));
+			Assert.Equal("REVIEW", Reload(application.PlanningApplicationKey).ProcessState.Code);
+		}
+
+		// A4 rules: a duplicate applicant is refused with a warning; duplicate contacts are reported; an applicant
+		// is updated and the applicants are deleted.
+		[Fact]
+		public void Applicants_DuplicateUpdateAndDelete()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Contact moss = NewContact("Ada", "Moss");
+			Ok(application.AddApplicant(NewApplicant(moss, true), true));
+
+			Result duplicate = application.AddApplicant(NewApplicant(moss, false), true);
+			Assert.Equal(ResultSeverity.Warning, duplicate.Severity);
+			Assert.Contains("Duplicate applicant found", duplicate.ToString());
+			Assert.Equal(new[] { "Moss*" }, StoredApplicants(application.PlanningApplicationKey));
+			Assert.Equal(2290976L, (long)application.IsDuplicateApplicant(NewApplicant(moss, false)).Code);
+
+			Applicant stored = null;
+			foreach (Applicant item in Reload(application.PlanningApplicationKey).Applicants)
+				stored = item;
+			stored.Comments = "Agent for the owner";
+			Ok(application.UpdateApplicant(stored));
+			foreach (Applicant item in Reload(application.PlanningApplicationKey).Applicants)
+				Assert.Equal("Agent for the owner", item.Comments);
+
+			Ok(Reload(application.PlanningApplicationKey).DeleteApplicants());
+			Assert.Empty(StoredApplicants(application.PlanningApplicationKey));
+		}
+
+		// A5: the current owners of the primary address become applicants (the first one primary) and are stored
+		// with the application.
+		[Fact]
+		public void FillPrimarySiteCurrentOwners_AddsTheAddressOwners()
+		{
+			SetUpType();
+			Welririx.Property.Address address = NewAddress("12");
+			OwnerOf(address, NewContact("Ada", "Moss"));
+			OwnerOf(address, NewContact("Ben", "Hale"));
+			PlanningApplication application = NewApplication("PL-0001");
+			application.Address = address;
+			Ok(application.FillPrimarySiteCurrentOwners());
+			Ok(application.AddWithoutInitialProcessing());
+
+			Assert.Equal(new[] { "Moss*", "Hale" }, StoredApplicants(application.PlanningApplicationKey));
+		}
+
+		// A5 branches: an address without owners falls back to its parcels' owners; moving to another site removes
+		// the owners filled from the previous one.
+		[Fact]
+		public void FillPrimarySiteCurrentOwners_ParcelFallbackAndSiteChange()
+		{
+			SetUpType();
+			Welririx.Property.Address first = NewAddress("12");
+			Welririx.Property.Parcel parcel = NewParcel("P-1");
+			Welririx.Property.ParcelContactLink parcelOwner = New<Welririx.Property.ParcelContactLink>("Welririx.Property.ParcelContactLink");
+			parcelOwner.Parcel = parcel;
+			parcelOwner.Contact = NewContact("Ada", "Moss");
+			parcelOwner.EffectiveDate = System.DateTime.Today.AddDays(-1);
+			Ok(parcelOwner.Add());
+			Welririx.Property.AddressParcelLink site = New<Welririx.Property.AddressParcelLink>("Welririx.Property.AddressParcelLink");
+			site.Address = first;
+			site.Parcel = parcel;
+			Ok(site.Add());
+			PlanningApplication application = NewApplication("PL-0001");
+			application.Address = first;
+			Ok(application.FillPrimarySiteCurrentOwners());
+			Ok(application.AddWithoutInitialProcessing());
+			Assert.Equal(new[] { "Moss*" }, StoredApplicants(application.PlanningApplicationKey));
+
+			Welririx.Property.Address second = NewAddress("14");
+			OwnerOf(second, NewContact("Ben", "Hale"));
+			application.Address = second;
+			Ok(application.FillPrimarySiteCurrentOwners(Welririx.Property.ApplicationSiteOption.Address, first.AddressKey));
+			Ok(application.Update());
+			Assert.Equal(new[] { "Hale" }, StoredApplicants(application.PlanningApplicationKey));
+		}
+
+		// A6: the parcel and property linked to the primary address become linked sites, stored with the application.
+		[Fact]
+		public void FillLinkedProperties_StoresTheSitesOfThePrimaryAddress()
+		{
+			SetUpType();
+			Welririx.Property.Parcel parcel;
+			Welririx.Property.PropertyInformation property;
+			PlanningApplication application = NewApplication("PL-0001");
+			application.Address = AddressWithParcelAndProperty(out parcel, out property);
+			Ok(application.FillLinkedProperties());
+			Ok(application.AddWithoutInitialProcessing());
+
+			List<string> sites = new List<string>();
+			foreach (IAssociatedProperty site in Reload(application.PlanningApplicationKey).LinkedSites)
+				sites.Add(site.Type + ":" + (site.Type == Welririx.Property.ApplicationSiteOption.Parcel ? site.Parcel.ParcelKey : site.Property.PropertyKey));
+			Assert.Equal(new[] { "Parcel:" + parcel.ParcelKey, "Property:" + property.PropertyKey }, sites);
+		}
+
+		// A6 rules: more than one primary site is refused (3789001) and nothing is linked; associated sites need
+		// exactly one primary site too.
+		[Fact]
+		public void FillLinkedProperties_NeedsExactlyOnePrimarySite()
+		{
+			SetUpType();
+			Welririx.Property.Parcel parcel;
+			Welririx.Property.PropertyInformation property;
+			PlanningApplication application = NewApplication("PL-0001");
+			application.Address = AddressWithParcelAndProperty(out parcel, out property);
+			application.Parcel = parcel;
+			Result twoSites = application.FillLinkedProperties();
+			Assert.False(twoSites.IsSuccess);
+			Assert.Equal(3789001L, (long)twoSites.Code);
+			Assert.Equal(0, CountReal(application.AssociatedProperties));
+
+			PlanningApplication noSite = NewApplication("PL-0002");
+			Assert.Equal(3789001L, (long)noSite.FillAssociatedProperties().Code);
+		}
+
+		// A7: the fields given on a template application are written to each listed application.
+		[Fact]
+		public void UpdateMultipleApplications_WritesTheTemplateFields()
+		{
+			SetUpType();
+			PlanningApplication first = Registered("PL-0001");
+			PlanningApplication second = Registered("PL-0002");
+			PlanningApplication template = New<PlanningApplication>(PlanningApplication.ClassName);
+			template.Comments = "Batch reviewed";
+			template.NumberOfPlans = 3;
+			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanningApplicationKey, second.PlanningApplicationKey };
+
+			Ok(template.UpdateMultipleApplications(ref keys));
+
+			Assert.Empty(keys);
+			foreach (PlanningApplication application in new[] { first, second })
+			{
+				PlanningApplication stored = Reload(application.PlanningApplicationKey);
+				Assert.Equal("Batch reviewed", stored.Comments.Trim());
+				Assert.Equal(3, stored.NumberOfPlans);
+			}
+		}
+
+		// A7 rule: a work type the application type's filter group does not allow leaves that application as it was
+		// and hands its key back.
+		[Fact]
+		public void UpdateMultipleApplications_ReturnsKeysWithWorkTypesNotAllowed()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			WorkType allowed = New<WorkType>("Welririx.CDR.Planning.WorkType");
+			allowed.Code = "NEW";
+			allowed.Description = "New build";
+			Ok(allowed.Add());
+			WorkType other = New<WorkType>("Welririx.CDR.Planning.WorkType");
+			other.Code = "DEMO";
+			other.Description = "Demolition";
+			Ok(other.Add());
+			FilterGroup group = New<FilterGroup>("Welririx.CDR.Planning.FilterGroup");
+			group.Name = "Subdivision work";
+			group.GroupType = CDRFilterCodeGroupType.PlanningWorkTypeByAppType;
+			Ok(group.Add());
+			ApplTypeGroupLink typeLink = New<ApplTypeGroupLink>("Welririx.CDR.Planning.ApplTypeGroupLink");
+			typeLink.ApplicationType = _type;
+			typeLink.FilterGroup = group;
+			Ok(typeLink.Add());
+			WorkTypeGroupLink workLink = New<WorkTypeGroupLink>("Welririx.CDR.Planning.WorkTypeGroupLink");
+			workLink.FilterGroup = group;
+			workLink.WorkType = allowed;
+			Ok(workLink.Add());
+
+			PlanningApplication template = New<PlanningApplication>(PlanningApplication.ClassName);
+			template.WorkType.Code = "DEMO";
+			template.NumberOfPlans = 3;
+			System.Collections.ArrayList keys = new System.Collections.ArrayList { application.PlanningApplicationKey };
+			Ok(template.UpdateMultipleApplications(ref keys));
+			Assert.Equal(new object[] { application.PlanningApplicationKey }, keys.ToArray());
+			Assert.NotEqual(3, Reload(application.PlanningApplicationKey).NumberOfPlans);
+
+			template.WorkType.Code = "NEW";
+			keys = new System.Collections.ArrayList { application.PlanningApplicationKey };
+			Ok(template.UpdateMultipleApplications(ref keys));
+			Assert.Empty(keys);
+			Assert.Equal("NEW", Reload(application.PlanningApplicationKey).WorkType.Code);
+		}
+
+		// A8: one applicant added to several applications, then removed from them again.
+		[Fact]
+		public void ApplicantOnManyApplications_AddedAndRemoved()
+		{
+			SetUpType();
+			PlanningApplication first = Registered("PL-0001");
+			PlanningApplication second = Registered("PL-0002");
+			Contact agent = NewContact("Ada", "Moss");
+			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanningApplicationKey, second.PlanningApplicationKey };
+			PlanningApplication batch = New<PlanningApplication>(PlanningApplication.ClassName);
+
+			Ok(batch.UpdateApplicantsForMultipleApplications(keys, NewApplicant(agent, false), true));
+			Assert.Equal(new[] { "Moss" }, StoredApplicants(first.PlanningApplicationKey));
+			Assert.Equal(new[] { "Moss" }, StoredApplicants(second.PlanningApplicationKey));
+
+			Ok(batch.RemoveApplicantsForMultipleApplications(keys, NewApplicant(agent, false)));
+			Assert.Empty(StoredApplicants(first.PlanningApplicationKey));
+			Assert.Empty(StoredApplicants(second.PlanningApplicationKey));
+		}
+
+		// A8 rules: the collection adds the applicant only with an approval given; removing leaves other applicants.
+		[Fact]
+		public void AddApplicantToAll_NeedsApproval_RemoveKeepsOthers()
+		{
+			SetUpType();
+			PlanningApplication first = Registered("PL-0001");
+			Ok(first.AddApplicant(NewApplicant(NewContact("Ben", "Hale"), true)));
+			Registered("PL-0002");
+			PlanningApplicationCollection all = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
+			Ok(all.Load());
+			Contact agent = NewContact("Ada", "Moss");
+			IPlanningApplicationCollection failed;
+
+			Ok(all.AddApplicantToAll(NewApplicant(agent, false), null, BillingAccountChangeTransferType.Simple, out failed));
+			Assert.Equal(new[] { "Hale*" }, StoredApplicants(first.PlanningApplicationKey));
+
+			ISupervisorApproval approval = New<ISupervisorApproval>("Welririx.CDR.Planning.SupervisorApproval");
+			Ok(all.AddApplicantToAll(NewApplicant(agent, false), approval, BillingAccountChangeTransferType.Simple, out failed));
+			Assert.Equal(0, failed.Count);
+			Assert.Equal(new[] { "Hale*", "Moss" }, StoredApplicants(first.PlanningApplicationKey));
+
+			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanningApplicationKey };
+			Ok(first.RemoveApplicantsForMultipleApplications(keys, NewApplicant(agent, false)));
+			Assert.Equal(new[] { "Hale*" }, StoredApplicants(first.PlanningApplicationKey));
+		}
+
+		// A9: without the "CDR Billing" licence the transfer stops at the licence check: nothing is logged or moved.
+		[Fact]
+		public void ProcessBillingAccountTransfer_WithoutLicence_ChangesNothing()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Ok(application.AddApplicant(NewApplicant(NewContact("Ada", "Moss"), true)));
+			int account = application.Application.Account;
+			ISupervisorApproval approval = New<ISupervisorApproval>("Welririx.CDR.Planning.SupervisorApproval");
+
+			Ok(application.ProcessBillingAccountTransfer(approval, BillingAccountChangeTransferType.Full));
+
+			Assert.False(User.HasPurchasedServerLicense("CDR Billing"));
+			Assert.Equal(account, Reload(application.PlanningApplicationKey).Application.Account);
+			LogCollection logs = New<LogCollection>("Welririx.CDR.Planning.LogCollection");
+			Ok(logs.Load());
+			Assert.Equal(0, CountReal(logs));
+			SupervisorApprovalCollection approvals = New<SupervisorApprovalCollection>("Welririx.CDR.Planning.SupervisorApprovalCollection");
+			Ok(approvals.Load());
+			Assert.Equal(0, CountReal(approvals));
+		}
+
+		// A9 rule: the account parameters come from the responsible account holder; without one, 2290988.
+		[Fact]
+		public void SetAccountParams_NeedsAResponsibleAccountHolder()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Welririx.Billing.GetActiveBillingAccountParameters parameters = new Welririx.Billing.GetActiveBillingAccountParameters();
+			Assert.Equal(2290988L, (long)application.SetAccountParams(ref parameters, null).Code);
+
+			Contact moss = NewContact("Ada", "Moss");
+			Applicant holder = NewApplicant(moss, true);
+			holder.IsRespAccountHolder = true;
+			Ok(application.AddApplicant(holder));
+			Ok(Reload(application.PlanningApplicationKey).SetAccountParams(ref parameters, null));
+			Assert.Equal(moss.ContactKey, parameters.contactKey);
+			Assert.Equal(moss.Identity.IdentityKey, parameters.nIdentityKey);
+		}
+	}
+}

@@ -1,0 +1,696 @@
+using System;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.CDR.Planning;
+using Xunit;
+
+namespace Welririx.CDR.Planning.Tests
+{
+	public class ConditionJobsTests : PlanningTest, IDisposable
+	{
+		private readonly System.Collections.Generic.List<int> m_formulas = new System.Collections.Generic.List<int>();
+
+		public void Dispose()
+		{
+			foreach (int key in m_formulas)
+				ServerApplication.RegisterHandler(key, null);
+		}
+
+		/// <summary>A stored event handler whose formula is <paramref name="code"/> (unregistered after the test).</summary>
+		private IEventHandler Formula(string name, Func<object[], object> code)
+		{
+			IEventHandler formula = New<IEventHandler>("Welririx.Core.EventHandler");
+			formula.Name = name;
+			Result r = formula.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			ServerApplication.RegisterHandler(formula.HandlerKey, code);
+			m_formulas.Add(formula.HandlerKey);
+			return formula;
+		}
+
+		public ConditionJobsTests()
+		{
+			// The user's employee record, which conditions name as AppliedBy / StatusBy.
+			Welririx.Resources.IEmployee me = New<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
+			me.EmployeeID = User.UserName;
+			Result r = me.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+		}
+
+		private IApplicationType NewType(string code)
+		{
+			IApplicationType type = New<IApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			type.ApplicationType = code;
+			type.Description = code + " type";
+			Result r = type.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return type;
+		}
+
+		private PlanningApplication NewApp(IApplicationType type, string number)
+		{
+			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
+			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
+			Result r = ap.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			PlanningApplication app = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			app.Application = ap;
+			app.ApplicationType = type;
+			app.ApplicationNumber = number;
+			r = app.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return app;
+		}
+
+		private static T Only<T>(System.Collections.IEnumerable items)
+		{
+			return (T)Assert.Single(items);
+		}
+
+		private ConditionType NewConditionType(IApplicationType type, string code)
+		{
+			ConditionType ct = New<ConditionType>("Welririx.CDR.Planning.ConditionType");
+			ct.ApplicationType = type;
+			ct.Code = code;
+			ct.Description = code + " condition";
+			Result r = ct.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return ct;
+		}
+
+		private IPlanningConditionStatus NewStatus(string code, bool met)
+		{
+			IPlanningConditionStatus st = New<IPlanningConditionStatus>("Welririx.CDR.Planning.PlanningConditionStatus");
+			st.Code = code;
+			st.IsConditionActive = true;
+			st.IsConditionMet = met;
+			Result r = st.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return st;
+		}
+
+		private IPlanningConditionMilestoneRule NewMilestone(MilestoneTypeEnum kind)
+		{
+			PlanningConditionMilestoneRule rule = New<PlanningConditionMilestoneRule>("Welririx.CDR.Planning.PlanningConditionMilestoneRule");
+			rule.MilestoneRuleTitle = kind.ToString();
+			rule.MilestoneRuleType = kind;
+			Result r = rule.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return rule;
+		}
+
+		/// <summary>A requirement-type planning condition stored on the application.</summary>
+		private PlanningCondition NewPlanningCondition(PlanningApplication app, string title, IPlanningConditionStatus status, IPlanningConditionMilestoneRule rule)
+		{
+			PlanningCondition pc = New<PlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
+			pc.PlanningApplication = app;
+			pc.ConditionTitle = title;
+			pc.ConditionText = title + " text";
+			pc.ConditionType = Welririx.CDR.ConditionTypeEnum.RequirementType;
+			pc.Status = status;
+			if (rule != null)
+				pc.MilestoneRule = rule;
+			Result r = pc.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return pc;
+		}
+
+		private Welririx.CDR.Building.BuildingApplication NewBuildingApp(string number)
+		{
+			Welririx.CDR.Building.BuildingApplication ba = New<Welririx.CDR.Building.BuildingApplication>("Welririx.CDR.Building.BuildingApplication");
+			ba.ApplicationNumber = number;
+			Result r = ba.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return ba;
+		}
+
+		private IPlanningConditionStatus StatusOf(int planningConditionKey)
+		{
+			PlanningCondition stored = New<PlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
+			stored.PlanningConditionKey = planningConditionKey;
+			Assert.True(stored.LoadByKey().IsSuccess);
+			return stored.Status;
+		}
+
+		private PlanningConditionInheritanceRule NewInheritance(InheritanceRuleTypeEnum kind, params IApplicationType[] planningTypes)
+		{
+			PlanningConditionInheritanceRule rule = New<PlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
+			rule.InheritanceRuleTitle = kind.ToString();
+			rule.InheritanceRuleType = kind;
+			Result r = rule.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			foreach (IApplicationType t in planningTypes)
+			{
+				PlanningConditionInheritancePlanningApplType link = New<PlanningConditionInheritancePlanningApplType>("Welririx.CDR.Planning.PlanningConditionInheritancePlanningApplType");
+				link.PlanningConditionInheritance = rule;
+				link.ApplicationType = t;
+				r = link.Add();
+				Assert.True(r.IsSuccess, r.ToString());
+			}
+			return rule;
+		}
+
+		private PlanningCondition Inheritable(PlanningApplication app, string title, IPlanningConditionStatus status, IPlanningConditionInheritanceRule rule)
+		{
+			PlanningCondition pc = NewPlanningCondition(app, title, status, null);
+			pc.InheritanceRule = rule;
+			Result r = pc.Update();
+			Assert.True(r.IsSuccess, r.ToString());
+			return pc;
+		}
+
+		private Result Link(PlanningApplication parent, PlanningApplication child)
+		{
+			ParentChildRelationship link;
+			return Link(parent, child, out link);
+		}
+
+		private Result Link(PlanningApplication parent, PlanningApplication child, out ParentChildRelationship link)
+		{
+			link = New<ParentChildRelationship>("Welririx.CDR.Planning.ParentChildRelationship");
+			link.ParentApplication = parent;
+			link.ChildApplication = child;
+			return link.Add();
+		}
+
+		private Welririx.CDR.Project.ProjectApplication NewProjectApp(string number)
+		{
+			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
+			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Project;
+			Assert.True(ap.Add().IsSuccess);
+			Welririx.CDR.Project.ProjectApplication proj = New<Welririx.CDR.Project.ProjectApplication>("Welririx.CDR.Project.ProjectApplication");
+			proj.ApplicationNumber = number;
+			proj.Application = ap;
+			Result r = proj.Add();
+			Assert.True(r.IsSuccess, r.ToString());
+			return proj;
+		}
+
+		private Result LinkProject(PlanningApplication app, Welririx.CDR.Project.ProjectApplication proj)
+		{
+			PlanningProjectApplication link;
+			return LinkProject(app, proj, out link);
+		}
+
+		private Result LinkProject(PlanningApplication app, Welririx.CDR.Project.ProjectApplication proj, out PlanningProjectApplication link)
+		{
+			link = New<PlanningProjectApplication>("Welririx.CDR.Planning.PlanningProjectApplication");
+			link.PlanningApplication = app;
+			link.ProjectApplication = proj;
+			return link.Add();
+		}
+
+		private static string[] Titles(System.Collections.IEnumerable conditions)
+		{
+			return conditions.Cast<dynamic>().Select(c => (string)c.ConditionTitle).OrderBy(t => t).ToArray();
+		}
+
+		private static System.Data.DataTable StatusTable()
+		{
+			System.Data.DataTable dt = new System.Data.DataTable();
+			for (int i = 0; i < 11; i++)
+				dt.Columns.Add("c" + i, typeof(object));
+			return dt;
+		}
+
+		private PlanningApplication Reload(PlanningApplication app)
+		{
+			PlanningApplication fresh = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			fresh.PlanningApplicationKey = app.PlanningApplicationKey;
+			Result r = fresh.LoadByKey();
+			Assert.True(r.IsSuccess, r.ToString());
+			return fresh;
+		}
+
+		[Fact]
+		public void C1_AddUpdateDeleteCondition()
+		{
+			IApplicationType type = NewType("SUB");
+			IConditionType ct = NewConditionType(type, "FIRE");
+			PlanningApplication app = NewApp(type, "P-1");
+
+			Condition cond = New<Condition>("Welririx.CDR.Planning.Condition");
+			cond.ConditionType = ct;
+			cond.Comments = "hydrant";
+			Result r = app.AddCondition(cond);
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Single(Reload(app).Conditions);
+
+			cond.IsApproved = true;
+			r = app.UpdateCondition(cond);
+			Assert.True(r.IsSuccess, r.ToString());
+			foreach (ICondition c in Reload(app).Conditions)
+				Assert.True(c.IsApproved);
+
+			r = app.DeleteCondition(cond);
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Empty(Reload(app).Conditions);
+		}
+
+		[Fact]
+		public void C1_ConditionChecks_RefuseUnsavedOrForeignCondition()
+		{
+			IApplicationType type = NewType("SUB");
+			IConditionType ct = NewConditionType(type, "FIRE");
+			PlanningApplication app = NewApp(type, "P-1");
+			PlanningApplication other = NewApp(type, "P-2");
+
+			Condition unsaved = New<Condition>("Welririx.CDR.Planning.Condition");
+			unsaved.ConditionType = ct;
+			// nothing to update: not written, not an error
+			Result r = app.UpdateCondition(unsaved);
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Empty(Reload(app).Conditions);
+
+			Condition foreign = New<Condition>("Welririx.CDR.Planning.Condition");
+			foreign.ConditionType = ct;
+			Assert.True(other.AddCondition(foreign).IsSuccess);
+			r = app.UpdateCondition(foreign);
+			Assert.False(r.IsSuccess);
+			Assert.Empty(Reload(app).Conditions);
+			Assert.Single(Reload(other).Conditions);
+		}
+
+		[Fact]
+		public void C1_AddConditionByType_OnlyWhileTypeIsEffective()
+		{
+			IApplicationType type = NewType("SUB");
+			NewConditionType(type, "FIRE");
+			ConditionType old = NewConditionType(type, "OLD");
+			old.EffectiveDate = DateTime.Now.AddYears(-2);
+			old.ExpireDate = DateTime.Now.AddYears(-1);
+			Assert.True(old.Update().IsSuccess);
+			PlanningApplication app = NewApp(type, "P-1");
+
+			Assert.True(app.AddCondition("FIRE").IsSuccess);
+			Assert.True(app.AddCondition("OLD").IsSuccess);
+			app.ProcessCollectionsRecursively = true;
+			Result r = app.Update();
+			Assert.True(r.IsSuccess, r.ToString());
+
+			ICondition stored = Only<ICondition>(Reload(app).Conditions);
+			Assert.Equal("FIRE", stored.ConditionType.Code);
+			Assert.True(stored.IsComputerGenerated);
+			Assert.False(stored.IsApproved);
+		}
+
+		[Fact]
+		public void C1_AddProcessStateConditions_AddOnFormulaMayVeto()
+		{
+			IApplicationType type = NewType("SUB");
+			IApplicationProcessState state = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			state.ApplicationType = type;
+			state.Code = "INTAKE";
+			Assert.True(state.Add().IsSuccess);
+			IEventHandler formula = Formula("NoCondition", args => false);
+
+			ConditionType yes = NewConditionType(type, "FIRE");
+			yes.AddOnProcessState = state;
+			Assert.True(yes.Update().IsSuccess);
+			ConditionType no = NewConditionType(type, "TREE");
+			no.AddOnProcessState = state;
+			no.AddOnConditionFormula = formula;
+			Assert.True(no.Update().IsSuccess);
+			PlanningApplication app = NewApp(type, "P-1");
+
+			Result r = app.AddProcessStateConditions("INTAKE");
+			Assert.True(r.IsSuccess, r.ToString());
+			app.ProcessCollectionsRecursively = true;
+			r = app.Update();
+			Assert.True(r.IsSuccess, r.ToString());
+			ICondition stored = Only<ICondition>(Reload(app).Conditions);
+			Assert.Equal("FIRE", stored.ConditionType.Code);
+		}
+
+		[Fact]
+		public void C2_CheckPlanningConditions_UnmetRequirementPastMilestoneBlocks()
+		{
+			IApplicationType type = NewType("SUB");
+			PlanningApplication app = NewApp(type, "P-1");
+			PlanningCondition pc = NewPlanningCondition(app, "Fence", NewStatus("OPEN", false), NewMilestone(MilestoneTypeEnum.DateType));
+			pc.MilestoneDate = DateTime.Now.AddDays(-1);
+			Assert.True(pc.Update().IsSuccess);
+
+			System.Data.DataTable dt = StatusTable();
+			Assert.True(Reload(app).CheckPlanningConditions(ref dt));
+			Assert.Contains(dt.Rows.Cast<System.Data.DataRow>(), row => "Failed".Equals(row[0]) && "Fence".Equals(row[2]));
+		}
+
+		[Fact]
+		public void C2_CheckPlanningConditions_MilestoneNotReachedOrMetDoesNotBlock()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionMilestoneRule byDate = NewMilestone(MilestoneTypeEnum.DateType);
+			PlanningApplication app = NewApp(type, "P-1");
+			PlanningCondition later = NewPlanningCondition(app, "Later", open, byDate);
+			later.MilestoneDate = DateTime.Now.AddDays(5);
+			Assert.True(later.Update().IsSuccess);
+			NewPlanningCondition(app, "NoRule", open, null);
+			PlanningCondition met = NewPlanningCondition(app, "Done", NewStatus("MET", true), byDate);
+			met.MilestoneDate = DateTime.Now.AddDays(-1);
+			Assert.True(met.Update().IsSuccess);
+
+			System.Data.DataTable dt = StatusTable();
+			Assert.False(Reload(app).CheckPlanningConditions(true, ref dt));
+			// summary row + one "Passed" row per condition
+			Assert.Equal(4, dt.Rows.Count);
+			Assert.All(dt.Rows.Cast<System.Data.DataRow>(), row => Assert.Equal("Passed", row[0]));
+		}
+
+		[Fact]
+		public void C2_MilestoneKinds_ProcessStateAndFormula()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IApplicationProcessState intake = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			intake.ApplicationType = type;
+			intake.Code = "INTAKE";
+			Assert.True(intake.Add().IsSuccess);
+			IApplicationProcessState decide = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			decide.ApplicationType = type;
+			decide.Code = "DECIDE";
+			Assert.True(decide.Add().IsSuccess);
+			PlanningConditionMilestoneRule atDecision = (PlanningConditionMilestoneRule)NewMilestone(MilestoneTypeEnum.ProcessStateType);
+			PlanningConditionMilstonePlanningProcState link = New<PlanningConditionMilstonePlanningProcState>("Welririx.CDR.Planning.PlanningConditionMilstonePlanningProcState");
+			link.PlanningConditionMilestoneRule = atDecision;
+			link.ProcessState = decide;
+			Assert.True(link.Add().IsSuccess);
+			bool reached = false;
+			PlanningConditionMilestoneRule byFormula = (PlanningConditionMilestoneRule)NewMilestone(MilestoneTypeEnum.FormulaType);
+			byFormula.PlanningMilestoneRuleFormula = Formula("Reached", args => reached);
+			Assert.True(byFormula.Update().IsSuccess);
+			PlanningApplication app = NewApp(type, "P-1");
+			app.ProcessState = intake;
+			Assert.True(app.Update().IsSuccess);
+			PlanningCondition byState = NewPlanningCondition(app, "AtDecision", open, atDecision);
+			PlanningCondition formulaCond = NewPlanningCondition(app, "ByFormula", open, byFormula);
+
+			PlanningApplication loaded = Reload(app);
+			Assert.False(loaded.CheckPlanningCondition(byState));
+			Assert.False(loaded.CheckPlanningCondition(formulaCond));
+			reached = true;
+			Assert.True(loaded.CheckPlanningCondition(formulaCond));
+			app.ProcessState = decide;
+			Assert.True(app.Update().IsSuccess);
+			Assert.True(Reload(app).CheckPlanningCondition(byState));
+		}
+
+		[Fact]
+		public void C2_AutoStatusFormula_SetsStatusAndLogs_UnknownCodeWarns()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			NewStatus("MET", true);
+			PlanningApplication app = NewApp(type, "P-1");
+			PlanningCondition pc = NewPlanningCondition(app, "Fence", open, NewMilestone(MilestoneTypeEnum.DateType));
+			pc.MilestoneDate = DateTime.Now.AddDays(-1);
+			string answer = "NOPE";
+			IEventHandler formula = Formula("AutoStatus", args => answer);
+			pc.PlanningAutoStatusFormula = formula;
+			Assert.True(pc.Update().IsSuccess);
+
+			PlanningApplication loaded = Reload(app);
+			IPlanningCondition cond = Only<IPlanningCondition>(loaded.PlanningConditions);
+			Result r = loaded.ProcessAutoStatusFormula(cond);
+			Assert.Equal(1606003, r.Code);
+			Assert.Equal("OPEN", cond.Status.Code);
+
+			answer = "MET";
+			Assert.False(Reload(app).CheckPlanningConditions());
+			PlanningCondition stored = New<PlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
+			stored.PlanningConditionKey = pc.PlanningConditionKey;
+			Assert.True(stored.LoadByKey().IsSuccess);
+			Assert.Equal("MET", stored.Status.Code);
+			IPlanningConditionLog log = Only<IPlanningConditionLog>(stored.PlanningConditionLogEntries);
+			Assert.Equal("AutoStatus Formula", log.ChangedBy);
+		}
+
+		[Fact]
+		public void C3_UpdateStatus_LogsAndCascadesToInheritedCopies()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionStatus met = NewStatus("MET", true);
+			PlanningApplication parent = NewApp(type, "P-1");
+			PlanningApplication child = NewApp(type, "P-2");
+			PlanningCondition pc = NewPlanningCondition(parent, "Fence", open, null);
+			PlanningCondition copy = NewPlanningCondition(child, "Fence", open, null);
+			copy.OriginCDRType = Welririx.CDR.CDRProductFamily.Planning;
+			copy.OriginApplicationKey = parent.PlanningApplicationKey;
+			Assert.True(copy.Update().IsSuccess);
+			Welririx.CDR.Building.PlanningCondition bcopy = New<Welririx.CDR.Building.PlanningCondition>("Welririx.CDR.Building.PlanningCondition");
+			bcopy.BuildingApplication = NewBuildingApp("B-1");
+			bcopy.ConditionTitle = "Fence";
+			bcopy.ParentCDRType = Welririx.CDR.CDRProductFamily.Planning;
+			bcopy.ParentApplicationKey = parent.PlanningApplicationKey;
+			bcopy.Status.PlanningConditionStatusKey = open.PlanningConditionStatusKey;
+			Assert.True(bcopy.Add().IsSuccess);
+
+			Result r = pc.UpdateStatus(open.PlanningConditionStatusKey, met.PlanningConditionStatusKey);
+			Assert.True(r.IsSuccess, r.ToString());
+
+			Assert.Equal("MET", StatusOf(pc.PlanningConditionKey).Code);
+			Assert.Equal("MET", StatusOf(copy.PlanningConditionKey).Code);
+			Assert.True(bcopy.LoadByKey().IsSuccess);
+			Assert.Equal(met.PlanningConditionStatusKey, (int)bcopy.Status.PlanningConditionStatusKey);
+			IPlanningConditionLog log = Only<IPlanningConditionLog>(pc.PlanningConditionLogEntries);
+			Assert.Equal(PlanningConditionChangeType.STATUSUPDATE, log.ChangeType);
+			Assert.Equal(User.UserName, log.ChangedBy);
+		}
+
+		[Fact]
+		public void C3_StatusChangeRules_StaleOldStatusEditedCopyApprovalAndOverride()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionStatus met = NewStatus("MET", true);
+			IPlanningConditionStatus waived = NewStatus("WAIVED", true);
+			PlanningConditionStatusOrder order = New<PlanningConditionStatusOrder>("Welririx.CDR.Planning.PlanningConditionStatusOrder");
+			order.PlanningConditionStatus = open;
+			order.NextPlanningConditionStatus = met;
+			Assert.True(order.Add().IsSuccess);
+			PlanningApplication parent = NewApp(type, "P-1");
+			PlanningApplication child = NewApp(type, "P-2");
+			PlanningCondition pc = NewPlanningCondition(parent, "Fence", open, null);
+			PlanningCondition edited = NewPlanningCondition(child, "Fence", open, null);
+			edited.OriginCDRType = Welririx.CDR.CDRProductFamily.Planning;
+			edited.OriginApplicationKey = parent.PlanningApplicationKey;
+			edited.HasConditionTextChanged = true;
+			Assert.True(edited.Update().IsSuccess);
+
+			// only OPEN -> MET is a listed next status
+			Assert.False(pc.DoesStatusNeedApproval(met.PlanningConditionStatusKey));
+			Assert.True(pc.DoesStatusNeedApproval(waived.PlanningConditionStatusKey));
+
+			// a stale "old" status changes nothing
+			Assert.True(pc.UpdateStatus(met.PlanningConditionStatusKey, waived.PlanningConditionStatusKey).IsSuccess);
+			Assert.Equal("OPEN", StatusOf(pc.PlanningConditionKey).Code);
+			Assert.Empty(pc.PlanningConditionLogEntries);
+
+			SupervisorApproval approval = New<SupervisorApproval>("Welririx.CDR.Planning.SupervisorApproval");
+			approval.PlanningApplication = parent;
+			approval.Comments = "waived by supervisor";
+			Result r = pc.OverrideUpdateStatus(open.PlanningConditionStatusKey, waived.PlanningConditionStatusKey, approval);
+			Assert.True(r.IsSuccess, r.ToString());
+			Assert.Equal("WAIVED", StatusOf(pc.PlanningConditionKey).Code);
+			Assert.True(approval.SupervisorApprovalKey > 1);
+			Assert.Equal(SupervisorOverType.OVERRIDE, approval.ApprovalType);
+			// a copy whose text was edited keeps its status
+			Assert.Equal("OPEN", StatusOf(edited.PlanningConditionKey).Code);
+		}
+
+		[Fact]
+		public void C4_LinkingParentAndChild_InheritsParentConditions()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			PlanningApplication parent = NewApp(type, "P-1");
+			PlanningApplication child = NewApp(type, "P-2");
+			Inheritable(parent, "Fence", open, NewInheritance(InheritanceRuleTypeEnum.ALL));
+
+			Result r = Link(parent, child);
+			Assert.True(r.IsSuccess, r.ToString());
+
+			IPlanningCondition copy = Only<IPlanningCondition>(Reload(child).PlanningConditions);
+			Assert.Equal("Fence", copy.ConditionTitle);
+			Assert.Equal("Inherited", copy.StatusBy);
+			Assert.Equal(1, copy.PlanningConditionNumber);
+			Assert.Equal(parent.PlanningApplicationKey, copy.ParentApplicationKey);
+			Assert.True(copy.IsInheritedCondition);
+		}
+
+		[Fact]
+		public void C4_InheritanceRules_TypeListFormulaExcludedStatusNoRuleAndDuplicates()
+		{
+			IApplicationType sub = NewType("SUB");
+			IApplicationType other = NewType("OTHER");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionStatus excluded = NewStatus("HOLD", false);
+			excluded.IsConditionExcludedFromInheritance = true;
+			Assert.True(excluded.Update().IsSuccess);
+			PlanningApplication parent = NewApp(sub, "P-1");
+			Inheritable(parent, "ForSub", open, NewInheritance(InheritanceRuleTypeEnum.APPLICATION, sub));
+			Inheritable(parent, "Held", excluded, NewInheritance(InheritanceRuleTypeEnum.ALL));
+			NewPlanningCondition(parent, "NoRule", open, null);
+			Inheritable(parent, "Fence", open, NewInheritance(InheritanceRuleTypeEnum.ALL));
+			PlanningConditionInheritanceRule byFormula = NewInheritance(InheritanceRuleTypeEnum.FORMULA);
+			IEventHandler onlyP2 = Formula("OnlyP2", args => ((IPlanningApplication)args[0]).ApplicationNumber == "P-2");
+			onlyP2.MethodSignature = "bool OnlyP2(" + typeof(IPlanningApplication).ToString() + ")";
+			Assert.True(onlyP2.Update().IsSuccess);
+			byFormula.PlanningInheritanceRuleFormula = onlyP2;
+			Assert.True(byFormula.Update().IsSuccess);
+			Inheritable(parent, "ByFormula", open, byFormula);
+			PlanningApplication subChild = NewApp(sub, "P-2");
+			NewPlanningCondition(subChild, "Fence", open, null);
+			PlanningApplication otherChild = NewApp(other, "P-3");
+
+			Assert.True(Link(parent, subChild).IsSuccess);
+			Assert.True(Link(parent, otherChild).IsSuccess);
+
+			// the SUB child gets the SUB-only condition and the one its formula allows; its own "Fence" is not doubled
+			Assert.Equal(new[] { "ByFormula", "Fence", "ForSub" }, Titles(Reload(subChild).PlanningConditions));
+			Assert.Equal(new[] { "Fence" }, Titles(Reload(otherChild).PlanningConditions));
+		}
+
+		[Fact]
+		public void C5_LinkingProject_InheritsPlanningConditions()
+		{
+			IApplicationType type = NewType("SUB");
+			PlanningApplication app = NewApp(type, "P-1");
+			Inheritable(app, "Fence", NewStatus("OPEN", false), NewInheritance(InheritanceRuleTypeEnum.ALL));
+			Welririx.CDR.Project.ProjectApplication proj = NewProjectApp("J-1");
+
+			Result r = LinkProject(app, proj);
+			Assert.True(r.IsSuccess, r.ToString());
+
+			Welririx.CDR.Project.IPlanningCondition copy = Only<Welririx.CDR.Project.IPlanningCondition>(proj.PlanningConditions);
+			Assert.Equal("Fence", copy.ConditionTitle);
+			Assert.Equal(1, copy.PlanningConditionNumber);
+			Assert.Equal(Welririx.CDR.CDRProductFamily.Planning, copy.ParentCDRType);
+			Assert.Equal(app.PlanningApplicationKey, copy.ParentApplicationKey);
+		}
+
+		[Fact]
+		public void C5_ProjectInheritance_SkipsExcludedStatusNoRuleAndHeldTitles()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionStatus excluded = NewStatus("HOLD", false);
+			excluded.IsConditionExcludedFromInheritance = true;
+			Assert.True(excluded.Update().IsSuccess);
+			IPlanningConditionInheritanceRule all = NewInheritance(InheritanceRuleTypeEnum.ALL);
+			PlanningApplication app = NewApp(type, "P-1");
+			Inheritable(app, "Fence", open, all);
+			Inheritable(app, "Held", excluded, all);
+			NewPlanningCondition(app, "NoRule", open, null);
+			PlanningApplication second = NewApp(type, "P-2");
+			Inheritable(second, "Fence", open, all);
+			Welririx.CDR.Project.ProjectApplication proj = NewProjectApp("J-1");
+
+			Assert.True(LinkProject(app, proj).IsSuccess);
+			// a second planning application with the same condition title adds no second copy
+			Result r = LinkProject(second, proj);
+			Assert.True(r.IsSuccess, r.ToString());
+
+			Assert.Equal(new[] { "Fence" }, Titles(proj.PlanningConditions));
+		}
+
+		[Fact]
+		public void C6_RemovingLink_CountsAndDeletesInheritedConditions()
+		{
+			IApplicationType type = NewType("SUB");
+			PlanningApplication parent = NewApp(type, "P-1");
+			PlanningApplication child = NewApp(type, "P-2");
+			Inheritable(parent, "Fence", NewStatus("OPEN", false), NewInheritance(InheritanceRuleTypeEnum.ALL));
+			ParentChildRelationship link;
+			Assert.True(Link(parent, child, out link).IsSuccess);
+
+			Assert.Equal(1, link.GetInheritedPlanningConditionCount());
+			Result r = link.Delete();
+			Assert.True(r.IsSuccess, r.ToString());
+
+			Assert.Empty(Reload(child).PlanningConditions);
+			Assert.Empty(Reload(child).ParentRelationships);
+			Assert.Single(Reload(parent).PlanningConditions);
+		}
+
+		[Fact]
+		public void C6_RemovingLink_KeepsConditionsStillSuppliedOrOwned()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionInheritanceRule all = NewInheritance(InheritanceRuleTypeEnum.ALL);
+			PlanningApplication first = NewApp(type, "P-1");
+			PlanningApplication second = NewApp(type, "P-2");
+			Inheritable(first, "Fence", open, all);
+			Inheritable(second, "Fence", open, all);
+			Inheritable(first, "Drain", open, all);
+			PlanningApplication child = NewApp(type, "P-3");
+			NewPlanningCondition(child, "Drain", open, null);
+			ParentChildRelationship firstLink;
+			Assert.True(Link(first, child, out firstLink).IsSuccess);
+			Assert.True(Link(second, child).IsSuccess);
+			Assert.Equal(new[] { "Drain", "Fence" }, Titles(Reload(child).PlanningConditions));
+
+			Result r = firstLink.Delete();
+			Assert.True(r.IsSuccess, r.ToString());
+
+			// "Fence" still comes from the second parent; "Drain" is the child's own
+			Assert.Equal(new[] { "Drain", "Fence" }, Titles(Reload(child).PlanningConditions));
+		}
+
+		[Fact]
+		public void C7_CopyNewPlanningConditions_OwnOnceAndNoRepeat()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			PlanningApplication source = NewApp(type, "P-1");
+			PlanningApplication target = NewApp(type, "P-2");
+			PlanningCondition own = NewPlanningCondition(source, "Fence", open, null);
+			own.OriginApplicationKey = source.PlanningApplicationKey;
+			Assert.True(own.Update().IsSuccess);
+			PlanningCondition inherited = NewPlanningCondition(source, "Drain", open, null);
+			inherited.OriginApplicationKey = target.PlanningApplicationKey;
+			Assert.True(inherited.Update().IsSuccess);
+
+			IPlanningConditionCollection fresh = New<IPlanningConditionCollection>("Welririx.CDR.Planning.PlanningConditionCollection");
+			Assert.True(Reload(source).LoadNewPlanningConditions(ref fresh).IsSuccess);
+			Assert.Equal(new[] { "Fence" }, Titles(fresh));
+
+			Result r = Reload(target).AddNewPlanningConditions(fresh);
+			Assert.True(r.IsSuccess, r.ToString());
+			r = Reload(target).AddNewPlanningConditions(fresh);
+			Assert.True(r.IsSuccess, r.ToString());
+
+			IPlanningCondition copy = Only<IPlanningCondition>(Reload(target).PlanningConditions);
+			Assert.Equal("Fence", copy.ConditionTitle);
+			Assert.Equal(source.PlanningApplicationKey, copy.OriginApplicationKey);
+			Assert.Equal(new[] { "Drain", "Fence" }, Titles(Reload(source).PlanningConditions));
+		}
+
+		[Fact]
+		public void C6_ProjectLink_RemovesOnlyCopiesFromThatPlanningApplication()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionInheritanceRule all = NewInheritance(InheritanceRuleTypeEnum.ALL);
+			PlanningApplication first = NewApp(type, "P-1");
+			PlanningApplication second = NewApp(type, "P-2");
+			Inheritable(first, "Fence", open, all);
+			Inheritable(second, "Drain", open, all);
+			Welririx.CDR.Project.ProjectApplication proj = NewProjectApp("J-1");
+			PlanningProjectApplication link;
+			Assert.True(LinkProject(first, proj, out link).IsSuccess);
+			Assert.True(LinkProject(second, proj).IsSuccess);
+
+			Result r = link.DeleteInheritedPlanningConditions();
+			Assert.True(r.IsSuccess, r.ToString());
+
+			Welririx.CDR.Project.ProjectApplication stored = New<Welririx.CDR.Project.ProjectApplication>("Welririx.CDR.Project.ProjectApplication");
+			stored.ProjectApplicationKey = proj.ProjectApplicationKey;
+			Assert.Equal(new[] { "Drain" }, Titles(stored.PlanningConditions));
+		}
+	}
+}

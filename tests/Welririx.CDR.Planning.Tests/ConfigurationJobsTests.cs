@@ -1,0 +1,521 @@
+using System;
+using System.Data;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.CDR.Planning;
+using Xunit;
+
+namespace Welririx.CDR.Planning.Tests
+{
+	public class ConfigurationJobsTests : PlanningTest
+	{
+		private ApplicationType NewType(string code)
+		{
+			ApplicationType t = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			t.ApplicationType = code;
+			t.Description = code + " type";
+			Ok(t.Add());
+			return t;
+		}
+
+		private ApplicationType LoadType(int key)
+		{
+			ApplicationType t = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			t.ApplicationTypeKey = key;
+			Ok(t.LoadByKey());
+			return t;
+		}
+
+		private StatusCode NewStatus(string code)
+		{
+			StatusCode s = New<StatusCode>("Welririx.CDR.Planning.StatusCode");
+			s.Code = code;
+			Ok(s.Add());
+			return s;
+		}
+
+		private StatusCodeLink Link(IApplicationType type, IStatusCode status)
+		{
+			StatusCodeLink link = New<StatusCodeLink>("Welririx.CDR.Planning.StatusCodeLink");
+			link.PlanTypeKey = type;
+			link.StatusCode = status;
+			Ok(link.AddStatusLink());
+			return link;
+		}
+
+		private int Count(string sql)
+		{
+			DataSet ds;
+			Ok(DataServices.ExecSQL(User.UsersDefaultProvider, sql, null, out ds));
+			return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+		}
+
+		private static void Ok(Result r)
+		{
+			Assert.True(r.IsSuccess, r.ToString());
+		}
+
+		[Fact]
+		public void J1_SetUpApplicationTypeWithDefaultsAndDeleteIt()
+		{
+			NewStatus(ThePlanningStatus.Open);
+			NewStatus(ThePlanningStatus.Closed);
+			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			type.ApplicationType = "SUB";
+			type.Description = "Subdivision";
+			type.ProcessCollectionsRecursively = true;
+			Ok(type.AddConstraints());
+			Ok(type.AddStatusCodes());
+			Ok(type.Add());
+			NewState(type, "INIT", true, false);
+
+			ApplicationType stored = LoadType(type.ApplicationTypeKey);
+			Assert.Equal(11, stored.Constraints.Count);
+			Assert.Equal(2, stored.StatusCodes.Count);
+			Assert.Equal(CDRConstraintsEnum.Default, stored.GetConstraintSetting(CDRConstraintControlEnum.WorkType));
+
+			Ok(stored.Delete());
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANCONSTRAINTS WHERE PLANCONSTRAINTSKEY > 1"));
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANSTATUSLINK"));
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANPROCESSSTATE WHERE APPLANPROCESSSTATEKEY > 1"));
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANAPPLTYPE WHERE APPLANDEFNKEY > 1"));
+		}
+
+		[Fact]
+		public void J1_TypeRulesForStatusesConstraintsAndStates()
+		{
+			StatusCode open = NewStatus("ACTIVE"), other = NewStatus("OTHER");
+			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			type.ApplicationType = "ORM";
+			type.Description = "Owner account type";
+			type.AccountTypeConfiguration = CDRAccountTypeConfiguration.ORMAccount;
+			Assert.Equal(CDRConstraintsEnum.Invalid, type.GetConstraintSetting(CDRConstraintControlEnum.PrimarySite));
+			type.ProcessCollectionsRecursively = true;
+			Ok(type.AddConstraints());
+			Assert.True(type.AddStatusCodes().IsNoDataFound);
+			Ok(type.Add());
+			Link(type, open);
+			NewState(type, "DONE", false, true);
+			NewState(type, "INIT", true, false);
+
+			ApplicationType stored = LoadType(type.ApplicationTypeKey);
+			Assert.Equal(CDRConstraintsEnum.Required, stored.GetConstraintSetting(CDRConstraintControlEnum.PrimarySite));
+			Assert.Equal(CDRConstraintsEnum.Invalid, stored.GetConstraintSetting(CDRConstraintControlEnum.CalculatedValuation));
+			Ok(stored.ValidateStatusCode(open));
+			Assert.Equal(7112003, (int)stored.ValidateStatusCode(other).Code);
+			string initial;
+			Assert.True(stored.CheckInitialState(out initial));
+			Assert.Equal("INIT", initial);
+			Assert.True(stored.CheckCompletedState("DONE"));
+			Assert.False(stored.CheckCompletedState("INIT"));
+			Assert.False(stored.CheckCompletedState(" "));
+		}
+
+		[Fact]
+		public void J1_ProcessStateConditionTypesAreTheEffectiveOnesOfTheState()
+		{
+			ApplicationType type = NewType("SUB");
+			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			NewConditionType(type, init, "SETBACK", "Setback", DateTime.MinValue);
+			NewConditionType(type, init, "OLD", "Expired", DateTime.Now.AddDays(-1));
+			NewConditionType(type, null, "OTHER", "Other state", DateTime.MinValue);
+
+			ComponentList found;
+			Ok(type.GetProcessStateConditionTypes(init.ProcessStateKey, out found));
+
+			Assert.Equal(1, found.Count);
+			Assert.Equal("SETBACK", ((IConditionType)found[0]).Code);
+		}
+
+		[Fact]
+		public void J2_CloneApplicationTypeCopiesTypeAndStatusLinks()
+		{
+			ApplicationType type = NewType("SUB");
+			type.AccountTypeConfiguration = CDRAccountTypeConfiguration.ORMAccount;
+			Ok(type.Update());
+			Link(type, NewStatus("OPEN"));
+			CloningRule rule = new CloningRule("this");
+			rule.m_oReplacementRules.Add("ApplicationType", "SUB2", false);
+
+			IComponent clone;
+			Ok(type.CloneApplicationType(rule, out clone));
+
+			ApplicationType stored = LoadType(((IApplicationType)clone).ApplicationTypeKey);
+			Assert.NotEqual(type.ApplicationTypeKey, stored.ApplicationTypeKey);
+			Assert.Equal("SUB2", stored.ApplicationType);
+			Assert.Equal(1, stored.StatusCodes.Count);
+			foreach (IStatusCodeLink link in stored.StatusCodes)
+				Assert.Equal("OPEN", link.StatusCode.Code);
+			// without the "CDR Billing" licence no constraint of the clone is forced to Required
+			foreach (IConstraint c in stored.Constraints)
+				Assert.NotEqual(CDRConstraintsEnum.Required, c.Setting);
+		}
+
+		[Fact]
+		public void J2_CodeViolationGroupsFollowTheTypesOfTheClone()
+		{
+			ApplicationType type = NewType("SUB"), copy = NewType("SUB2");
+			CodeViolationGroup group = New<CodeViolationGroup>("Welririx.CDR.Planning.CodeViolationGroup");
+			group.Code = "FIRE";
+			Ok(group.Add());
+			InspectionType oldInsp = NewInspectionType(type, "FRAME"), newInsp = NewInspectionType(copy, "FRAME");
+			ReviewType oldReview = NewReviewType(type, "PLAN", null), newReview = NewReviewType(copy, "PLAN", null);
+			InspectionTypeCodeViolationGroup ilink = New<InspectionTypeCodeViolationGroup>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroup");
+			ilink.InspectionType = oldInsp;
+			ilink.CodeViolationGroup = group;
+			Ok(ilink.Add());
+			ReviewTypeCodeViolationGroup rlink = New<ReviewTypeCodeViolationGroup>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroup");
+			rlink.ReviewType = oldReview;
+			rlink.CodeViolationGroup = group;
+			Ok(rlink.Add());
+
+			Ok(New<IInspectionTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroupCollection")
+				.CloneInspTypeCodeViolationGroup(type.ApplicationTypeKey, copy.ApplicationTypeKey));
+			Ok(New<IReviewTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection")
+				.CloneReviewTypeCodeViolationGroup(type.ApplicationTypeKey, copy.ApplicationTypeKey));
+
+			InspectionTypeCodeViolationGroupCollection inspLinks = New<InspectionTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroupCollection");
+			Ok(inspLinks.LoadByAppType(copy.ApplicationTypeKey));
+			Assert.Equal(1, inspLinks.Count);
+			foreach (IInspectionTypeCodeViolationGroup l in inspLinks)
+				Assert.Equal(newInsp.InspectionTypeKey, l.InspectionType.InspectionTypeKey);
+			IReviewTypeCodeViolationGroupCollection reviewLinks = New<IReviewTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection");
+			reviewLinks.ReviewType = newReview.ReviewTypeKey;
+			Ok(reviewLinks.Load());
+			Assert.Equal(1, reviewLinks.Count);
+		}
+
+		[Fact]
+		public void J2_AtCostFeeLinksFollowTheTypesOfTheClone()
+		{
+			ApplicationType type = NewType("SUB"), copy = NewType("SUB2");
+			Welririx.CDR.IFeeType lib = New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
+			lib.FeeCode = "ATC";
+			lib.FeeDescription = "At cost";
+			lib.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
+			lib.FeeClass = Welririx.CDR.ApplicationFeeType.AtCost;
+			Ok(lib.Add());
+			FeeType oldFee = NewPlanningFeeType(type, lib), newFee = NewPlanningFeeType(copy, lib);
+			ReviewType newReview = NewReviewType(copy, "PLAN", null);
+			InspectionType newInsp = NewInspectionType(copy, "FRAME");
+			FeeReviewTypeLink rlink = New<FeeReviewTypeLink>("Welririx.CDR.Planning.FeeReviewTypeLink");
+			rlink.FeeType = oldFee;
+			rlink.ReviewType = NewReviewType(type, "PLAN", null);
+			Ok(rlink.Add());
+			FeeInspectionTypeLink ilink = New<FeeInspectionTypeLink>("Welririx.CDR.Planning.FeeInspectionTypeLink");
+			ilink.FeeType = oldFee;
+			ilink.InspectionType = NewInspectionType(type, "FRAME");
+			Ok(ilink.Add());
+			IFeeTypeCollection atCost = LoadType(type.ApplicationTypeKey).AtCostFeeTypes;
+			Assert.Equal(1, atCost.Count);
+
+			Ok(New<IFeeReviewTypeLinkCollection>("Welririx.CDR.Planning.FeeReviewTypeLinkCollection").CloneAtCostFeeReviewType(copy.ApplicationTypeKey, atCost));
+			Ok(New<IFeeInspectionTypeLinkCollection>("Welririx.CDR.Planning.FeeInspectionTypeLinkCollection").CloneAtCostFeeInspType(copy.ApplicationTypeKey, atCost));
+
+			IFeeReviewTypeLinkCollection reviews = New<IFeeReviewTypeLinkCollection>("Welririx.CDR.Planning.FeeReviewTypeLinkCollection");
+			reviews.ReviewType = newReview.ReviewTypeKey;
+			Ok(reviews.Load());
+			Assert.Equal(1, reviews.Count);
+			foreach (IFeeReviewTypeLink l in reviews)
+				Assert.Equal(newFee.FeeTypeKey, l.FeeType.FeeTypeKey);
+			IFeeInspectionTypeLinkCollection inspections = New<IFeeInspectionTypeLinkCollection>("Welririx.CDR.Planning.FeeInspectionTypeLinkCollection");
+			inspections.InspectionType = newInsp.InspectionTypeKey;
+			Ok(inspections.Load());
+			Assert.Equal(1, inspections.Count);
+		}
+
+		[Fact]
+		public void J3_DeleteProcessStateRemovesItsSetups()
+		{
+			ApplicationType type = NewType("SUB");
+			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			state.ApplicationType = type;
+			state.Code = "REVIEW";
+			state.ProcessCollectionsRecursively = true;
+			Ok(state.AddConstraints());
+			Ok(state.Add());
+			NewReviewType(type, "PLAN", state);
+			Assert.Equal(11, MilestoneConstraints(state).Count);
+
+			Ok(state.Delete());
+
+			Assert.Equal(0, MilestoneConstraints(state).Count);
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANREVIEWTYPE WHERE APPLANREVIEWTYPEKEY > 1"));
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANPROCESSSTATE WHERE APPLANPROCESSSTATEKEY > 1"));
+		}
+
+		[Fact]
+		public void J3_StatusCheckDeleteAndDescription()
+		{
+			ApplicationType type = NewType("SUB");
+			ApplicationProcessState state = NewState(type, "INIT", true, false);
+			ProcessStateStatusCheck formula = NewCheck(state, (PlanningProcessStateCheckType)PlanIDs.Formula);
+			ProcessStateCaseStatusCheck caseCheck = New<ProcessStateCaseStatusCheck>("Welririx.CDR.Planning.ProcessStateCaseStatusCheck");
+			caseCheck.ProcessStateStatusCheckKey = formula;
+			caseCheck.CaseInfoStatus = "OPEN";
+			Ok(caseCheck.Add());
+
+			Ok(formula.Delete());
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANPROCSTATECHKCASE WHERE PLANPROCSTATECHKCASEKEY > 1"));
+
+			ProcessStateStatusCheck reviews = NewCheck(state, PlanningProcessStateCheckType.Reviews);
+			Assert.Equal("", reviews.CheckTypeResults);
+			ReviewType plan = NewReviewType(type, "PLAN", null), fire = NewReviewType(type, "FIRE", null);
+			ReviewResult ok = New<ReviewResult>("Welririx.CDR.Planning.ReviewResult");
+			ok.Code = "OK";
+			Ok(ok.Add());
+			foreach (ReviewType rt in new[] { plan, fire })
+			{
+				ProcessStateReviewStatusCheck sub = New<ProcessStateReviewStatusCheck>("Welririx.CDR.Planning.ProcessStateReviewStatusCheck");
+				sub.ProcessStateStatusCheck = reviews;
+				sub.ReviewType = rt;
+				sub.ReviewResult = ok;
+				Ok(sub.Add());
+			}
+			ProcessStateStatusCheck stored = New<ProcessStateStatusCheck>("Welririx.CDR.Planning.ProcessStateStatusCheck");
+			stored.ProcessStateStatusCheckKey = reviews.ProcessStateStatusCheckKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal("( PLAN - OK ) or ( FIRE - OK )", stored.CheckTypeResults);
+		}
+
+		[Fact]
+		public void J4_LookUpConditionTypeAndRefuseDuplicate()
+		{
+			ApplicationType type = NewType("SUB");
+			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			ConditionType setback = NewConditionType(type, init, "SETBACK", "Setback", DateTime.MinValue);
+
+			DataSet ds;
+			Ok(setback.GetDistinctConditionTypes(out ds, "BACK", init.ProcessStateKey));
+			Assert.Equal(1, ds.Tables[0].Rows.Count);
+			ConditionType probe = New<ConditionType>("Welririx.CDR.Planning.ConditionType");
+			probe.Code = "setback";
+			Ok(probe.ValidateConditionType(init.ProcessStateKey));
+			Assert.Equal(setback.ConditionTypeKey, probe.ConditionTypeKey);
+
+			ConditionType twin = New<ConditionType>("Welririx.CDR.Planning.ConditionType");
+			twin.ApplicationType = type;
+			twin.Code = "SETBACK";
+			twin.Description = "Setback";
+			Assert.Equal(3477998, (int)twin.Add().Code);
+		}
+
+		[Fact]
+		public void J4_ConditionTypeRules()
+		{
+			ApplicationType type = NewType("SUB");
+			ConditionType a = NewConditionType(type, null, "A", "First", DateTime.MinValue);
+			ConditionType b = NewConditionType(type, null, "B", "Second", DateTime.MinValue);
+			NewConditionType(type, null, "C", "Expired", DateTime.Now.AddDays(-1));
+
+			ConditionType probe = New<ConditionType>("Welririx.CDR.Planning.ConditionType");
+			probe.ApplicationType = type;
+			probe.Code = "B";
+			Ok(probe.ValidateConditionType());
+			Assert.Equal(b.ConditionTypeKey, probe.ConditionTypeKey);
+			ConditionType expired = New<ConditionType>("Welririx.CDR.Planning.ConditionType");
+			expired.ApplicationType = type;
+			expired.Code = "C";
+			Ok(expired.ValidateConditionType());
+			Assert.True(expired.ConditionTypeKey <= 1);
+
+			b.Code = "A";
+			b.Description = "First";
+			Assert.Equal(3477998, (int)b.Update().Code);
+			b.Description = "Other";
+			Ok(b.Update());
+		}
+
+		[Fact]
+		public void J4_ReviewAndInspectionTypesLookUpAndGuardDeletes()
+		{
+			ApplicationType type = NewType("SUB");
+			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			ReviewType plan = NewReviewType(type, "PLAN", init);
+			NewReviewType(type, "SITEPLANX", null);
+			InspectionType frame = NewInspectionType(type, "FRAME");
+
+			DataSet ds;
+			Ok(plan.GetDistinctReviewTypes(out ds, "PLAN", 0));
+			Assert.Equal(1, ds.Tables[0].Rows.Count);
+			ReviewType probe = New<ReviewType>("Welririx.CDR.Planning.ReviewType");
+			probe.Code = "plan";
+			Ok(probe.ValidateReviewType(init.ProcessStateKey));
+			Assert.Equal(plan.ReviewTypeKey, probe.ReviewTypeKey);
+			InspectionType inspProbe = New<InspectionType>("Welririx.CDR.Planning.InspectionType");
+			inspProbe.ApplicationType = type;
+			inspProbe.Code = "FRAME";
+			Ok(inspProbe.ValidateInspectionType());
+			Assert.Equal(frame.InspectionTypeKey, inspProbe.InspectionTypeKey);
+
+			Assert.Equal("", plan.CheckCollectionConstraints());
+			Assert.Equal("", frame.CheckCollectionConstraints());
+			CodeViolationGroup group = New<CodeViolationGroup>("Welririx.CDR.Planning.CodeViolationGroup");
+			group.Code = "FIRE";
+			Ok(group.Add());
+			ReviewTypeCodeViolationGroup rlink = New<ReviewTypeCodeViolationGroup>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroup");
+			rlink.ReviewType = plan;
+			rlink.CodeViolationGroup = group;
+			Ok(rlink.Add());
+			InspectionTypeCodeViolationGroup ilink = New<InspectionTypeCodeViolationGroup>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroup");
+			ilink.InspectionType = frame;
+			ilink.CodeViolationGroup = group;
+			Ok(ilink.Add());
+			Assert.Equal("Unable to delete Review Type. Must first delete associated Review code violations.", plan.CheckCollectionConstraints());
+			Assert.Contains("code violations", frame.CheckCollectionConstraints());
+		}
+
+		[Fact]
+		public void J5_StatusLinkIsRemovedOnlyWhenNoApplicationUsesIt()
+		{
+			ApplicationType type = NewType("SUB");
+			StatusCode open = NewStatus("OPEN"), closed = NewStatus("CLOSED");
+			StatusCodeLink openLink = Link(type, open), closedLink = Link(type, closed);
+			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
+			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
+			Ok(ap.Add());
+			PlanningApplication app = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			app.Application = ap;
+			app.ApplicationType = type;
+			app.ApplicationNumber = "P-1";
+			app.PlanApplicationStatus = open;
+			Ok(app.Add());
+
+			Assert.Equal(7112999, (int)openLink.DeleteStatusLink().Code);
+			Ok(closedLink.DeleteStatusLink());
+
+			ApplicationType stored = LoadType(type.ApplicationTypeKey);
+			Assert.Equal(1, stored.StatusCodes.Count);
+			foreach (IStatusCodeLink link in stored.StatusCodes)
+				Assert.Equal("OPEN", link.StatusCode.Code);
+		}
+
+		[Fact]
+		public void J5_RemoveVirtualItemsDeletesTheStatusCodesAccessItems()
+		{
+			Welririx.Core.AccessControl.AccessItem item = New<Welririx.Core.AccessControl.AccessItem>("Welririx.Core.AccessControl.AccessItem");
+			item.AccessPath = "CDR/Planning/Status Codes/OPEN";
+			Ok(item.Add());
+			StatusCode open = New<StatusCode>("Welririx.CDR.Planning.StatusCode");
+			open.Code = "OPEN";
+			open.AccessItem = item;
+			Ok(open.Add());
+			foreach (int source in new[] { item.AccessId, item.AccessId, 999 })
+			{
+				DBParameterCollection p = new DBParameterCollection();
+				p.Add(new DBParameter("path", "virtual"));
+				p.Add(new DBParameter("source", source));
+				Ok(DataServices.ExecSQLNonSelect(User.UsersDefaultProvider, "INSERT INTO Core.ACCESSITEMS (ACCESSPATH, SOURCEID) VALUES (@path, @source)", p));
+			}
+
+			Ok(open.RemoveVirtualItems());
+
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM Core.ACCESSITEMS WHERE SOURCEID = " + item.AccessId));
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM Core.ACCESSITEMS WHERE SOURCEID = 999"));
+		}
+
+		[Fact]
+		public void J6_LookupMaintenanceThroughItsTransactions()
+		{
+			WorkType work = New<WorkType>("Welririx.CDR.Planning.WorkType");
+			work.Code = "NEW";
+			work.Description = "New construction";
+			Ok(work.Add());
+			work.Description = "New building";
+			Ok(work.Update());
+			WorkType stored = New<WorkType>("Welririx.CDR.Planning.WorkType");
+			stored.Code = "NEW";
+			Ok(stored.Load());
+			Assert.Equal("New building", stored.Description);
+			Ok(stored.Delete());
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANWORKTYPE WHERE CODE = 'NEW'"));
+		}
+
+		[Fact]
+		public void J6_FailedAddIsRolledBack()
+		{
+			ApplicationTypeCategory unnamed = New<ApplicationTypeCategory>("Welririx.CDR.Planning.ApplicationTypeCategory");
+
+			Result r = unnamed.Add();
+
+			Assert.False(r.IsSuccess);
+			Assert.Equal(3466000, (int)r.Code);
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANAPPLTYPECAT WHERE PLANAPPLTYPECATKEY > 1"));
+		}
+
+		private ApplicationProcessState NewState(IApplicationType type, string code, bool initial, bool completed)
+		{
+			ApplicationProcessState st = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			st.ApplicationType = type;
+			st.Code = code;
+			st.IsInitialProcessState = initial;
+			st.IsCompletedProcessState = completed;
+			Ok(st.Add());
+			return st;
+		}
+
+		private ConditionType NewConditionType(IApplicationType type, IApplicationProcessState state, string code, string description, DateTime expires)
+		{
+			ConditionType ct = New<ConditionType>("Welririx.CDR.Planning.ConditionType");
+			ct.ApplicationType = type;
+			if (state != null)
+				ct.AddOnProcessState = state;
+			ct.Code = code;
+			ct.Description = description;
+			if (expires != DateTime.MinValue)
+				ct.ExpireDate = expires;
+			Ok(ct.Add());
+			return ct;
+		}
+
+		private FeeType NewPlanningFeeType(IApplicationType type, Welririx.CDR.IFeeType lib)
+		{
+			FeeType ft = New<FeeType>("Welririx.CDR.Planning.FeeType");
+			ft.ApplicationType = type;
+			ft.FeeLibraryType = lib;
+			Ok(ft.Add());
+			return ft;
+		}
+
+		private ReviewType NewReviewType(IApplicationType type, string code, IApplicationProcessState state)
+		{
+			ReviewType rt = New<ReviewType>("Welririx.CDR.Planning.ReviewType");
+			rt.ApplicationType = type;
+			if (state != null)
+				rt.AddOnProcessState = state;
+			rt.Code = code;
+			rt.Description = code + " review";
+			Ok(rt.Add());
+			return rt;
+		}
+
+		private InspectionType NewInspectionType(IApplicationType type, string code)
+		{
+			InspectionType it = New<InspectionType>("Welririx.CDR.Planning.InspectionType");
+			it.ApplicationType = type;
+			it.Code = code;
+			it.Description = code + " inspection";
+			Ok(it.Add());
+			return it;
+		}
+
+		private ProcessStateStatusCheck NewCheck(IApplicationProcessState state, PlanningProcessStateCheckType checkType)
+		{
+			ProcessStateStatusCheck check = New<ProcessStateStatusCheck>("Welririx.CDR.Planning.ProcessStateStatusCheck");
+			check.ProcessState = state;
+			check.CheckType = checkType;
+			check.CheckTitle = checkType.ToString();
+			Ok(check.Add());
+			return check;
+		}
+
+		private IConstraintCollection MilestoneConstraints(IApplicationProcessState state)
+		{
+			IConstraintCollection col = New<IConstraintCollection>("Welririx.CDR.Planning.ConstraintCollection");
+			col.Milestone = state.ProcessStateKey;
+			Ok(col.Load());
+			return col;
+		}
+	}
+}

@@ -1,0 +1,604 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Resources;
+using Xunit;
+
+namespace Welririx.CDR.Planning.Tests
+{
+	/// <summary>Jobs E1-E6: inspections.</summary>
+	public class InspectionJobsTests : PlanningTest, IDisposable
+	{
+		private readonly List<int> _formulas = new List<int>();
+		private static readonly Dictionary<string, Func<object[], object>> s_hooks = new Dictionary<string, Func<object[], object>>();
+
+		static InspectionJobsTests()
+		{
+			foreach (string name in new[] { "BeforeScheduleInspection", "AfterScheduleInspection", "BeforeAssignInspector", "AfterAssignInspector" })
+			{
+				string hook = name;
+				ServerApplication.RegisterAgencyEvent("Welririx.CDR.Planning.Inspection", hook,
+					a => s_hooks.ContainsKey(hook) ? s_hooks[hook](a) : null);
+			}
+		}
+
+		public InspectionJobsTests()
+		{
+			NewEmployee(User.UserName); // the signed-on user's own employee record
+		}
+
+		public void Dispose()
+		{
+			foreach (int key in _formulas)
+				ServerApplication.RegisterHandler(key, null);
+			s_hooks.Clear();
+		}
+
+		#region set-up helpers
+
+		private static void Ok(Result r)
+		{
+			Assert.True(r.IsSuccess, r.ToString());
+		}
+
+		private ApplicationType NewType(string code)
+		{
+			ApplicationType t = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			t.ApplicationType = code;
+			t.Description = code + " type";
+			Ok(t.Add());
+			return t;
+		}
+
+		/// <summary>A planning application of the type, on its shared CDR application record.</summary>
+		private PlanningApplication NewPlan(ApplicationType type)
+		{
+			Welririx.CDR.Application ap = New<Welririx.CDR.Application>("Welririx.CDR.Application");
+			ap.CDRProductFamily = CDRProductFamily.Planning;
+			Ok(ap.Add());
+			PlanningApplication plan = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			plan.Application = ap;
+			plan.ApplicationType = type;
+			plan.ApplicationNumber = "P-" + ap.ApplicationKey;
+			plan.Location = "NORTH";
+			Ok(plan.Add());
+			return plan;
+		}
+
+		private PlanningApplication Reload(PlanningApplication plan)
+		{
+			PlanningApplication again = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			again.PlanningApplicationKey = plan.PlanningApplicationKey;
+			Ok(again.LoadByKey());
+			return again;
+		}
+
+		private Inspection[] Inspections(PlanningApplication plan)
+		{
+			return Reload(plan).Inspections.Cast<Inspection>().OrderBy(i => i.InspectionKey).ToArray();
+		}
+
+		private Inspection LoadInspection(int key)
+		{
+			Inspection i = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			i.InspectionKey = key;
+			Ok(i.LoadByKey());
+			return i;
+		}
+
+		private InspectionType NewInspectionType(ApplicationType type, string code, Action<InspectionType> setUp = null)
+		{
+			InspectionType it = New<InspectionType>("Welririx.CDR.Planning.InspectionType");
+			it.ApplicationType = type;
+			it.Code = code;
+			it.Description = code + " inspection";
+			it.EffectiveDate = new DateTime(2020, 1, 1);
+			it.ExpireDate = new DateTime(2099, 12, 31);
+			if (setUp != null)
+				setUp(it);
+			Ok(it.Add());
+			return it;
+		}
+
+		private Employee NewEmployee(string id)
+		{
+			Employee e = New<Employee>("Welririx.Resources.Employee");
+			e.EmployeeID = id;
+			e.EffectiveDate = new DateTime(2000, 1, 1);
+			Ok(e.Add());
+			return e;
+		}
+
+		/// <summary>A configured formula (EVENTHANDLER row) whose work is the given function.</summary>
+		private int Formula(Func<object[], object> work)
+		{
+			Welririx.Core.EventHandler h = New<Welririx.Core.EventHandler>("Welririx.Core.EventHandler");
+			h.Name = "F" + (_formulas.Count + 1);
+			Ok(h.Add());
+			ServerApplication.RegisterHandler(h.HandlerKey, work);
+			_formulas.Add(h.HandlerKey);
+			return h.HandlerKey;
+		}
+
+		/// <summary>An inspection added by type code and saved with the application.</summary>
+		private Inspection AddSavedInspection(PlanningApplication plan, string typeCode)
+		{
+			Ok(plan.AddInspection(typeCode));
+			plan.ProcessCollectionsRecursively = true;
+			Ok(plan.Update());
+			return Inspections(plan).Last();
+		}
+
+		private PlanningInspectionAssignmentGroup NewGroup(string name, string property)
+		{
+			PlanningInspectionAssignmentGroup g = New<PlanningInspectionAssignmentGroup>("Welririx.CDR.Planning.PlanningInspectionAssignmentGroup");
+			g.AssignmentGroup = name;
+			g.ObjectModel = "Welririx.CDR.Planning.PlanningApplication";
+			g.Property = property;
+			Ok(g.Add());
+			return g;
+		}
+
+		private PlanningInspectionAssignment NewAssignment(ApplicationType type, InspectionType it, PlanningInspectionAssignmentGroup g, string area, Employee inspector)
+		{
+			PlanningInspectionAssignment a = New<PlanningInspectionAssignment>("Welririx.CDR.Planning.PlanningInspectionAssignment");
+			a.PlanningType = type;
+			a.InspectionType = it;
+			a.AssignmentGroup = g;
+			a.AssignmentArea = area;
+			a.Inspector = inspector;
+			Ok(a.Add());
+			return a;
+		}
+
+		/// <summary>A planning fee type of the application type over a library fee type (with a current version of
+		/// the given value).</summary>
+		private FeeType NewFeeType(ApplicationType type, string code, double value)
+		{
+			Welririx.CDR.IFeeType lib = New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
+			lib.FeeCode = code;
+			lib.FeeDescription = code + " fee";
+			lib.CDRProductFamily = CDRProductFamily.Planning;
+			lib.FeeClass = ApplicationFeeType.Regular;
+			lib.EffectiveDate = new DateTime(2020, 1, 1);
+			lib.ExpireDate = new DateTime(2099, 12, 31);
+			Ok(lib.Add());
+			Welririx.CDR.IFeeTypeVersion ver = New<Welririx.CDR.IFeeTypeVersion>("Welririx.CDR.FeeTypeVersion");
+			ver.FeeType = lib;
+			ver.EffectiveDate = new DateTime(2020, 1, 1);
+			ver.Value = value;
+			ver.Quantity = 1;
+			Ok(ver.Add());
+			FeeType ft = New<FeeType>("Welririx.CDR.Planning.FeeType");
+			ft.FeeLibraryType = lib;
+			ft.ApplicationType = type;
+			ft.FeeLibraryTypeUsedFromDate = new DateTime(2020, 1, 1);
+			ft.FeeLibraryTypeUsedToDate = new DateTime(2099, 12, 31);
+			Ok(ft.Add());
+			return ft;
+		}
+
+		private void NewCode<T>(string moniker, string code) where T : ComponentCode
+		{
+			T c = New<T>(moniker);
+			c.Code = code;
+			c.Description = code;
+			Ok(c.Add());
+		}
+
+		private void NewResult(string code, PlanningInspectionResultAction action, string autoStatus = null)
+		{
+			InspectionResult r = New<InspectionResult>("Welririx.CDR.Planning.InspectionResult");
+			r.Code = code;
+			r.Description = code;
+			r.ResultAction = action;
+			if (autoStatus != null)
+				r.AutoComplianceCodeViolationStatus.Code = autoStatus;
+			Ok(r.Add());
+		}
+
+		private InspectionCodeViolation NewViolation(Inspection inspection, string code, string location = "Kitchen")
+		{
+			InspectionCodeViolation v = New<InspectionCodeViolation>("Welririx.CDR.Planning.InspectionCodeViolation");
+			v.Inspection = inspection;
+			v.CodeViolation.Code = code;
+			v.Location = location;
+			v.ViolationDateTime = new DateTime(2026, 12, 1);
+			return v;
+		}
+
+		#endregion
+
+		// E1: an inspection added by type code is numbered per location and type, made the relevant one, and its
+		// inspector is found through the assignment-group formula, group (plan property) and assignment row.
+		[Fact]
+		public void E1_AddInspection_NumbersAndAutoAssignsInspector()
+		{
+			ApplicationType type = NewType("SUB");
+			Employee inspector = NewEmployee("INS1");
+			int formula = Formula(a => "AREA");
+			InspectionType it = NewInspectionType(type, "FOOT", t => t.AssignmentGroupFormula.HandlerKey = formula);
+			NewAssignment(type, it, NewGroup("AREA", "Location"), "NORTH", inspector);
+			PlanningApplication plan = NewPlan(type);
+
+			Inspection first = AddSavedInspection(plan, "FOOT");
+			Inspection second = AddSavedInspection(Reload(plan), "FOOT");
+
+			Assert.Equal("INS1", second.AssignedTo.EmployeeID);
+			Assert.True(second.IsAssigned);
+			Assert.True(second.IsComputerGenerated);
+			Assert.Equal("TESTER", second.TakenBy.EmployeeID);
+			Assert.Equal(2, second.InspectionTypeNumber);
+			Assert.True(second.IsRelevantInspection);
+			Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
+		}
+
+		// E1 user request: a requested inspection of a valid type is stored as scheduled by the user, numbered after
+		// the relevant one of its location and type (which is demoted); an unknown type is refused (4730003).
+		[Fact]
+		public void E1_RequestedInspection_ValidatesTypeAndSchedules()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			PlanningApplication plan = NewPlan(type);
+			Inspection first = AddSavedInspection(plan, "FOOT");
+
+			Inspection asked = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			asked.InspectionType.Code = "FOOT";
+			asked.ScheduledDateTime = new DateTime(2026, 12, 20, 8, 0, 0);
+			Ok(plan.AddInspection(asked));
+
+			Inspection stored = LoadInspection(asked.InspectionKey);
+			Assert.True(stored.IsScheduled);
+			Assert.Equal("TESTER", stored.ScheduledBy.EmployeeID);
+			Assert.False(stored.IsComputerGenerated);
+			Assert.Equal(2, stored.InspectionTypeNumber);
+			Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
+
+			Inspection wrong = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			wrong.InspectionType.Code = "NOPE";
+			Assert.Equal(4730003, plan.AddInspection(wrong).Code);
+			Assert.Equal(2, Inspections(plan).Length);
+		}
+
+		// E1 process state: the inspections of a state are added, skipping a type whose add-on formula says false.
+		// Assignment: an expired inspector is not assigned and an auto-assign failure log (fixed type "IRAAsnFail")
+		// is written instead; a group property the application does not have is the formula error 4736998.
+		[Fact]
+		public void E1_ProcessStateInspectionsAndFormulaError()
+		{
+			ApplicationType type = NewType("SUB");
+			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
+			state.ApplicationType = type;
+			state.Code = "BUILD";
+			Ok(state.Add());
+			int no = Formula(a => false);
+			int grp = Formula(a => "BAD");
+			NewInspectionType(type, "FOOT", t => t.AddOnProcessState = state);
+			NewInspectionType(type, "FRAME", t => { t.AddOnProcessState = state; t.AddOnConditionFormula.HandlerKey = no; });
+			InspectionType fin = NewInspectionType(type, "FINAL", t => t.AssignmentGroupFormula.HandlerKey = grp);
+			PlanningInspectionAssignmentGroup g = NewGroup("BAD", "Location");
+			Employee gone = NewEmployee("OLD");
+			NewAssignment(type, fin, g, "NORTH", gone);
+			gone.ExpireDate = new DateTime(2001, 1, 1);
+			Ok(gone.Update());
+			PlanningApplication plan = NewPlan(type);
+
+			Ok(plan.AddProcessStateInspections("BUILD"));
+			plan.ProcessCollectionsRecursively = true;
+			Ok(plan.Update());
+			Assert.Equal(new[] { "FOOT" }, Inspections(plan).Select(i => i.InspectionType.Code).ToArray());
+
+			Inspection probe = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			probe.PlanningApplication = plan;
+			probe.InspectionType = fin;
+			IEmployee found;
+			Ok(plan.GetAssignedInspector(probe, out found));
+			Assert.Null(found);
+			Assert.Equal("IRAAsnFail", probe.Log.Cast<Log>().Single().LogType.Code);
+
+			g.Property = "NoSuchProperty";
+			Ok(g.Update());
+			Assert.Equal(4736998, plan.GetAssignedInspector(probe, out found).Code);
+		}
+
+		// E2: adding an inspection adds one detail per effective detail type, skipping expired ones and ones whose
+		// add-on formula says false.
+		[Fact]
+		public void E2_AddInspection_AddsEffectiveDetails()
+		{
+			ApplicationType type = NewType("SUB");
+			InspectionType it = NewInspectionType(type, "FOOT");
+			int no = Formula(a => false);
+			InspectionDetailType keep = null;
+			foreach (string name in new[] { "Keep", "Expired", "Refused" })
+			{
+				InspectionDetailType dt = New<InspectionDetailType>("Welririx.CDR.Planning.InspectionDetailType");
+				dt.InspectionType = it;
+				dt.Description = name;
+				if (name == "Expired")
+					dt.ExpireDate = new DateTime(2001, 1, 1);
+				if (name == "Refused")
+					dt.AddOnConditionFormula.HandlerKey = no;
+				Ok(dt.Add());
+				if (name == "Keep")
+					keep = dt;
+			}
+			PlanningApplication plan = NewPlan(type);
+
+			Inspection inspection = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			inspection.PlanningApplication = plan;
+			inspection.InspectionType = it;
+			Ok(inspection.AddWithDtls());
+
+			InspectionDetail detail = LoadInspection(inspection.InspectionKey).InspectionDetails.Cast<InspectionDetail>().Single();
+			Assert.Equal(keep.InspectionDetailTypeKey, detail.InspectionDetailType.InspectionDetailTypeKey);
+		}
+
+		// E2 rule: a completed date before the start date fails validation (4730998); the same day passes.
+		[Fact]
+		public void E2_DataValidation_CompletedBeforeStart()
+		{
+			Inspection inspection = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			inspection.StartDateTime = new DateTime(2026, 12, 14);
+			inspection.CompletedDateTime = new DateTime(2026, 12, 13);
+			Assert.Equal(4730998, inspection.DataValidation().Code);
+			inspection.CompletedDateTime = new DateTime(2026, 12, 14);
+			Ok(inspection.DataValidation());
+		}
+
+		// E3: scheduling runs the agency hooks around the update, stamps who scheduled and the application's last
+		// activity; assigning an inspector runs its hooks too.
+		[Fact]
+		public void E3_ScheduleAndAssign_RunHooks()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			Employee inspector = NewEmployee("INS1");
+			PlanningApplication plan = NewPlan(type);
+			Inspection inspection = AddSavedInspection(plan, "FOOT");
+			List<string> calls = new List<string>();
+			foreach (string hook in new[] { "BeforeScheduleInspection", "AfterScheduleInspection", "BeforeAssignInspector", "AfterAssignInspector" })
+			{
+				string name = hook;
+				s_hooks[name] = a => { calls.Add(name); return null; };
+			}
+			ServerApplication.ClockOverride = new DateTime(2026, 12, 14, 9, 30, 0);
+
+			Ok(inspection.ScheduleInspection(new DateTime(2026, 12, 21, 8, 0, 0)));
+			Ok(inspection.AssignInspector(inspector));
+
+			Assert.Equal(new[] { "BeforeScheduleInspection", "AfterScheduleInspection", "BeforeAssignInspector", "AfterAssignInspector" }, calls.ToArray());
+			Inspection stored = LoadInspection(inspection.InspectionKey);
+			Assert.True(stored.IsScheduled);
+			Assert.Equal(new DateTime(2026, 12, 21, 8, 0, 0), stored.ScheduledDateTime);
+			Assert.Equal("TESTER", stored.ScheduledBy.EmployeeID);
+			Assert.Equal("INS1", stored.AssignedTo.EmployeeID);
+			Assert.True(stored.IsAssigned);
+			Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), Reload(plan).LastActivityDateTime);
+		}
+
+		// E3 branches: a failing Before hook vetoes scheduling; a schedule-condition formula that says false blocks
+		// (4748992); the call date records who took the call; a MinValue date unschedules.
+		[Fact]
+		public void E3_VetoConditionCallDateAndUnschedule()
+		{
+			ApplicationType type = NewType("SUB");
+			int no = Formula(a => false);
+			NewInspectionType(type, "FOOT", t => t.ScheduleConditionFormula.HandlerKey = no);
+			PlanningApplication plan = NewPlan(type);
+			Inspection inspection = AddSavedInspection(plan, "FOOT");
+
+			s_hooks["BeforeScheduleInspection"] = a => new Result(900002, ResultSeverity.Error, "closed");
+			Assert.Equal(900002, inspection.ScheduleInspection(new DateTime(2026, 12, 21)).Code);
+			Assert.False(LoadInspection(inspection.InspectionKey).IsScheduled);
+			s_hooks.Clear();
+
+			Assert.Equal(4748992, inspection.CheckScheduleCondition().Code);
+
+			Ok(inspection.SetCallDate(new DateTime(2026, 12, 14, 11, 0, 0)));
+			Ok(inspection.SetComments("Gate code 1234"));
+			Ok(inspection.ScheduleInspection(new DateTime(2026, 12, 21)));
+			Ok(inspection.ScheduleInspection(DateTime.MinValue));
+			Inspection stored = LoadInspection(inspection.InspectionKey);
+			Assert.Equal(new DateTime(2026, 12, 14, 11, 0, 0), stored.CallDateTime);
+			Assert.Equal("TESTER", stored.TakenBy.EmployeeID);
+			Assert.Equal("Gate code 1234", stored.Comments);
+			Assert.False(stored.IsScheduled);
+		}
+
+		// E4: a Reinspection result adds a relevant re-inspection numbered after the source, with the open violations
+		// copied, closes the source's open violations with the status "Transfer", and (the maximum-inspection formula
+		// saying the limit is reached) adds the type's maximum-inspection fee.
+		[Fact]
+		public void E4_ReinspectionResult_AddsReInspection()
+		{
+			ApplicationType type = NewType("SUB");
+			FeeType extra = NewFeeType(type, "XINSP", 75);
+			int limit = Formula(a => true);
+			NewInspectionType(type, "FOOT", t => { t.MaximumInspectionFormula.HandlerKey = limit; t.MaximumInspectionFee.FeeTypeKey = extra.FeeTypeKey; });
+			NewResult("FAIL", PlanningInspectionResultAction.Reinspection);
+			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V1");
+			NewCode<CodeViolationStatus>("Welririx.CDR.Planning.CodeViolationStatus", "Transfer");
+			PlanningApplication plan = NewPlan(type);
+			Inspection inspection = AddSavedInspection(plan, "FOOT");
+			Ok(inspection.AddInspectionCodeViolation(NewViolation(inspection, "V1")));
+
+			inspection = LoadInspection(inspection.InspectionKey);
+			inspection.InspectionResult.Code = "FAIL";
+			inspection.CompletedDateTime = new DateTime(2026, 12, 14);
+			Ok(inspection.RecordInspectionResult());
+
+			Inspection[] all = Inspections(plan);
+			Assert.Equal(2, all.Length);
+			Assert.False(all[0].IsRelevantInspection);
+			Assert.Equal("Transfer", all[0].InspectionCodeViolations.Cast<InspectionCodeViolation>().Single().ViolationStatus.Code);
+			Assert.True(all[1].IsRelevantInspection);
+			Assert.True(all[1].IsGeneratedBasedOnResult);
+			Assert.Equal(2, all[1].InspectionTypeNumber);
+			Assert.Equal(1u, all[1].GetOpenCodeViolationCount());
+			Welririx.CDR.FeeCollection fees = New<Welririx.CDR.FeeCollection>("Welririx.CDR.FeeCollection");
+			fees.Application = plan.Application.ApplicationKey;
+			Ok(fees.Load());
+			Assert.Equal(extra.FeeTypeKey, fees.Cast<Welririx.CDR.IFee>().Single().FeeType);
+		}
+
+		// E4 rules of a result entered directly: Reinspection needs the re-inspection (4730994) unless the result is
+		// confirmed; Compliance with open violations needs an auto status (4730993), with one it closes them.
+		[Fact]
+		public void E4_DirectResultRules()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			NewResult("FAIL", PlanningInspectionResultAction.Reinspection);
+			NewResult("PASSNOAUTO", PlanningInspectionResultAction.Compliance);
+			NewCode<CodeViolationStatus>("Welririx.CDR.Planning.CodeViolationStatus", "CLOSED");
+			NewResult("PASS", PlanningInspectionResultAction.Compliance, "CLOSED");
+			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V1");
+			PlanningApplication plan = NewPlan(type);
+			Inspection inspection = AddSavedInspection(plan, "FOOT");
+			Ok(inspection.AddInspectionCodeViolation(NewViolation(inspection, "V1")));
+
+			inspection = LoadInspection(inspection.InspectionKey);
+			inspection.InspectionResult.Code = "FAIL";
+			Assert.Equal(4730994, inspection.RecordInspectionResult("OTHER").Code);
+			inspection.InspectionResult.Code = "PASSNOAUTO";
+			Assert.Equal(4730993, inspection.RecordInspectionResult((string)null).Code);
+
+			inspection.InspectionResult.Code = "PASS";
+			inspection.CompletedDateTime = new DateTime(2026, 12, 14);
+			Ok(inspection.RecordInspectionResult((string)null));
+			Inspection stored = LoadInspection(inspection.InspectionKey);
+			Assert.Equal("PASS", stored.InspectionResult.Code);
+			Assert.Equal(0u, stored.GetOpenCodeViolationCount());
+			Assert.Single(Inspections(plan));
+		}
+
+		// E5: violations are recorded on an inspection, singly and in bulk, counted while open and closed together.
+		[Fact]
+		public void E5_RecordCountAndCloseViolations()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V1");
+			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V2");
+			NewCode<CodeViolationStatus>("Welririx.CDR.Planning.CodeViolationStatus", "CLOSED");
+			PlanningApplication plan = NewPlan(type);
+			Inspection inspection = AddSavedInspection(plan, "FOOT");
+
+			Ok(inspection.AddInspectionCodeViolation(NewViolation(inspection, "V1")));
+			InspectionCodeViolationCollection bulk = New<InspectionCodeViolationCollection>("Welririx.CDR.Planning.InspectionCodeViolationCollection");
+			bulk.Add(NewViolation(inspection, "V2"));
+			bulk.Add(NewViolation(inspection, "V1", "Garage"));
+			Ok(bulk.ManageBulkAddCodeViolation());
+
+			Inspection stored = LoadInspection(inspection.InspectionKey);
+			Assert.Equal(3u, stored.GetOpenCodeViolationCount());
+			Ok(stored.CloseAllOpenCodeViolations("CLOSED", new DateTime(2026, 12, 14)));
+			Assert.Equal(0u, LoadInspection(inspection.InspectionKey).GetOpenCodeViolationCount());
+		}
+
+		// E5 checks: a second violation with the same code and location is not unique (another location is); a
+		// status without a status date fails validation (4732995); a bulk add with an unknown code rolls back.
+		[Fact]
+		public void E5_UniquenessValidationAndBulkRollback()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V1");
+			NewCode<CodeViolationStatus>("Welririx.CDR.Planning.CodeViolationStatus", "CLOSED");
+			PlanningApplication plan = NewPlan(type);
+			Inspection inspection = AddSavedInspection(plan, "FOOT");
+			Ok(inspection.AddInspectionCodeViolation(NewViolation(inspection, "V1")));
+			inspection = LoadInspection(inspection.InspectionKey);
+
+			Assert.False(inspection.CheckForUniqueLocationAndCode(NewViolation(inspection, "V1")));
+			Assert.True(inspection.CheckForUniqueLocationAndCode(NewViolation(inspection, "V1", "Garage")));
+
+			InspectionCodeViolation v = NewViolation(inspection, "V1", "Garage");
+			v.ViolationStatus.Code = "CLOSED";
+			Assert.Equal(4732995, v.DataValidation().Code);
+			v.StatusDateTime = new DateTime(2026, 12, 14);
+			Ok(v.DataValidation());
+
+			InspectionCodeViolationCollection bulk = New<InspectionCodeViolationCollection>("Welririx.CDR.Planning.InspectionCodeViolationCollection");
+			bulk.Add(NewViolation(inspection, "V1", "Attic"));
+			bulk.Add(NewViolation(inspection, "MISSING", "Porch"));
+			Assert.False(bulk.ManageBulkAddCodeViolation().IsSuccess);
+			Assert.Equal(1u, LoadInspection(inspection.InspectionKey).GetOpenCodeViolationCount());
+		}
+
+		// D6 (inspection side): assignment rules are re-pointed and removed in bulk by key; a duplicate area for the
+		// same type and group is found, and a group in use is reported.
+		[Fact]
+		public void D6_InspectionAssignmentRules()
+		{
+			ApplicationType type = NewType("SUB");
+			InspectionType it = NewInspectionType(type, "FOOT");
+			Employee one = NewEmployee("INS1");
+			NewEmployee("INS2");
+			PlanningInspectionAssignmentGroup g = NewGroup("AREA", "Location");
+			PlanningInspectionAssignment a1 = NewAssignment(type, it, g, "NORTH", one);
+			PlanningInspectionAssignment a2 = NewAssignment(type, it, g, "SOUTH", one);
+			PlanningInspectionAssignment worker = New<PlanningInspectionAssignment>("Welririx.CDR.Planning.PlanningInspectionAssignment");
+
+			bool found;
+			Ok(worker.CheckAssignmentArea(it.InspectionTypeKey, 0, "AREA", "NORTH", out found));
+			Assert.True(found);
+			Ok(worker.CheckAssignmentArea(it.InspectionTypeKey, a1.AssignmentKey, "AREA", "NORTH", out found));
+			Assert.False(found);
+
+			Ok(worker.ReassignInspector(new ArrayList { a1.AssignmentKey, a2.AssignmentKey }, "INS2"));
+			Ok(worker.ReassignArea(new ArrayList { a2.AssignmentKey }, "EAST"));
+			PlanningInspectionAssignment stored = New<PlanningInspectionAssignment>("Welririx.CDR.Planning.PlanningInspectionAssignment");
+			stored.AssignmentKey = a2.AssignmentKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal("INS2", stored.Inspector.EmployeeID);
+			Assert.Equal("EAST", stored.AssignmentArea);
+
+			Ok(worker.CheckAssignmentGroupInUsed(g.AssignmentGroupKey, out found));
+			Assert.True(found);
+			Ok(worker.DeleteAssignmentByKey(new ArrayList { a1.AssignmentKey, a2.AssignmentKey }));
+			Ok(worker.CheckAssignmentGroupInUsed(g.AssignmentGroupKey, out found));
+			Assert.False(found);
+		}
+
+		// E6: deleting the relevant inspection removes it and makes the latest remaining one of its type relevant again.
+		[Fact]
+		public void E6_DeleteInspection_RestoresLatestRelevant()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			PlanningApplication plan = NewPlan(type);
+			Inspection first = AddSavedInspection(plan, "FOOT");
+			Inspection second = AddSavedInspection(Reload(plan), "FOOT");
+			Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
+
+			PlanningApplication owner = Reload(plan);
+			Ok(owner.DeleteInspection(LoadInspection(second.InspectionKey)));
+
+			Inspection[] left = Inspections(plan);
+			Assert.Equal(first.InspectionKey, left.Single().InspectionKey);
+			Assert.True(left[0].IsRelevantInspection);
+		}
+
+		// E6: deleting all of an application's inspections leaves none.
+		[Fact]
+		public void E6_DeleteInspections_RemovesAll()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT");
+			NewInspectionType(type, "FINAL");
+			PlanningApplication plan = NewPlan(type);
+			AddSavedInspection(plan, "FOOT");
+			AddSavedInspection(Reload(plan), "FINAL");
+
+			Ok(Reload(plan).DeleteInspections());
+
+			Assert.Empty(Inspections(plan));
+		}
+	}
+}
