@@ -22,33 +22,22 @@ namespace Welririx.AssetManagement.Building
 	}
 
 	[Serializable]
-	public partial class Building : ModuleComponent, IBuilding
+	public partial class Building : ModuleComponent<Building.BuildingData>, IBuilding
 	{
 		[Serializable]
-		public class BuildingData : ComponentData<BuildingData>
+		public class BuildingData : ModuleData<BuildingData>
 		{
-			public BuildingData() : base(ModuleSchema.FieldCount(typeof(BuildingData))) { }
 			public int COMPKEY;
 			public int ADDRKEY;
 			public int PRCLKEY;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BuildingData from, BuildingData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BuildingData _data = new BuildingData();
 
-		public Building() : base() { Init(); }
-		public Building(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDG";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			SetDefaultValues();
-		}
+		public Building() : base() { Init("BLDG", "COMPKEY"); }
+		public Building(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDG", "COMPKEY"); }
 
 		public int AssetKey { get { return _data.COMPKEY; } set { Write("COMPKEY", ref _data.COMPKEY, value, true); } }
 
@@ -66,7 +55,6 @@ namespace Welririx.AssetManagement.Building
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()
@@ -105,19 +93,11 @@ namespace Welririx.AssetManagement.Building
 	}
 
 	[Serializable]
-	public partial class BuildingCollection : ModuleCollection, IBuildingCollection
+	public partial class BuildingCollection : ModuleCollection<Building.BuildingData>, IBuildingCollection
 	{
-		private Building.BuildingData _data = new Building.BuildingData();
 
-		public BuildingCollection() : base() { Init(); }
-		public BuildingCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDG";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			SetDefaultValues();
-		}
+		public BuildingCollection() : base() { Init("BLDG", "COMPKEY"); }
+		public BuildingCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDG", "COMPKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.AssetManagement.Building.Building"; } }
 
@@ -125,7 +105,6 @@ namespace Welririx.AssetManagement.Building
 
 		public int Parcel { get { return _data.PRCLKEY; } set { Filter("PRCLKEY", ref _data.PRCLKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()

@@ -25,33 +25,22 @@ namespace Welririx.AssetManagement.Building
 	}
 
 	[Serializable]
-	public partial class BuildingFloor : ModuleComponent, IBuildingFloor
+	public partial class BuildingFloor : ModuleComponent<BuildingFloor.BuildingFloorData>, IBuildingFloor
 	{
 		[Serializable]
-		public class BuildingFloorData : ComponentData<BuildingFloorData>
+		public class BuildingFloorData : ModuleData<BuildingFloorData>
 		{
-			public BuildingFloorData() : base(ModuleSchema.FieldCount(typeof(BuildingFloorData))) { }
 			public int BLDGDTLKEY;
 			public int COMPKEY;
 			public string FLOORID;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BuildingFloorData from, BuildingFloorData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BuildingFloorData _data = new BuildingFloorData();
 
-		public BuildingFloor() : base() { Init(); }
-		public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGFLOR";
-			KeyColumns.Add(new DBRef(m_sTableName, "BLDGDTLKEY"));
-			SetDefaultValues();
-		}
+		public BuildingFloor() : base() { Init("BLDGFLOR", "BLDGDTLKEY"); }
+		public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGFLOR", "BLDGDTLKEY"); }
 
 		public int FloorDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
 
@@ -69,7 +58,6 @@ namespace Welririx.AssetManagement.Building
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()
@@ -115,33 +103,22 @@ namespace Welririx.AssetManagement.Building
 	}
 
 	[Serializable]
-	public partial class BuildingRoom : ModuleComponent, IBuildingRoom
+	public partial class BuildingRoom : ModuleComponent<BuildingRoom.BuildingRoomData>, IBuildingRoom
 	{
 		[Serializable]
-		public class BuildingRoomData : ComponentData<BuildingRoomData>
+		public class BuildingRoomData : ModuleData<BuildingRoomData>
 		{
-			public BuildingRoomData() : base(ModuleSchema.FieldCount(typeof(BuildingRoomData))) { }
 			public int BLDGDTLKEY;
 			public int FLOORKEY;
 			public string ROOMID;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BuildingRoomData from, BuildingRoomData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BuildingRoomData _data = new BuildingRoomData();
 
-		public BuildingRoom() : base() { Init(); }
-		public BuildingRoom(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGROOM";
-			KeyColumns.Add(new DBRef(m_sTableName, "BLDGDTLKEY"));
-			SetDefaultValues();
-		}
+		public BuildingRoom() : base() { Init("BLDGROOM", "BLDGDTLKEY"); }
+		public BuildingRoom(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGROOM", "BLDGDTLKEY"); }
 
 		public int RoomDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
 
@@ -159,7 +136,6 @@ namespace Welririx.AssetManagement.Building
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()

@@ -23,30 +23,19 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public partial class AssetType : ModuleComponent, IAssetType
+	public partial class AssetType : ModuleComponent<AssetType.AssetTypeData>, IAssetType
 	{
 		[Serializable]
-		public class AssetTypeData : ComponentData<AssetTypeData>
+		public class AssetTypeData : ModuleData<AssetTypeData>
 		{
-			public AssetTypeData() : base(ModuleSchema.FieldCount(typeof(AssetTypeData))) { }
 			public int ASSETTYPE;
 			public string DESCRIPT;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AssetTypeData from, AssetTypeData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AssetTypeData _data = new AssetTypeData();
 
-		public AssetType() : base() { Init(); }
-		public AssetType(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ASSETTYPE";
-			KeyColumns.Add(new DBRef(m_sTableName, "ASSETTYPE"));
-			SetDefaultValues();
-		}
+		public AssetType() : base() { Init("ASSETTYPE", "ASSETTYPE"); }
+		public AssetType(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETTYPE", "ASSETTYPE"); }
 
 		public int AssetTypeKey { get { return _data.ASSETTYPE; } set { Write("ASSETTYPE", ref _data.ASSETTYPE, value, true); } }
 
@@ -55,7 +44,6 @@ namespace Welririx.AssetManagement
 		/// <summary>Key of the building asset type.</summary>
 		public const int Building = 2;
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()
@@ -102,12 +90,11 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public partial class Asset : ModuleComponent, IAsset
+	public partial class Asset : ModuleComponent<Asset.AssetData>, IAsset
 	{
 		[Serializable]
-		public class AssetData : ComponentData<AssetData>
+		public class AssetData : ModuleData<AssetData>
 		{
-			public AssetData() : base(ModuleSchema.FieldCount(typeof(AssetData))) { }
 			public int COMPKEY;
 			public string ASSETID;
 			public int ASSETTYPE;
@@ -115,23 +102,12 @@ namespace Welririx.AssetManagement
 			public int PRCLKEY;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AssetData from, AssetData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AssetData _data = new AssetData();
 
-		public Asset() : base() { Init(); }
-		public Asset(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "COMP";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "ASSETID"));
-			SetDefaultValues();
-		}
+		public Asset() : base() { InitWithID("COMP", "COMPKEY", "ASSETID"); }
+		public Asset(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("COMP", "COMPKEY", "ASSETID"); }
 
 		public int AssetKey { get { return _data.COMPKEY; } set { Write("COMPKEY", ref _data.COMPKEY, value, true); } }
 
@@ -161,28 +137,12 @@ namespace Welririx.AssetManagement
 
 		public IAssetAddressCollection AssetAddresses
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.AssetManagement.AssetAddressCollection", "AssetAddresses", ref child, true);
-				IAssetAddressCollection coll = child as IAssetAddressCollection;
-				if (coll != null && (result[0].Code == 30 || coll.Asset != AssetKey))
-					coll.Asset = AssetKey;
-				return coll;
-			}
+			get { return ChildCollection<IAssetAddressCollection>("Welririx.AssetManagement.AssetAddressCollection", "AssetAddresses", () => AssetKey, c => c.Asset, (c, k) => c.Asset = k); }
 		}
 
 		public IAssetPropertyCollection AssetProperties
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.AssetManagement.AssetPropertyCollection", "AssetProperties", ref child, true);
-				IAssetPropertyCollection coll = child as IAssetPropertyCollection;
-				if (coll != null && (result[0].Code == 30 || coll.AssetKey != AssetKey))
-					coll.AssetKey = AssetKey;
-				return coll;
-			}
+			get { return ChildCollection<IAssetPropertyCollection>("Welririx.AssetManagement.AssetPropertyCollection", "AssetProperties", () => AssetKey, c => c.AssetKey, (c, k) => c.AssetKey = k); }
 		}
 
 		/// <summary>Effective by its dates.</summary>
@@ -223,7 +183,6 @@ namespace Welririx.AssetManagement
 			object kprclkey = Parcel;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()

@@ -18,31 +18,19 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public partial class AssetAddress : ModuleComponent, IAssetAddress
+	public partial class AssetAddress : ModuleComponent<AssetAddress.AssetAddressData>, IAssetAddress
 	{
 		[Serializable]
-		public class AssetAddressData : ComponentData<AssetAddressData>
+		public class AssetAddressData : ModuleData<AssetAddressData>
 		{
-			public AssetAddressData() : base(ModuleSchema.FieldCount(typeof(AssetAddressData))) { }
 			public int COMPKEY;
 			public int ADDRKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AssetAddressData from, AssetAddressData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AssetAddressData _data = new AssetAddressData();
 
-		public AssetAddress() : base() { Init(); }
-		public AssetAddress(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ASSETADDR";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			SetDefaultValues();
-		}
+		public AssetAddress() : base() { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
+		public AssetAddress(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
 
 		public IAsset Asset
 		{
@@ -63,7 +51,6 @@ namespace Welririx.AssetManagement
 			object kaddrkey = Address;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()
@@ -96,20 +83,10 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public partial class AssetAddressCollection : ModuleCollection, IAssetAddressCollection
+	public partial class AssetAddressCollection : ModuleCollection<AssetAddress.AssetAddressData>, IAssetAddressCollection
 	{
-		private AssetAddress.AssetAddressData _data = new AssetAddress.AssetAddressData();
-
-		public AssetAddressCollection() : base() { Init(); }
-		public AssetAddressCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ASSETADDR";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			SetDefaultValues();
-		}
+		public AssetAddressCollection() : base() { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
+		public AssetAddressCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetAddress"; } }
 
@@ -117,7 +94,6 @@ namespace Welririx.AssetManagement
 
 		public int Address { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()
@@ -138,31 +114,19 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public partial class AssetProperty : ModuleComponent, IAssetProperty
+	public partial class AssetProperty : ModuleComponent<AssetProperty.AssetPropertyData>, IAssetProperty
 	{
 		[Serializable]
-		public class AssetPropertyData : ComponentData<AssetPropertyData>
+		public class AssetPropertyData : ModuleData<AssetPropertyData>
 		{
-			public AssetPropertyData() : base(ModuleSchema.FieldCount(typeof(AssetPropertyData))) { }
 			public int COMPKEY;
 			public int PROPKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AssetPropertyData from, AssetPropertyData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AssetPropertyData _data = new AssetPropertyData();
 
-		public AssetProperty() : base() { Init(); }
-		public AssetProperty(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ASSETPROP";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			SetDefaultValues();
-		}
+		public AssetProperty() : base() { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
+		public AssetProperty(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
 
 		public IAsset AssetKey
 		{
@@ -183,7 +147,6 @@ namespace Welririx.AssetManagement
 			object kpropkey = PropertyKey;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()
@@ -216,20 +179,10 @@ namespace Welririx.AssetManagement
 	}
 
 	[Serializable]
-	public partial class AssetPropertyCollection : ModuleCollection, IAssetPropertyCollection
+	public partial class AssetPropertyCollection : ModuleCollection<AssetProperty.AssetPropertyData>, IAssetPropertyCollection
 	{
-		private AssetProperty.AssetPropertyData _data = new AssetProperty.AssetPropertyData();
-
-		public AssetPropertyCollection() : base() { Init(); }
-		public AssetPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ASSETPROP";
-			KeyColumns.Add(new DBRef(m_sTableName, "COMPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			SetDefaultValues();
-		}
+		public AssetPropertyCollection() : base() { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
+		public AssetPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetProperty"; } }
 
@@ -237,7 +190,6 @@ namespace Welririx.AssetManagement
 
 		public int PropertyKey { get { return _data.PROPKEY; } set { Filter("PROPKEY", ref _data.PROPKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()

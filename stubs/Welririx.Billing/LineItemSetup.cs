@@ -24,32 +24,20 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public partial class PenaltyCode : ModuleComponent, IPenaltyCode
+	public partial class PenaltyCode : ModuleComponent<PenaltyCode.PenaltyCodeData>, IPenaltyCode
 	{
 		[Serializable]
-		public class PenaltyCodeData : ComponentData<PenaltyCodeData>
+		public class PenaltyCodeData : ModuleData<PenaltyCodeData>
 		{
-			public PenaltyCodeData() : base(ModuleSchema.FieldCount(typeof(PenaltyCodeData))) { }
 			public int PENALTYCODEKEY;
 			public string CODE;
 			public string DESCRIPT;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PenaltyCodeData from, PenaltyCodeData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PenaltyCodeData _data = new PenaltyCodeData();
 
-		public PenaltyCode() : base() { Init(); }
-		public PenaltyCode(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PENALTYCODE";
-			KeyColumns.Add(new DBRef(m_sTableName, "PENALTYCODEKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
+		public PenaltyCode() : base() { InitWithID("PENALTYCODE", "PENALTYCODEKEY", "CODE"); }
+		public PenaltyCode(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PENALTYCODE", "PENALTYCODEKEY", "CODE"); }
 
 		public int PenaltyCodeKey { get { return _data.PENALTYCODEKEY; } set { Write("PENALTYCODEKEY", ref _data.PENALTYCODEKEY, value, true); } }
 
@@ -57,7 +45,6 @@ namespace Welririx.Billing
 
 		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
@@ -96,36 +83,24 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public partial class BillType : ModuleComponent, IBillType
+	public partial class BillType : ModuleComponent<BillType.BillTypeData>, IBillType
 	{
 		[Serializable]
-		public class BillTypeData : ComponentData<BillTypeData>
+		public class BillTypeData : ModuleData<BillTypeData>
 		{
-			public BillTypeData() : base(ModuleSchema.FieldCount(typeof(BillTypeData))) { }
 			public int BILLTYPEKEY;
 			public string DESCRIPT;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BillTypeData from, BillTypeData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BillTypeData _data = new BillTypeData();
 
-		public BillType() : base() { Init(); }
-		public BillType(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BILLTYPE";
-			KeyColumns.Add(new DBRef(m_sTableName, "BILLTYPEKEY"));
-			SetDefaultValues();
-		}
+		public BillType() : base() { Init("BILLTYPE", "BILLTYPEKEY"); }
+		public BillType(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BILLTYPE", "BILLTYPEKEY"); }
 
 		public int BillTypeKey { get { return _data.BILLTYPEKEY; } set { Write("BILLTYPEKEY", ref _data.BILLTYPEKEY, value, true); } }
 
 		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
@@ -170,12 +145,11 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public partial class LineItemSetup : ModuleComponent, ILineItemSetup
+	public partial class LineItemSetup : ModuleComponent<LineItemSetup.LineItemSetupData>, ILineItemSetup
 	{
 		[Serializable]
-		public class LineItemSetupData : ComponentData<LineItemSetupData>
+		public class LineItemSetupData : ModuleData<LineItemSetupData>
 		{
-			public LineItemSetupData() : base(ModuleSchema.FieldCount(typeof(LineItemSetupData))) { }
 			public int LINEITEMSETUPKEY;
 			public string CODE;
 			public string DESCRIPT;
@@ -186,23 +160,12 @@ namespace Welririx.Billing
 			public int PENALTYCODEKEY;
 			public int BILLFAMILY;
 			public int TYPEIND;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(LineItemSetupData from, LineItemSetupData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private LineItemSetupData _data = new LineItemSetupData();
 
-		public LineItemSetup() : base() { Init(); }
-		public LineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "LINEITEMSETUP";
-			KeyColumns.Add(new DBRef(m_sTableName, "LINEITEMSETUPKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
+		public LineItemSetup() : base() { InitWithID("LINEITEMSETUP", "LINEITEMSETUPKEY", "CODE"); }
+		public LineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("LINEITEMSETUP", "LINEITEMSETUPKEY", "CODE"); }
 
 		public int LineItemSetupKey { get { return _data.LINEITEMSETUPKEY; } set { Write("LINEITEMSETUPKEY", ref _data.LINEITEMSETUPKEY, value, true); } }
 
@@ -284,7 +247,6 @@ namespace Welririx.Billing
 			object kpenaltycodekey = PenaltyCode;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
@@ -333,31 +295,19 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public partial class BillTypeLineItemSetup : ModuleComponent, IBillTypeLineItemSetup
+	public partial class BillTypeLineItemSetup : ModuleComponent<BillTypeLineItemSetup.BillTypeLineItemSetupData>, IBillTypeLineItemSetup
 	{
 		[Serializable]
-		public class BillTypeLineItemSetupData : ComponentData<BillTypeLineItemSetupData>
+		public class BillTypeLineItemSetupData : ModuleData<BillTypeLineItemSetupData>
 		{
-			public BillTypeLineItemSetupData() : base(ModuleSchema.FieldCount(typeof(BillTypeLineItemSetupData))) { }
 			public int BILLTYPEKEY;
 			public int LINEITEMSETUPKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BillTypeLineItemSetupData from, BillTypeLineItemSetupData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BillTypeLineItemSetupData _data = new BillTypeLineItemSetupData();
 
-		public BillTypeLineItemSetup() : base() { Init(); }
-		public BillTypeLineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BILLTYPELINEITEM";
-			KeyColumns.Add(new DBRef(m_sTableName, "BILLTYPEKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "LINEITEMSETUPKEY"));
-			SetDefaultValues();
-		}
+		public BillTypeLineItemSetup() : base() { Init("BILLTYPELINEITEM", "BILLTYPEKEY", "LINEITEMSETUPKEY"); }
+		public BillTypeLineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BILLTYPELINEITEM", "BILLTYPEKEY", "LINEITEMSETUPKEY"); }
 
 		public IBillType BillType
 		{
@@ -378,7 +328,6 @@ namespace Welririx.Billing
 			object klineitemsetupkey = LineItemSetup;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()

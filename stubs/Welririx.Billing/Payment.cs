@@ -28,12 +28,11 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public partial class Payment : ModuleComponent, IPayment
+	public partial class Payment : ModuleComponent<Payment.PaymentData>, IPayment
 	{
 		[Serializable]
-		public class PaymentData : ComponentData<PaymentData>
+		public class PaymentData : ModuleData<PaymentData>
 		{
-			public PaymentData() : base(ModuleSchema.FieldCount(typeof(PaymentData))) { }
 			public int PAYKEY;
 			public int ACCTKEY;
 			public string METHOD;
@@ -41,22 +40,12 @@ namespace Welririx.Billing
 			public DateTime PAYDTTM;
 			public int ESCROWACCTKEY;
 			public DateTime VOIDDTTM;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PaymentData from, PaymentData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PaymentData _data = new PaymentData();
 
-		public Payment() : base() { Init(); }
-		public Payment(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PAYMENT";
-			KeyColumns.Add(new DBRef(m_sTableName, "PAYKEY"));
-			SetDefaultValues();
-		}
+		public Payment() : base() { Init("PAYMENT", "PAYKEY"); }
+		public Payment(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PAYMENT", "PAYKEY"); }
 
 		public int PaymentKey { get { return _data.PAYKEY; } set { Write("PAYKEY", ref _data.PAYKEY, value, true); } }
 
@@ -88,7 +77,6 @@ namespace Welririx.Billing
 			object kescrowacctkey = EscrowAccount;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
@@ -138,34 +126,22 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public partial class Account : ModuleComponent, IAccount
+	public partial class Account : ModuleComponent<Account.AccountData>, IAccount
 	{
 		[Serializable]
-		public class AccountData : ComponentData<AccountData>
+		public class AccountData : ModuleData<AccountData>
 		{
-			public AccountData() : base(ModuleSchema.FieldCount(typeof(AccountData))) { }
 			public int ACCTKEY;
 			public string ACCTNO;
 			public int ACCTTYPE;
 			public int CNTCTKEY;
 			public decimal BALANCE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AccountData from, AccountData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AccountData _data = new AccountData();
 
-		public Account() : base() { Init(); }
-		public Account(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ACCOUNT";
-			KeyColumns.Add(new DBRef(m_sTableName, "ACCTKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "ACCTNO"));
-			SetDefaultValues();
-		}
+		public Account() : base() { InitWithID("ACCOUNT", "ACCTKEY", "ACCTNO"); }
+		public Account(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("ACCOUNT", "ACCTKEY", "ACCTNO"); }
 
 		public int AccountKey { get { return _data.ACCTKEY; } set { Write("ACCTKEY", ref _data.ACCTKEY, value, true); } }
 
@@ -177,7 +153,6 @@ namespace Welririx.Billing
 
 		public decimal Balance { get { return Read("BALANCE", ref _data.BALANCE); } set { Write("BALANCE", ref _data.BALANCE, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()

@@ -38,12 +38,11 @@ namespace Welririx.CDR.Building
 	}
 
 	[Serializable]
-	public partial class AssociatedProperty : ModuleComponent, IAssociatedProperty
+	public partial class AssociatedProperty : ModuleComponent<AssociatedProperty.AssociatedPropertyData>, IAssociatedProperty
 	{
 		[Serializable]
-		public class AssociatedPropertyData : ComponentData<AssociatedPropertyData>
+		public class AssociatedPropertyData : ModuleData<AssociatedPropertyData>
 		{
-			public AssociatedPropertyData() : base(ModuleSchema.FieldCount(typeof(AssociatedPropertyData))) { }
 			public int APBLDGASSOCPROPKEY;
 			public int APBLDGKEY;
 			public int TYPE;
@@ -62,23 +61,12 @@ namespace Welririx.CDR.Building
 			public DateTime STARTDTTM;
 			public DateTime ENDDTTM;
 			public string COMMENTS;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AssociatedPropertyData from, AssociatedPropertyData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AssociatedPropertyData _data = new AssociatedPropertyData();
 
-		public AssociatedProperty() : base() { Init(); }
-		public AssociatedProperty(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGASSOCPROP";
-			KeyColumns.Add(new DBRef(m_sTableName, "APBLDGASSOCPROPKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APBLDGKEY", "APBLDGKEY", "BLDGAPPL"));
-			SetDefaultValues();
-		}
+		public AssociatedProperty() : base() { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
+		public AssociatedProperty(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
 
 		public int AssociatedPropertyKey { get { return _data.APBLDGASSOCPROPKEY; } set { Write("APBLDGASSOCPROPKEY", ref _data.APBLDGASSOCPROPKEY, value, true); } }
 
@@ -165,7 +153,6 @@ namespace Welririx.CDR.Building
 			object ksitestatus = SiteStatus;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
@@ -229,26 +216,16 @@ namespace Welririx.CDR.Building
 	}
 
 	[Serializable]
-	public partial class AssociatedPropertyCollection : ModuleCollection, IAssociatedPropertyCollection
+	public partial class AssociatedPropertyCollection : ModuleCollection<AssociatedProperty.AssociatedPropertyData>, IAssociatedPropertyCollection
 	{
-		private AssociatedProperty.AssociatedPropertyData _data = new AssociatedProperty.AssociatedPropertyData();
 
-		public AssociatedPropertyCollection() : base() { Init(); }
-		public AssociatedPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGASSOCPROP";
-			KeyColumns.Add(new DBRef(m_sTableName, "APBLDGASSOCPROPKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APBLDGKEY", "APBLDGKEY", "BLDGAPPL"));
-			SetDefaultValues();
-		}
+		public AssociatedPropertyCollection() : base() { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
+		public AssociatedPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.AssociatedProperty"; } }
 
 		public int BuildingApplication { get { return _data.APBLDGKEY; } set { Filter("APBLDGKEY", ref _data.APBLDGKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
@@ -285,31 +262,19 @@ namespace Welririx.CDR.Building
 	}
 
 	[Serializable]
-	public partial class BuildingPlanningApplication : ModuleComponent, IBuildingPlanningApplication
+	public partial class BuildingPlanningApplication : ModuleComponent<BuildingPlanningApplication.BuildingPlanningApplicationData>, IBuildingPlanningApplication
 	{
 		[Serializable]
-		public class BuildingPlanningApplicationData : ComponentData<BuildingPlanningApplicationData>
+		public class BuildingPlanningApplicationData : ModuleData<BuildingPlanningApplicationData>
 		{
-			public BuildingPlanningApplicationData() : base(ModuleSchema.FieldCount(typeof(BuildingPlanningApplicationData))) { }
 			public int APBLDGKEY;
 			public int APPLANKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BuildingPlanningApplicationData from, BuildingPlanningApplicationData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BuildingPlanningApplicationData _data = new BuildingPlanningApplicationData();
 
-		public BuildingPlanningApplication() : base() { Init(); }
-		public BuildingPlanningApplication(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGPLANAPPL";
-			KeyColumns.Add(new DBRef(m_sTableName, "APBLDGKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "APPLANKEY"));
-			SetDefaultValues();
-		}
+		public BuildingPlanningApplication() : base() { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
+		public BuildingPlanningApplication(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
 
 		public IBuildingApplication BuildingApplication
 		{
@@ -325,7 +290,6 @@ namespace Welririx.CDR.Building
 			object kapbldgkey = BuildingApplication;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
@@ -363,20 +327,11 @@ namespace Welririx.CDR.Building
 	}
 
 	[Serializable]
-	public partial class BuildingPlanningApplicationCollection : ModuleCollection, IBuildingPlanningApplicationCollection
+	public partial class BuildingPlanningApplicationCollection : ModuleCollection<BuildingPlanningApplication.BuildingPlanningApplicationData>, IBuildingPlanningApplicationCollection
 	{
-		private BuildingPlanningApplication.BuildingPlanningApplicationData _data = new BuildingPlanningApplication.BuildingPlanningApplicationData();
 
-		public BuildingPlanningApplicationCollection() : base() { Init(); }
-		public BuildingPlanningApplicationCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGPLANAPPL";
-			KeyColumns.Add(new DBRef(m_sTableName, "APBLDGKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "APPLANKEY"));
-			SetDefaultValues();
-		}
+		public BuildingPlanningApplicationCollection() : base() { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
+		public BuildingPlanningApplicationCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.BuildingPlanningApplication"; } }
 
@@ -384,7 +339,6 @@ namespace Welririx.CDR.Building
 
 		public int BuildingApplication { get { return _data.APBLDGKEY; } set { Filter("APBLDGKEY", ref _data.APBLDGKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()

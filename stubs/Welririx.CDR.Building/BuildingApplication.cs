@@ -1,6 +1,8 @@
 // Stand-in for Welririx.CDR.Building's BuildingApplication (other module): a building application (CDR_Building.BLDGAPPL,
 // key APBLDGKEY) with number, type, process state, primary site, associated sites and the planning conditions it
 // holds; it reports and deletes its inherited planning conditions the way the planning application does.
+// Its number and planning-condition jobs are shared with the other module's copy in ModuleApplication
+// (Welririx.Resources/CDRModuleStandIn.cs).
 using System;
 using System.Collections;
 using System.Data;
@@ -44,16 +46,14 @@ namespace Welririx.CDR.Building
 	}
 
 	[Serializable]
-	public partial class BuildingApplication : ModuleComponent, IBuildingApplication
+	public partial class BuildingApplication : ModuleApplication<BuildingApplication.BuildingApplicationData>, IBuildingApplication
 	{
 		public const string ClassName = "Welririx.CDR.Building.BuildingApplication";
 
 		[Serializable]
-		public class BuildingApplicationData : ComponentData<BuildingApplicationData>
+		public class BuildingApplicationData : ModuleApplicationData<BuildingApplicationData>
 		{
-			public BuildingApplicationData() : base(ModuleSchema.FieldCount(typeof(BuildingApplicationData))) { }
 			public int APBLDGKEY;
-			public string APNO;
 			public int APBLDGDEFNKEY;
 			public int APBLDGPROCESSSTATEKEY;
 			public int ADDRKEY;
@@ -66,27 +66,20 @@ namespace Welririx.CDR.Building
 			public double LINEARFROMM;
 			public double LINEARTOFT;
 			public double LINEARTOM;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BuildingApplicationData from, BuildingApplicationData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private BuildingApplicationData _data = new BuildingApplicationData();
 
-		public BuildingApplication() : base() { Init(); }
-		public BuildingApplication(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BLDGAPPL";
-			KeyColumns.Add(new DBRef(m_sTableName, "APBLDGKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "APNO"));
-			SetDefaultValues();
-		}
+		public BuildingApplication() : base() { InitWithID("BLDGAPPL", "APBLDGKEY", "APNO"); }
+		public BuildingApplication(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("BLDGAPPL", "APBLDGKEY", "APNO"); }
 
 		public int BuildingApplicationKey { get { return _data.APBLDGKEY; } set { Write("APBLDGKEY", ref _data.APBLDGKEY, value, true); } }
 
-		public string ApplicationNumber { get { return Read("APNO", ref _data.APNO); } set { Write("APNO", ref _data.APNO, value); } }
+		protected override int ApplicationKeyValue { get { return BuildingApplicationKey; } set { BuildingApplicationKey = value; } }
+
+		protected override string ApplicationTag { get { return "BLDG"; } }
+
+		protected override IComponentCollection PlanningConditionList { get { return PlanningConditions; } }
 
 		public IApplicationType ApplicationType
 		{
@@ -146,103 +139,14 @@ namespace Welririx.CDR.Building
 
 		public IAssociatedPropertyCollection AssociatedProperties
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.CDR.Building.AssociatedPropertyCollection", "AssociatedProperties", ref child, true);
-				IAssociatedPropertyCollection coll = child as IAssociatedPropertyCollection;
-				if (coll != null && (result[0].Code == 30 || coll.BuildingApplication != BuildingApplicationKey))
-					coll.BuildingApplication = BuildingApplicationKey;
-				return coll;
-			}
+			get { return ChildCollection<IAssociatedPropertyCollection>("Welririx.CDR.Building.AssociatedPropertyCollection", "AssociatedProperties", () => BuildingApplicationKey, c => c.BuildingApplication, (c, k) => c.BuildingApplication = k); }
 		}
 
 		public IPlanningConditionCollection PlanningConditions
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.CDR.Building.PlanningConditionCollection", "PlanningConditions", ref child, true);
-				IPlanningConditionCollection coll = child as IPlanningConditionCollection;
-				if (coll != null && (result[0].Code == 30 || coll.BuildingApplication != BuildingApplicationKey))
-					coll.BuildingApplication = BuildingApplicationKey;
-				return coll;
-			}
+			get { return ChildCollection<IPlanningConditionCollection>("Welririx.CDR.Building.PlanningConditionCollection", "PlanningConditions", () => BuildingApplicationKey, c => c.BuildingApplication, (c, k) => c.BuildingApplication = k); }
 		}
 
-		/// <summary>The key as an object; setting it sets BuildingApplicationKey.</summary>
-		public new object PrimaryKey
-		{
-			get { return BuildingApplicationKey; }
-			set { BuildingApplicationKey = Convert.ToInt32(value); }
-		}
-
-		/// <summary>Adds this application ("&lt;key&gt;BLDG") to the applications whose planning conditions are processed.</summary>
-		public Result GetPlanningConditionTypeChildApplications(ref Hashtable applicationsToProcess)
-		{
-			string entry = BuildingApplicationKey.ToString() + "BLDG";
-			if (!applicationsToProcess.ContainsKey(entry))
-				applicationsToProcess.Add(entry, BuildingApplicationKey);
-			return Result.Success;
-		}
-
-		/// <summary>
-		/// Counts the inherited planning conditions of this application whose type+title key is listed with the value 1 in
-		/// <paramref name="planCondTypesToDelete"/> (each application is counted once).
-		/// </summary>
-		public Result GetInheritedPlanningConditionCount(Hashtable planCondTypesToDelete, ref Hashtable processedApplications, ref int conditionCount)
-		{
-			string entry = BuildingApplicationKey.ToString() + "BLDG";
-			if (processedApplications == null)
-				processedApplications = new Hashtable();
-			if (planCondTypesToDelete == null || processedApplications.ContainsKey(entry))
-				return Result.Success;
-			processedApplications.Add(entry, true);
-			foreach (IPlanningCondition condition in PlanningConditions)
-			{
-				string index = ((object)condition.PlanningConditionType.PlanningConditionTypeKey).ToString() + condition.ConditionTitle;
-				if (condition.IsInheritedCondition && planCondTypesToDelete.ContainsKey(index) && Convert.ToInt32(planCondTypesToDelete[index]) == 1)
-					conditionCount++;
-			}
-			return Result.Success;
-		}
-
-		/// <summary>
-		/// Deletes the inherited planning conditions of this application whose type+title key is listed in
-		/// <paramref name="planCondTypesToDelete"/> and whose parent is the given application.
-		/// </summary>
-		public Result DeleteInheritedPlanningConditions(Hashtable planCondTypesToDelete, Welririx.CDR.CDRProductFamily parentCDRType, int parentApplicationKey)
-		{
-			Result result = Result.Success;
-			if (planCondTypesToDelete == null || planCondTypesToDelete.Count == 0)
-				return result;
-			result = BeginTransaction("DeleteInheritedPlanCondsBLDG");
-			if (!result.IsSuccess)
-				return result;
-			foreach (IPlanningCondition condition in PlanningConditions)
-			{
-				string index = ((object)condition.PlanningConditionType.PlanningConditionTypeKey).ToString() + condition.ConditionTitle;
-				if (condition.IsInheritedCondition && condition.ParentApplicationKey == parentApplicationKey
-					&& (int)condition.ParentCDRType == (int)parentCDRType && planCondTypesToDelete.ContainsKey(index))
-				{
-					result.Add(condition.Delete());
-					if (!result.IsSuccess)
-						break;
-				}
-			}
-			if (result.IsSuccess)
-				result = CommitTransaction("DeleteInheritedPlanCondsBLDG");
-			else
-				result.Add(RollBackTransaction("DeleteInheritedPlanCondsBLDG"));
-			PlanningConditions.Load();
-			return result;
-		}
-
-		/// <summary>This module keeps no child applications of its own, so no child matches.</summary>
-		public int CountChildrenForPlanningConditions(string apType, string procState, Welririx.CDR.CDRProductFamily prodFam)
-		{
-			return 0;
-		}
 		/// <summary>Success when an associated site of the same kind and key is already on the application, NoDataFound otherwise.</summary>
 		public Result isAssocPropADuplicate(IAssociatedProperty site)
 		{
@@ -342,13 +246,11 @@ namespace Welririx.CDR.Building
 			object kbldgroom = BuildingRoom;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
 		{
 			_data.APBLDGKEY = NullDefault.IntDefault;
-			_data.APNO = NullDefault.StringDefault;
 			_data.APBLDGDEFNKEY = NullDefault.IntDefault;
 			_data.APBLDGPROCESSSTATEKEY = NullDefault.IntDefault;
 			_data.ADDRKEY = NullDefault.IntDefault;

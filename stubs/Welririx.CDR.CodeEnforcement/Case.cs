@@ -32,12 +32,11 @@ namespace Welririx.CDR.CodeEnforcement
 	}
 
 	[Serializable]
-	public partial class Case : ModuleComponent, ICase
+	public partial class Case : ModuleComponent<Case.CaseData>, ICase
 	{
 		[Serializable]
-		public class CaseData : ComponentData<CaseData>
+		public class CaseData : ModuleData<CaseData>
 		{
-			public CaseData() : base(ModuleSchema.FieldCount(typeof(CaseData))) { }
 			public int CASEKEY;
 			public string CASENO;
 			public int ADDRKEY;
@@ -47,23 +46,12 @@ namespace Welririx.CDR.CodeEnforcement
 			public string DESCRIPT;
 			public DateTime OPENDATE;
 			public DateTime CLOSEDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(CaseData from, CaseData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private CaseData _data = new CaseData();
 
-		public Case() : base() { Init(); }
-		public Case(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "CASEMAIN";
-			KeyColumns.Add(new DBRef(m_sTableName, "CASEKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "CASENO"));
-			SetDefaultValues();
-		}
+		public Case() : base() { InitWithID("CASEMAIN", "CASEKEY", "CASENO"); }
+		public Case(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("CASEMAIN", "CASEKEY", "CASENO"); }
 
 		public int CaseKey { get { return _data.CASEKEY; } set { Write("CASEKEY", ref _data.CASEKEY, value, true); } }
 
@@ -167,7 +155,6 @@ namespace Welririx.CDR.CodeEnforcement
 			dtStatus.Rows.Add(row);
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Code Enforcement"; } }
 
 		public override void SetDefaultValues()

@@ -1,6 +1,8 @@
 // Stand-in for Welririx.CDR.Project's ProjectApplication (other module): a project application (CDR_Project.PROJAPPL,
 // key APPROJKEY) with number, shared CDR application record, type, process state, dates and the planning conditions it
 // holds; it reports and deletes its inherited planning conditions the way the planning application does.
+// Its number and planning-condition jobs are shared with the other module's copy in ModuleApplication
+// (Welririx.Resources/CDRModuleStandIn.cs).
 using System;
 using System.Collections;
 using System.Data;
@@ -34,42 +36,33 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public partial class ProjectApplication : ModuleComponent, IProjectApplication
+	public partial class ProjectApplication : ModuleApplication<ProjectApplication.ProjectApplicationData>, IProjectApplication
 	{
 		public const string ClassName = "Welririx.CDR.Project.ProjectApplication";
 
 		[Serializable]
-		public class ProjectApplicationData : ComponentData<ProjectApplicationData>
+		public class ProjectApplicationData : ModuleApplicationData<ProjectApplicationData>
 		{
-			public ProjectApplicationData() : base(ModuleSchema.FieldCount(typeof(ProjectApplicationData))) { }
 			public int APPROJKEY;
-			public string APNO;
 			public int APKEY;
 			public int APPROJDEFNKEY;
 			public int APPROJPROCESSSTATEKEY;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ProjectApplicationData from, ProjectApplicationData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private ProjectApplicationData _data = new ProjectApplicationData();
 
-		public ProjectApplication() : base() { Init(); }
-		public ProjectApplication(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROJAPPL";
-			KeyColumns.Add(new DBRef(m_sTableName, "APPROJKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "APNO"));
-			SetDefaultValues();
-		}
+		public ProjectApplication() : base() { InitWithID("PROJAPPL", "APPROJKEY", "APNO"); }
+		public ProjectApplication(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROJAPPL", "APPROJKEY", "APNO"); }
 
 		public int ProjectApplicationKey { get { return _data.APPROJKEY; } set { Write("APPROJKEY", ref _data.APPROJKEY, value, true); } }
 
-		public string ApplicationNumber { get { return Read("APNO", ref _data.APNO); } set { Write("APNO", ref _data.APNO, value); } }
+		protected override int ApplicationKeyValue { get { return ProjectApplicationKey; } set { ProjectApplicationKey = value; } }
+
+		protected override string ApplicationTag { get { return "PROJ"; } }
+
+		protected override IComponentCollection PlanningConditionList { get { return PlanningConditions; } }
 
 		public Welririx.CDR.IApplication Application
 		{
@@ -95,95 +88,13 @@ namespace Welririx.CDR.Project
 
 		public IPlanningConditionCollection PlanningConditions
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.CDR.Project.PlanningConditionCollection", "PlanningConditions", ref child, true);
-				IPlanningConditionCollection coll = child as IPlanningConditionCollection;
-				if (coll != null && (result[0].Code == 30 || coll.ProjectApplication != ProjectApplicationKey))
-					coll.ProjectApplication = ProjectApplicationKey;
-				return coll;
-			}
+			get { return ChildCollection<IPlanningConditionCollection>("Welririx.CDR.Project.PlanningConditionCollection", "PlanningConditions", () => ProjectApplicationKey, c => c.ProjectApplication, (c, k) => c.ProjectApplication = k); }
 		}
 
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
 		{
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
-		}
-
-		/// <summary>The key as an object; setting it sets ProjectApplicationKey.</summary>
-		public new object PrimaryKey
-		{
-			get { return ProjectApplicationKey; }
-			set { ProjectApplicationKey = Convert.ToInt32(value); }
-		}
-
-		/// <summary>Adds this application ("&lt;key&gt;PROJ") to the applications whose planning conditions are processed.</summary>
-		public Result GetPlanningConditionTypeChildApplications(ref Hashtable applicationsToProcess)
-		{
-			string entry = ProjectApplicationKey.ToString() + "PROJ";
-			if (!applicationsToProcess.ContainsKey(entry))
-				applicationsToProcess.Add(entry, ProjectApplicationKey);
-			return Result.Success;
-		}
-
-		/// <summary>
-		/// Counts the inherited planning conditions of this application whose type+title key is listed with the value 1 in
-		/// <paramref name="planCondTypesToDelete"/> (each application is counted once).
-		/// </summary>
-		public Result GetInheritedPlanningConditionCount(Hashtable planCondTypesToDelete, ref Hashtable processedApplications, ref int conditionCount)
-		{
-			string entry = ProjectApplicationKey.ToString() + "PROJ";
-			if (processedApplications == null)
-				processedApplications = new Hashtable();
-			if (planCondTypesToDelete == null || processedApplications.ContainsKey(entry))
-				return Result.Success;
-			processedApplications.Add(entry, true);
-			foreach (IPlanningCondition condition in PlanningConditions)
-			{
-				string index = ((object)condition.PlanningConditionType.PlanningConditionTypeKey).ToString() + condition.ConditionTitle;
-				if (condition.IsInheritedCondition && planCondTypesToDelete.ContainsKey(index) && Convert.ToInt32(planCondTypesToDelete[index]) == 1)
-					conditionCount++;
-			}
-			return Result.Success;
-		}
-
-		/// <summary>
-		/// Deletes the inherited planning conditions of this application whose type+title key is listed in
-		/// <paramref name="planCondTypesToDelete"/> and whose parent is the given application.
-		/// </summary>
-		public Result DeleteInheritedPlanningConditions(Hashtable planCondTypesToDelete, Welririx.CDR.CDRProductFamily parentCDRType, int parentApplicationKey)
-		{
-			Result result = Result.Success;
-			if (planCondTypesToDelete == null || planCondTypesToDelete.Count == 0)
-				return result;
-			result = BeginTransaction("DeleteInheritedPlanCondsPROJ");
-			if (!result.IsSuccess)
-				return result;
-			foreach (IPlanningCondition condition in PlanningConditions)
-			{
-				string index = ((object)condition.PlanningConditionType.PlanningConditionTypeKey).ToString() + condition.ConditionTitle;
-				if (condition.IsInheritedCondition && condition.ParentApplicationKey == parentApplicationKey
-					&& (int)condition.ParentCDRType == (int)parentCDRType && planCondTypesToDelete.ContainsKey(index))
-				{
-					result.Add(condition.Delete());
-					if (!result.IsSuccess)
-						break;
-				}
-			}
-			if (result.IsSuccess)
-				result = CommitTransaction("DeleteInheritedPlanCondsPROJ");
-			else
-				result.Add(RollBackTransaction("DeleteInheritedPlanCondsPROJ"));
-			PlanningConditions.Load();
-			return result;
-		}
-
-		/// <summary>This module keeps no child applications of its own, so no child matches.</summary>
-		public int CountChildrenForPlanningConditions(string apType, string procState, Welririx.CDR.CDRProductFamily prodFam)
-		{
-			return 0;
 		}
 
 		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
@@ -194,13 +105,11 @@ namespace Welririx.CDR.Project
 			object kapprojprocessstatekey = ProcessState;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Project"; } }
 
 		public override void SetDefaultValues()
 		{
 			_data.APPROJKEY = NullDefault.IntDefault;
-			_data.APNO = NullDefault.StringDefault;
 			_data.APKEY = NullDefault.IntDefault;
 			_data.APPROJDEFNKEY = NullDefault.IntDefault;
 			_data.APPROJPROCESSSTATEKEY = NullDefault.IntDefault;

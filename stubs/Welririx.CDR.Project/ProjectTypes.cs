@@ -1,8 +1,8 @@
 // Stand-in for Welririx.CDR.Project's ApplicationType (PROJAPPLTYPE) and ApplicationProcessState (PROJPROCESSSTATE)
 // (other module): the project application types and their milestones.
+// The accessors they share with the other module's copies are in ModuleApplicationType and ModuleProcessState
+// (Welririx.Resources/CDRModuleStandIn.cs).
 using System;
-using System.Collections;
-using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -16,70 +16,31 @@ namespace Welririx.CDR.Project
 		int ApplicationTypeKey { get; set; }
 	}
 
-	public interface IApplicationType : IApplicationTypeBase
+	public interface IApplicationType : IApplicationTypeBase, IModuleApplicationType
 	{
-		string ApplicationType { get; set; }
-		string Description { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
-	public partial class ApplicationType : ModuleComponent, IApplicationType
+	public partial class ApplicationType : ModuleApplicationType<ApplicationType.ApplicationTypeData>, IApplicationType
 	{
 		[Serializable]
-		public class ApplicationTypeData : ComponentData<ApplicationTypeData>
+		public class ApplicationTypeData : ModuleApplicationTypeData<ApplicationTypeData>
 		{
-			public ApplicationTypeData() : base(ModuleSchema.FieldCount(typeof(ApplicationTypeData))) { }
 			public int APPROJDEFNKEY;
-			public string APTYPE;
-			public string APDESC;
-			public DateTime EFFDATE;
-			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ApplicationTypeData from, ApplicationTypeData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private ApplicationTypeData _data = new ApplicationTypeData();
 
-		public ApplicationType() : base() { Init(); }
-		public ApplicationType(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROJAPPLTYPE";
-			KeyColumns.Add(new DBRef(m_sTableName, "APPROJDEFNKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "APTYPE"));
-			SetDefaultValues();
-		}
+		public ApplicationType() : base() { InitWithID("PROJAPPLTYPE", "APPROJDEFNKEY", "APTYPE"); }
+		public ApplicationType(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROJAPPLTYPE", "APPROJDEFNKEY", "APTYPE"); }
 
 		public int ApplicationTypeKey { get { return _data.APPROJDEFNKEY; } set { Write("APPROJDEFNKEY", ref _data.APPROJDEFNKEY, value, true); } }
 
-		string IApplicationType.ApplicationType { get { return Read("APTYPE", ref _data.APTYPE); } set { Write("APTYPE", ref _data.APTYPE, value); } }
-
-		public string Description { get { return Read("APDESC", ref _data.APDESC); } set { Write("APDESC", ref _data.APDESC, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
-
-		/// <summary>Effective by its dates.</summary>
-		public override bool IsEffective
-		{
-			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
-		}
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Project"; } }
 
 		public override void SetDefaultValues()
 		{
 			_data.APPROJDEFNKEY = NullDefault.IntDefault;
-			_data.APTYPE = NullDefault.StringDefault;
-			_data.APDESC = NullDefault.StringDefault;
-			_data.EFFDATE = NullDefault.DateTimeDefault;
-			_data.EXPDATE = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
 		}
 
@@ -89,10 +50,7 @@ namespace Welririx.CDR.Project
 			{
 				SchemaTable t = ModuleSchema.Table("PROJAPPLTYPE", "CDR_Project", "ApplicationType", "CDR.Project", "Welririx.CDR.Project.ApplicationType", true);
 				ModuleSchema.Col(t, "APPROJDEFNKEY", "ApplicationTypeKey", "I", true);
-				ModuleSchema.Col(t, "APTYPE", "ApplicationType", "V");
-				ModuleSchema.Col(t, "APDESC", "Description", "V");
-				ModuleSchema.Col(t, "EFFDATE", "EffectiveDate", "T");
-				ModuleSchema.Col(t, "EXPDATE", "ExpireDate", "T");
+				AddTypeColumns(t);
 				m_SchemaTable = t;
 			}
 			oTable = m_SchemaTable;
@@ -116,53 +74,26 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public partial class ApplicationProcessState : ModuleComponent, IApplicationProcessState
+	public partial class ApplicationProcessState : ModuleProcessState<ApplicationProcessState.ApplicationProcessStateData>, IApplicationProcessState
 	{
 		[Serializable]
-		public class ApplicationProcessStateData : ComponentData<ApplicationProcessStateData>
+		public class ApplicationProcessStateData : ModuleProcessStateData<ApplicationProcessStateData>
 		{
-			public ApplicationProcessStateData() : base(ModuleSchema.FieldCount(typeof(ApplicationProcessStateData))) { }
 			public int APPROJPROCESSSTATEKEY;
-			public string CODE;
 			public int APPROJDEFNKEY;
-			public DateTime EFFDATE;
-			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ApplicationProcessStateData from, ApplicationProcessStateData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private ApplicationProcessStateData _data = new ApplicationProcessStateData();
 
-		public ApplicationProcessState() : base() { Init(); }
-		public ApplicationProcessState(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROJPROCESSSTATE";
-			KeyColumns.Add(new DBRef(m_sTableName, "APPROJPROCESSSTATEKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
+		public ApplicationProcessState() : base() { InitWithID("PROJPROCESSSTATE", "APPROJPROCESSSTATEKEY", "CODE"); }
+		public ApplicationProcessState(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROJPROCESSSTATE", "APPROJPROCESSSTATEKEY", "CODE"); }
 
 		public int ProcessStateKey { get { return _data.APPROJPROCESSSTATEKEY; } set { Write("APPROJPROCESSSTATEKEY", ref _data.APPROJPROCESSSTATEKEY, value, true); } }
-
-		public string Code { get { return Read("CODE", ref _data.CODE); } set { Write("CODE", ref _data.CODE, value); } }
 
 		public IApplicationType ApplicationType
 		{
 			get { return Child<IApplicationType, int>("Welririx.CDR.Project.ApplicationType", "ApplicationType", "APPROJDEFNKEY", false, ref _data.APPROJDEFNKEY, 1, c => c.ApplicationTypeKey, (c, k) => c.ApplicationTypeKey = k); }
 			set { SetChildKey("Welririx.CDR.Project.ApplicationType", "ApplicationType", "APPROJDEFNKEY", false, ref _data.APPROJDEFNKEY, 1, value, c => c.ApplicationTypeKey); }
-		}
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
-
-		/// <summary>Effective by its dates.</summary>
-		public override bool IsEffective
-		{
-			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
 
 		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
@@ -171,16 +102,12 @@ namespace Welririx.CDR.Project
 			object kapprojdefnkey = ApplicationType;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "CDR Project"; } }
 
 		public override void SetDefaultValues()
 		{
 			_data.APPROJPROCESSSTATEKEY = NullDefault.IntDefault;
-			_data.CODE = NullDefault.StringDefault;
 			_data.APPROJDEFNKEY = NullDefault.IntDefault;
-			_data.EFFDATE = NullDefault.DateTimeDefault;
-			_data.EXPDATE = NullDefault.DateTimeDefault;
 			base.SetDefaultValues();
 		}
 

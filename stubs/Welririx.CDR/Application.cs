@@ -12,6 +12,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -19,9 +20,8 @@ namespace Welririx.CDR
 	public class Application : CDRComponent, IApplication
 	{
 		[Serializable]
-		public class ApplicationData : ComponentData<ApplicationData>
+		public class ApplicationData : ModuleData<ApplicationData>
 		{
-			public ApplicationData() : base(CDRSchema.FieldCount(typeof(ApplicationData))) { }
 			public int APKEY;
 			public int CDRPRODFAM;
 			public int CDRPRODFAMAPPKEY;
@@ -30,8 +30,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ApplicationData from, ApplicationData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private const long FeeError = CDRMessages.ERR_FEE_RELATED;

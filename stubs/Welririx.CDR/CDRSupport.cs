@@ -1,6 +1,7 @@
 // Stand-in support for the shared CDR module (Welririx.CDR): the pieces its generated-style components share —
-// schema building for the CDR tables (Owner "CDR", ProductFamily "CDR"), field copy for the XBaseData classes, and
-// the property/child accessor bodies the generated code writes out per column (lazy load, dirty/null flags).
+// schema building for the CDR tables (Owner "CDR", ProductFamily "CDR") and the CDR variants of the property/child
+// accessor bodies the generated code writes out per column; field copy (ModuleData) and Read/Write/Filter come from
+// the shared stand-in bases (Welririx.Resources/ModuleStandIn.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,6 +10,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -65,28 +67,6 @@ namespace Welririx.CDR
 			Col(t, "MODDTTM", "LastModifiedDateTime", "T");
 		}
 
-		public static int IndexOf(Type dataType, string name)
-		{
-			FieldInfo[] fields = dataType.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-			for (int i = 0; i < fields.Length; i++)
-			{
-				if (string.Equals(fields[i].Name, name, StringComparison.OrdinalIgnoreCase))
-					return i;
-			}
-			return -1;
-		}
-
-		public static int FieldCount(Type dataType)
-		{
-			return dataType.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Length;
-		}
-
-		public static void CopyFields(object from, object to)
-		{
-			foreach (FieldInfo f in from.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-				f.SetValue(to, f.GetValue(from));
-		}
-
 		/// <summary>Sets every public column field of a data object to its NullDefault (SetDefaultValues).</summary>
 		public static void ResetFields(object data)
 		{
@@ -128,20 +108,15 @@ namespace Welririx.CDR
 		}
 	}
 
-	/// <summary>Component base holding the accessor bodies of the generated code (lazy load, dirty/null flags, children).</summary>
+	/// <summary>
+	/// Component base holding the accessor bodies of the generated code: Read/Write (lazy load, dirty/null flags) come
+	/// from ModuleComponent; the CDR variants of the numeric/flag reads and of the child accessors are here.
+	/// </summary>
 	[Serializable]
-	public abstract class CDRComponent : Component
+	public abstract class CDRComponent : ModuleComponent
 	{
 		protected CDRComponent() : base() { }
 		protected CDRComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		/// <summary>Reads a non-key column, loading the record first when it can.</summary>
-		protected T Read<T>(string column, ref T field)
-		{
-			if (CanAutoLoad(column))
-				LoadByKey();
-			return field;
-		}
 
 		/// <summary>Reads a numeric column; an unset value reads as 0.</summary>
 		protected decimal ReadAmount(string column, ref decimal field)
@@ -171,30 +146,6 @@ namespace Welririx.CDR
 		protected void WriteFlag(string column, ref string field, bool value)
 		{
 			Write(column, ref field, value ? "Y" : "N");
-		}
-
-		/// <summary>Writes a column; a key change invalidates the loaded state and tells the parent.</summary>
-		protected void Write<T>(string column, ref T field, T value, bool isKey = false)
-		{
-			if (!isKey && CanAutoLoad(column))
-				LoadByKey();
-			if (!object.Equals(field, value))
-			{
-				UnderlyingDataStore.SetDirty(column);
-				if (isKey)
-				{
-					IsValid = false;
-					IsLoaded = false;
-				}
-				field = value;
-				if (isKey)
-					NotifyParent();
-				InternalOnPropertyChanged(column, value);
-			}
-			if (Component.IsEmptyValue(value))
-				UnderlyingDataStore.SetNull(column);
-			else
-				UnderlyingDataStore.SetNotNull(column);
 		}
 
 		/// <summary>Child component reached through a foreign key column (null record key when unset): a new child
@@ -258,27 +209,13 @@ namespace Welririx.CDR
 		}
 	}
 
-	/// <summary>Collection base: filter columns are set on the collection's own data store before Load().</summary>
+	/// <summary>Collection base: filter columns are set on the collection's own data store before Load() (Filter, from
+	/// ModuleCollection).</summary>
 	[Serializable]
-	public abstract class CDRCollection : ComponentCollection
+	public abstract class CDRCollection : ModuleCollection
 	{
 		protected CDRCollection() : base() { }
 		protected CDRCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		protected void Filter<T>(string column, ref T field, T value)
-		{
-			if (!object.Equals(field, value))
-			{
-				UnderlyingDataStore.SetDirty(column);
-				IsValid = false;
-				IsLoaded = false;
-			}
-			field = value;
-			if (Component.IsEmptyValue(value))
-				UnderlyingDataStore.SetNull(column);
-			else
-				UnderlyingDataStore.SetNotNull(column);
-		}
 
 		/// <summary>The element whose key equals <paramref name="key"/> (null when none).</summary>
 		public Result FindByKey(int key, ref IComponent item)

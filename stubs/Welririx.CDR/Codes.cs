@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -154,9 +155,8 @@ namespace Welririx.CDR
 	public class BudgetNumber : CDRComponent, IBudgetNumber
 	{
 		[Serializable]
-		public class BudgetNumberData : ComponentData<BudgetNumberData>
+		public class BudgetNumberData : ModuleData<BudgetNumberData>
 		{
-			public BudgetNumberData() : base(CDRSchema.FieldCount(typeof(BudgetNumberData))) { }
 			public int BUDGETNUMKEY;
 			public string CODE;
 			public string DESCRIPT;
@@ -164,8 +164,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BudgetNumberData from, BudgetNumberData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
@@ -259,17 +257,14 @@ namespace Welririx.CDR
 	public class BillGenerationRun : CDRComponent, IBillGenerationRun
 	{
 		[Serializable]
-		public class BillGenerationRunData : ComponentData<BillGenerationRunData>
+		public class BillGenerationRunData : ModuleData<BillGenerationRunData>
 		{
-			public BillGenerationRunData() : base(CDRSchema.FieldCount(typeof(BillGenerationRunData))) { }
 			public int RUNNO;
 			public DateTime RUNDTTM;
 			public string ADDBY;
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(BillGenerationRunData from, BillGenerationRunData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;

@@ -9,6 +9,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -16,9 +17,8 @@ namespace Welririx.CDR
 	public class Fee : CDRComponent, IFee
 	{
 		[Serializable]
-		public class FeeData : ComponentData<FeeData>
+		public class FeeData : ModuleData<FeeData>
 		{
-			public FeeData() : base(CDRSchema.FieldCount(typeof(FeeData))) { }
 			public int APFEEKEY;
 			public int APKEY;
 			public int APFEETYPEKEY;
@@ -52,8 +52,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(FeeData from, FeeData to) { CDRSchema.CopyFields(from, to); }
 
 			internal void Reset()
 			{

@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -14,9 +15,8 @@ namespace Welririx.CDR
 	public class FeePayment : CDRComponent, IFeePayment
 	{
 		[Serializable]
-		public class FeePaymentData : ComponentData<FeePaymentData>
+		public class FeePaymentData : ModuleData<FeePaymentData>
 		{
-			public FeePaymentData() : base(CDRSchema.FieldCount(typeof(FeePaymentData))) { }
 			public int PAYMENTKEY;
 			public int APKEY;
 			public decimal PAYAMT;
@@ -35,8 +35,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(FeePaymentData from, FeePaymentData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;

@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 using Welririx.Core.Security;
 
 namespace Welririx.CDR
@@ -16,9 +17,8 @@ namespace Welririx.CDR
 	public class FeeTransaction : CDRComponent, IFeeTransaction
 	{
 		[Serializable]
-		public class FeeTransactionData : ComponentData<FeeTransactionData>
+		public class FeeTransactionData : ModuleData<FeeTransactionData>
 		{
-			public FeeTransactionData() : base(CDRSchema.FieldCount(typeof(FeeTransactionData))) { }
 			public int TRNKEY;
 			public int APKEY;
 			public int APFEEKEY;
@@ -33,8 +33,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(FeeTransactionData from, FeeTransactionData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;

@@ -9,6 +9,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -16,9 +17,8 @@ namespace Welririx.CDR
 	public class FeeType : CDRComponent, IFeeType, IComponent
 	{
 		[Serializable]
-		public class FeeTypeData : ComponentData<FeeTypeData>
+		public class FeeTypeData : ModuleData<FeeTypeData>
 		{
-			public FeeTypeData() : base(CDRSchema.FieldCount(typeof(FeeTypeData))) { }
 			public int FEETYPEKEY;
 			public string FEECODE;
 			public string FEEDESC;
@@ -50,8 +50,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(FeeTypeData from, FeeTypeData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
@@ -314,9 +312,8 @@ namespace Welririx.CDR
 	public class FeeTypeVersion : CDRComponent, IFeeTypeVersion
 	{
 		[Serializable]
-		public class FeeTypeVersionData : ComponentData<FeeTypeVersionData>
+		public class FeeTypeVersionData : ModuleData<FeeTypeVersionData>
 		{
-			public FeeTypeVersionData() : base(CDRSchema.FieldCount(typeof(FeeTypeVersionData))) { }
 			public int FEETYPEVERKEY;
 			public int FEETYPEKEY;
 			public DateTime EFFDATE;
@@ -338,8 +335,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(FeeTypeVersionData from, FeeTypeVersionData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
@@ -472,9 +467,8 @@ namespace Welririx.CDR
 	public class FeeTypeLineItemSetupLink : CDRComponent, IFeeTypeLineItemSetupLink
 	{
 		[Serializable]
-		public class FeeTypeLineItemSetupLinkData : ComponentData<FeeTypeLineItemSetupLinkData>
+		public class FeeTypeLineItemSetupLinkData : ModuleData<FeeTypeLineItemSetupLinkData>
 		{
-			public FeeTypeLineItemSetupLinkData() : base(CDRSchema.FieldCount(typeof(FeeTypeLineItemSetupLinkData))) { }
 			public int FEETYPELISLINKKEY;
 			public int FEETYPEKEY;
 			public int CDRPRODFAM;
@@ -483,8 +477,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(FeeTypeLineItemSetupLinkData from, FeeTypeLineItemSetupLinkData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;

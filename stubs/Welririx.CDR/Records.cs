@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.ModuleStandIns;
 
 namespace Welririx.CDR
 {
@@ -14,9 +15,8 @@ namespace Welririx.CDR
 	public class RefundTransaction : CDRComponent, IRefundTransaction
 	{
 		[Serializable]
-		public class RefundTransactionData : ComponentData<RefundTransactionData>
+		public class RefundTransactionData : ModuleData<RefundTransactionData>
 		{
-			public RefundTransactionData() : base(CDRSchema.FieldCount(typeof(RefundTransactionData))) { }
 			public int REFUNDTRNNO;
 			public int APKEY;
 			public decimal REFUNDAMT;
@@ -26,8 +26,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(RefundTransactionData from, RefundTransactionData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
@@ -95,9 +93,8 @@ namespace Welririx.CDR
 	public class ApplicationAccountChangeLog : CDRComponent, IApplicationAccountChangeLog
 	{
 		[Serializable]
-		public class ApplicationAccountChangeLogData : ComponentData<ApplicationAccountChangeLogData>
+		public class ApplicationAccountChangeLogData : ModuleData<ApplicationAccountChangeLogData>
 		{
-			public ApplicationAccountChangeLogData() : base(CDRSchema.FieldCount(typeof(ApplicationAccountChangeLogData))) { }
 			public int APACCTCHGLOGKEY;
 			public int APKEY;
 			public int TRANSFERTYPE;
@@ -109,8 +106,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ApplicationAccountChangeLogData from, ApplicationAccountChangeLogData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
@@ -180,9 +175,8 @@ namespace Welririx.CDR
 	public class ApplicationRelatedLink : CDRComponent, IApplicationRelatedLink
 	{
 		[Serializable]
-		public class ApplicationRelatedLinkData : ComponentData<ApplicationRelatedLinkData>
+		public class ApplicationRelatedLinkData : ModuleData<ApplicationRelatedLinkData>
 		{
-			public ApplicationRelatedLinkData() : base(CDRSchema.FieldCount(typeof(ApplicationRelatedLinkData))) { }
 			public int APRELLINKKEY;
 			public int APKEY1;
 			public int APKEY2;
@@ -190,8 +184,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ApplicationRelatedLinkData from, ApplicationRelatedLinkData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
@@ -291,9 +283,8 @@ namespace Welririx.CDR
 	public class TemplateSetup : CDRComponent, ITemplateSetup
 	{
 		[Serializable]
-		public class TemplateSetupData : ComponentData<TemplateSetupData>
+		public class TemplateSetupData : ModuleData<TemplateSetupData>
 		{
-			public TemplateSetupData() : base(CDRSchema.FieldCount(typeof(TemplateSetupData))) { }
 			public int CDRPRODFAM;
 			public int CASHBUDGETNUMKEY;
 			public string AUTOCONFIRM;
@@ -303,8 +294,6 @@ namespace Welririx.CDR
 			public DateTime ADDDTTM;
 			public string MODBY;
 			public DateTime MODDTTM;
-			public override int GetColumnIndex(string name) { return CDRSchema.IndexOf(GetType(), name); }
-			protected override void Copy(TemplateSetupData from, TemplateSetupData to) { CDRSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;

@@ -36,12 +36,11 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class Address : ModuleComponent, IAddress, IUSAddress
+	public partial class Address : ModuleComponent<Address.AddressData>, IAddress, IUSAddress
 	{
 		[Serializable]
-		public class AddressData : ComponentData<AddressData>
+		public class AddressData : ModuleData<AddressData>
 		{
-			public AddressData() : base(ModuleSchema.FieldCount(typeof(AddressData))) { }
 			public int ADDRKEY;
 			public string STNO;
 			public string STNAME;
@@ -54,22 +53,12 @@ namespace Welririx.Property
 			public double GPSZ;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AddressData from, AddressData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AddressData _data = new AddressData();
 
-		public Address() : base() { Init(); }
-		public Address(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ADDRESS";
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			SetDefaultValues();
-		}
+		public Address() : base() { Init("ADDRESS", "ADDRKEY"); }
+		public Address(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRESS", "ADDRKEY"); }
 
 		public int AddressKey { get { return _data.ADDRKEY; } set { Write("ADDRKEY", ref _data.ADDRKEY, value, true); } }
 
@@ -101,28 +90,12 @@ namespace Welririx.Property
 
 		public IAddressParcelLinkCollection AddressParcelLinks
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", ref child, true);
-				IAddressParcelLinkCollection coll = child as IAddressParcelLinkCollection;
-				if (coll != null && (result[0].Code == 30 || coll.Address != AddressKey))
-					coll.Address = AddressKey;
-				return coll;
-			}
+			get { return ChildCollection<IAddressParcelLinkCollection>("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", () => AddressKey, c => c.Address, (c, k) => c.Address = k); }
 		}
 
 		public IPropertyAddressLinkCollection PropertyAddressLinks
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.PropertyAddressLinkCollection", "PropertyAddressLinks", ref child, true);
-				IPropertyAddressLinkCollection coll = child as IPropertyAddressLinkCollection;
-				if (coll != null && (result[0].Code == 30 || coll.AddressKey != AddressKey))
-					coll.AddressKey = AddressKey;
-				return coll;
-			}
+			get { return ChildCollection<IPropertyAddressLinkCollection>("Welririx.Property.PropertyAddressLinkCollection", "PropertyAddressLinks", () => AddressKey, c => c.AddressKey, (c, k) => c.AddressKey = k); }
 		}
 
 		/// <summary>Effective by its dates.</summary>
@@ -150,7 +123,6 @@ namespace Welririx.Property
 			return Result.Success;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()

@@ -28,34 +28,22 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class Parcel : ModuleComponent, IParcel
+	public partial class Parcel : ModuleComponent<Parcel.ParcelData>, IParcel
 	{
 		[Serializable]
-		public class ParcelData : ComponentData<ParcelData>
+		public class ParcelData : ModuleData<ParcelData>
 		{
-			public ParcelData() : base(ModuleSchema.FieldCount(typeof(ParcelData))) { }
 			public int PRCLKEY;
 			public string PRCLID;
 			public string PRCLNAME;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ParcelData from, ParcelData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private ParcelData _data = new ParcelData();
 
-		public Parcel() : base() { Init(); }
-		public Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PARCEL";
-			KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "PRCLID"));
-			SetDefaultValues();
-		}
+		public Parcel() : base() { InitWithID("PARCEL", "PRCLKEY", "PRCLID"); }
+		public Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PARCEL", "PRCLKEY", "PRCLID"); }
 
 		public int ParcelKey { get { return _data.PRCLKEY; } set { Write("PRCLKEY", ref _data.PRCLKEY, value, true); } }
 
@@ -69,28 +57,12 @@ namespace Welririx.Property
 
 		public IAddressParcelLinkCollection AddressParcelLinks
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", ref child, true);
-				IAddressParcelLinkCollection coll = child as IAddressParcelLinkCollection;
-				if (coll != null && (result[0].Code == 30 || coll.Parcel != ParcelKey))
-					coll.Parcel = ParcelKey;
-				return coll;
-			}
+			get { return ChildCollection<IAddressParcelLinkCollection>("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", () => ParcelKey, c => c.Parcel, (c, k) => c.Parcel = k); }
 		}
 
 		public IProperty_ParcelCollection Property_Parcels
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.Property_ParcelCollection", "Property_Parcels", ref child, true);
-				IProperty_ParcelCollection coll = child as IProperty_ParcelCollection;
-				if (coll != null && (result[0].Code == 30 || coll.ParcelKey != ParcelKey))
-					coll.ParcelKey = ParcelKey;
-				return coll;
-			}
+			get { return ChildCollection<IProperty_ParcelCollection>("Welririx.Property.Property_ParcelCollection", "Property_Parcels", () => ParcelKey, c => c.ParcelKey, (c, k) => c.ParcelKey = k); }
 		}
 
 		/// <summary>Effective by its dates.</summary>
@@ -105,7 +77,6 @@ namespace Welririx.Property
 			get { return !IsNullRec && ModuleSchema.IsInEffect(EffectiveDate, ExpireDate); }
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()

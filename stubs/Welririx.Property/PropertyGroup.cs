@@ -22,36 +22,24 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyGroup : ModuleComponent, IPropertyGroup
+	public partial class PropertyGroup : ModuleComponent<PropertyGroup.PropertyGroupData>, IPropertyGroup
 	{
 		[Serializable]
-		public class PropertyGroupData : ComponentData<PropertyGroupData>
+		public class PropertyGroupData : ModuleData<PropertyGroupData>
 		{
-			public PropertyGroupData() : base(ModuleSchema.FieldCount(typeof(PropertyGroupData))) { }
 			public int GROUPKEY;
 			public string GROUPNAME;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PropertyGroupData from, PropertyGroupData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PropertyGroupData _data = new PropertyGroupData();
 
-		public PropertyGroup() : base() { Init(); }
-		public PropertyGroup(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PGROUP";
-			KeyColumns.Add(new DBRef(m_sTableName, "GROUPKEY"));
-			SetDefaultValues();
-		}
+		public PropertyGroup() : base() { Init("PGROUP", "GROUPKEY"); }
+		public PropertyGroup(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PGROUP", "GROUPKEY"); }
 
 		public int GroupKey { get { return _data.GROUPKEY; } set { Write("GROUPKEY", ref _data.GROUPKEY, value, true); } }
 
 		public string GroupName { get { return Read("GROUPNAME", ref _data.GROUPNAME); } set { Write("GROUPNAME", ref _data.GROUPNAME, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -91,33 +79,22 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyOccupancy : ModuleComponent, IPropertyOccupancy
+	public partial class PropertyOccupancy : ModuleComponent<PropertyOccupancy.PropertyOccupancyData>, IPropertyOccupancy
 	{
 		[Serializable]
-		public class PropertyOccupancyData : ComponentData<PropertyOccupancyData>
+		public class PropertyOccupancyData : ModuleData<PropertyOccupancyData>
 		{
-			public PropertyOccupancyData() : base(ModuleSchema.FieldCount(typeof(PropertyOccupancyData))) { }
 			public int POCCUPKEY;
 			public int PROPKEY;
 			public string OCCUPANT;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PropertyOccupancyData from, PropertyOccupancyData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PropertyOccupancyData _data = new PropertyOccupancyData();
 
-		public PropertyOccupancy() : base() { Init(); }
-		public PropertyOccupancy(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "POCCUP";
-			KeyColumns.Add(new DBRef(m_sTableName, "POCCUPKEY"));
-			SetDefaultValues();
-		}
+		public PropertyOccupancy() : base() { Init("POCCUP", "POCCUPKEY"); }
+		public PropertyOccupancy(SerializationInfo info, StreamingContext context) : base(info, context) { Init("POCCUP", "POCCUPKEY"); }
 
 		public int PropertyOccupancyKey { get { return _data.POCCUPKEY; } set { Write("POCCUPKEY", ref _data.POCCUPKEY, value, true); } }
 
@@ -145,7 +122,6 @@ namespace Welririx.Property
 			object kpropkey = Property;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()

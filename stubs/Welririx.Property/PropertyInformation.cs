@@ -30,34 +30,22 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyInformation : ModuleComponent, IPropertyInformation
+	public partial class PropertyInformation : ModuleComponent<PropertyInformation.PropertyInformationData>, IPropertyInformation
 	{
 		[Serializable]
-		public class PropertyInformationData : ComponentData<PropertyInformationData>
+		public class PropertyInformationData : ModuleData<PropertyInformationData>
 		{
-			public PropertyInformationData() : base(ModuleSchema.FieldCount(typeof(PropertyInformationData))) { }
 			public int PROPKEY;
 			public string PROPID;
 			public string PROPNAME;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PropertyInformationData from, PropertyInformationData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PropertyInformationData _data = new PropertyInformationData();
 
-		public PropertyInformation() : base() { Init(); }
-		public PropertyInformation(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPERTYINFORMATION";
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "PROPID"));
-			SetDefaultValues();
-		}
+		public PropertyInformation() : base() { InitWithID("PROPERTYINFORMATION", "PROPKEY", "PROPID"); }
+		public PropertyInformation(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROPERTYINFORMATION", "PROPKEY", "PROPID"); }
 
 		public int PropertyKey { get { return _data.PROPKEY; } set { Write("PROPKEY", ref _data.PROPKEY, value, true); } }
 
@@ -71,54 +59,22 @@ namespace Welririx.Property
 
 		public IProperty_ParcelCollection Property_Parcels
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.Property_ParcelCollection", "Property_Parcels", ref child, true);
-				IProperty_ParcelCollection coll = child as IProperty_ParcelCollection;
-				if (coll != null && (result[0].Code == 30 || coll.PropertyKey != PropertyKey))
-					coll.PropertyKey = PropertyKey;
-				return coll;
-			}
+			get { return ChildCollection<IProperty_ParcelCollection>("Welririx.Property.Property_ParcelCollection", "Property_Parcels", () => PropertyKey, c => c.PropertyKey, (c, k) => c.PropertyKey = k); }
 		}
 
 		public IPropertyAddressLinkCollection PropertyAddressLinks
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.PropertyAddressLinkCollection", "PropertyAddressLinks", ref child, true);
-				IPropertyAddressLinkCollection coll = child as IPropertyAddressLinkCollection;
-				if (coll != null && (result[0].Code == 30 || coll.PropertyKey != PropertyKey))
-					coll.PropertyKey = PropertyKey;
-				return coll;
-			}
+			get { return ChildCollection<IPropertyAddressLinkCollection>("Welririx.Property.PropertyAddressLinkCollection", "PropertyAddressLinks", () => PropertyKey, c => c.PropertyKey, (c, k) => c.PropertyKey = k); }
 		}
 
 		public IPropertyHierarchyCollection PropertyParents
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.PropertyHierarchyCollection", "PropertyParents", ref child, true);
-				IPropertyHierarchyCollection coll = child as IPropertyHierarchyCollection;
-				if (coll != null && (result[0].Code == 30 || coll.ChildProperty != PropertyKey))
-					coll.ChildProperty = PropertyKey;
-				return coll;
-			}
+			get { return ChildCollection<IPropertyHierarchyCollection>("Welririx.Property.PropertyHierarchyCollection", "PropertyParents", () => PropertyKey, c => c.ChildProperty, (c, k) => c.ChildProperty = k); }
 		}
 
 		public IPropertyHierarchyCollection PropertyChildren
 		{
-			get
-			{
-				IComponent child = null;
-				Result result = GetChild("Welririx.Property.PropertyHierarchyCollection", "PropertyChildren", ref child, true);
-				IPropertyHierarchyCollection coll = child as IPropertyHierarchyCollection;
-				if (coll != null && (result[0].Code == 30 || coll.ParentProperty != PropertyKey))
-					coll.ParentProperty = PropertyKey;
-				return coll;
-			}
+			get { return ChildCollection<IPropertyHierarchyCollection>("Welririx.Property.PropertyHierarchyCollection", "PropertyChildren", () => PropertyKey, c => c.ParentProperty, (c, k) => c.ParentProperty = k); }
 		}
 
 		/// <summary>Effective by its dates.</summary>
@@ -133,7 +89,6 @@ namespace Welririx.Property
 			get { return !IsNullRec && ModuleSchema.IsInEffect(EffectiveDate, ExpireDate); }
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()

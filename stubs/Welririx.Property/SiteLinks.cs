@@ -19,31 +19,19 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class AddressParcelLink : ModuleComponent, IAddressParcelLink
+	public partial class AddressParcelLink : ModuleComponent<AddressParcelLink.AddressParcelLinkData>, IAddressParcelLink
 	{
 		[Serializable]
-		public class AddressParcelLinkData : ComponentData<AddressParcelLinkData>
+		public class AddressParcelLinkData : ModuleData<AddressParcelLinkData>
 		{
-			public AddressParcelLinkData() : base(ModuleSchema.FieldCount(typeof(AddressParcelLinkData))) { }
 			public int ADDRKEY;
 			public int PRCLKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(AddressParcelLinkData from, AddressParcelLinkData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private AddressParcelLinkData _data = new AddressParcelLinkData();
 
-		public AddressParcelLink() : base() { Init(); }
-		public AddressParcelLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ADDRPRCLLINK";
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
-			SetDefaultValues();
-		}
+		public AddressParcelLink() : base() { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
+		public AddressParcelLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
 
 		public IAddress Address
 		{
@@ -64,7 +52,6 @@ namespace Welririx.Property
 			object kprclkey = Parcel;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -97,20 +84,10 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class AddressParcelLinkCollection : ModuleCollection, IAddressParcelLinkCollection
+	public partial class AddressParcelLinkCollection : ModuleCollection<AddressParcelLink.AddressParcelLinkData>, IAddressParcelLinkCollection
 	{
-		private AddressParcelLink.AddressParcelLinkData _data = new AddressParcelLink.AddressParcelLinkData();
-
-		public AddressParcelLinkCollection() : base() { Init(); }
-		public AddressParcelLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ADDRPRCLLINK";
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
-			SetDefaultValues();
-		}
+		public AddressParcelLinkCollection() : base() { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
+		public AddressParcelLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.AddressParcelLink"; } }
 
@@ -118,7 +95,6 @@ namespace Welririx.Property
 
 		public int Parcel { get { return _data.PRCLKEY; } set { Filter("PRCLKEY", ref _data.PRCLKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -139,31 +115,19 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyAddressLink : ModuleComponent, IPropertyAddressLink
+	public partial class PropertyAddressLink : ModuleComponent<PropertyAddressLink.PropertyAddressLinkData>, IPropertyAddressLink
 	{
 		[Serializable]
-		public class PropertyAddressLinkData : ComponentData<PropertyAddressLinkData>
+		public class PropertyAddressLinkData : ModuleData<PropertyAddressLinkData>
 		{
-			public PropertyAddressLinkData() : base(ModuleSchema.FieldCount(typeof(PropertyAddressLinkData))) { }
 			public int PROPKEY;
 			public int ADDRKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PropertyAddressLinkData from, PropertyAddressLinkData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PropertyAddressLinkData _data = new PropertyAddressLinkData();
 
-		public PropertyAddressLink() : base() { Init(); }
-		public PropertyAddressLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPADDRLINK";
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			SetDefaultValues();
-		}
+		public PropertyAddressLink() : base() { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
+		public PropertyAddressLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
 
 		public IPropertyInformation PropertyKey
 		{
@@ -184,7 +148,6 @@ namespace Welririx.Property
 			object kaddrkey = AddressKey;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -217,20 +180,10 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyAddressLinkCollection : ModuleCollection, IPropertyAddressLinkCollection
+	public partial class PropertyAddressLinkCollection : ModuleCollection<PropertyAddressLink.PropertyAddressLinkData>, IPropertyAddressLinkCollection
 	{
-		private PropertyAddressLink.PropertyAddressLinkData _data = new PropertyAddressLink.PropertyAddressLinkData();
-
-		public PropertyAddressLinkCollection() : base() { Init(); }
-		public PropertyAddressLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPADDRLINK";
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
-			SetDefaultValues();
-		}
+		public PropertyAddressLinkCollection() : base() { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
+		public PropertyAddressLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.PropertyAddressLink"; } }
 
@@ -238,7 +191,6 @@ namespace Welririx.Property
 
 		public int AddressKey { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -259,31 +211,19 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class Property_Parcel : ModuleComponent, IProperty_Parcel
+	public partial class Property_Parcel : ModuleComponent<Property_Parcel.Property_ParcelData>, IProperty_Parcel
 	{
 		[Serializable]
-		public class Property_ParcelData : ComponentData<Property_ParcelData>
+		public class Property_ParcelData : ModuleData<Property_ParcelData>
 		{
-			public Property_ParcelData() : base(ModuleSchema.FieldCount(typeof(Property_ParcelData))) { }
 			public int PROPKEY;
 			public int PRCLKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(Property_ParcelData from, Property_ParcelData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private Property_ParcelData _data = new Property_ParcelData();
 
-		public Property_Parcel() : base() { Init(); }
-		public Property_Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPPRCL";
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
-			SetDefaultValues();
-		}
+		public Property_Parcel() : base() { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
+		public Property_Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
 
 		public IPropertyInformation PropertyKey
 		{
@@ -304,7 +244,6 @@ namespace Welririx.Property
 			object kprclkey = ParcelKey;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -337,20 +276,10 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class Property_ParcelCollection : ModuleCollection, IProperty_ParcelCollection
+	public partial class Property_ParcelCollection : ModuleCollection<Property_Parcel.Property_ParcelData>, IProperty_ParcelCollection
 	{
-		private Property_Parcel.Property_ParcelData _data = new Property_Parcel.Property_ParcelData();
-
-		public Property_ParcelCollection() : base() { Init(); }
-		public Property_ParcelCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPPRCL";
-			KeyColumns.Add(new DBRef(m_sTableName, "PROPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "PRCLKEY"));
-			SetDefaultValues();
-		}
+		public Property_ParcelCollection() : base() { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
+		public Property_ParcelCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.Property_Parcel"; } }
 
@@ -358,7 +287,6 @@ namespace Welririx.Property
 
 		public int ParcelKey { get { return _data.PRCLKEY; } set { Filter("PRCLKEY", ref _data.PRCLKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -379,31 +307,19 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyHierarchy : ModuleComponent, IPropertyHierarchy
+	public partial class PropertyHierarchy : ModuleComponent<PropertyHierarchy.PropertyHierarchyData>, IPropertyHierarchy
 	{
 		[Serializable]
-		public class PropertyHierarchyData : ComponentData<PropertyHierarchyData>
+		public class PropertyHierarchyData : ModuleData<PropertyHierarchyData>
 		{
-			public PropertyHierarchyData() : base(ModuleSchema.FieldCount(typeof(PropertyHierarchyData))) { }
 			public int PARENTPROPKEY;
 			public int CHILDPROPKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(PropertyHierarchyData from, PropertyHierarchyData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private PropertyHierarchyData _data = new PropertyHierarchyData();
 
-		public PropertyHierarchy() : base() { Init(); }
-		public PropertyHierarchy(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPHIER";
-			KeyColumns.Add(new DBRef(m_sTableName, "PARENTPROPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "CHILDPROPKEY"));
-			SetDefaultValues();
-		}
+		public PropertyHierarchy() : base() { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
+		public PropertyHierarchy(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
 
 		public IPropertyInformation ParentProperty
 		{
@@ -424,7 +340,6 @@ namespace Welririx.Property
 			object kchildpropkey = ChildProperty;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
@@ -457,20 +372,10 @@ namespace Welririx.Property
 	}
 
 	[Serializable]
-	public partial class PropertyHierarchyCollection : ModuleCollection, IPropertyHierarchyCollection
+	public partial class PropertyHierarchyCollection : ModuleCollection<PropertyHierarchy.PropertyHierarchyData>, IPropertyHierarchyCollection
 	{
-		private PropertyHierarchy.PropertyHierarchyData _data = new PropertyHierarchy.PropertyHierarchyData();
-
-		public PropertyHierarchyCollection() : base() { Init(); }
-		public PropertyHierarchyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "PROPHIER";
-			KeyColumns.Add(new DBRef(m_sTableName, "PARENTPROPKEY"));
-			KeyColumns.Add(new DBRef(m_sTableName, "CHILDPROPKEY"));
-			SetDefaultValues();
-		}
+		public PropertyHierarchyCollection() : base() { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
+		public PropertyHierarchyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.PropertyHierarchy"; } }
 
@@ -478,7 +383,6 @@ namespace Welririx.Property
 
 		public int ChildProperty { get { return _data.CHILDPROPKEY; } set { Filter("CHILDPROPKEY", ref _data.CHILDPROPKEY, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()

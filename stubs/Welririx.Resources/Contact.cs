@@ -33,32 +33,21 @@ namespace Welririx.Resources
 	}
 
 	[Serializable]
-	public class ContactIdentity : ModuleComponent, IContactIdentity
+	public class ContactIdentity : ModuleComponent<ContactIdentity.ContactIdentityData>, IContactIdentity
 	{
 		[Serializable]
-		public class ContactIdentityData : ComponentData<ContactIdentityData>
+		public class ContactIdentityData : ModuleData<ContactIdentityData>
 		{
-			public ContactIdentityData() : base(ModuleSchema.FieldCount(typeof(ContactIdentityData))) { }
 			public int IDENTKEY;
 			public string FIRSTNAME;
 			public string LASTNAME;
 			public string DBANAME;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ContactIdentityData from, ContactIdentityData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private ContactIdentityData _data = new ContactIdentityData();
 
-		public ContactIdentity() : base() { Init(); }
-		public ContactIdentity(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "CNTCTIDENTITY";
-			KeyColumns.Add(new DBRef(m_sTableName, "IDENTKEY"));
-			SetDefaultValues();
-		}
+		public ContactIdentity() : base() { Init("CNTCTIDENTITY", "IDENTKEY"); }
+		public ContactIdentity(SerializationInfo info, StreamingContext context) : base(info, context) { Init("CNTCTIDENTITY", "IDENTKEY"); }
 
 		public int IdentityKey { get { return _data.IDENTKEY; } set { Write("IDENTKEY", ref _data.IDENTKEY, value, true); } }
 		public string FirstName { get { return Read("FIRSTNAME", ref _data.FIRSTNAME); } set { Write("FIRSTNAME", ref _data.FIRSTNAME, value); } }
@@ -71,7 +60,6 @@ namespace Welririx.Resources
 			return PrimaryDbaName ?? "";
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Resources"; } }
 
 		public override void SetDefaultValues()
@@ -102,30 +90,19 @@ namespace Welririx.Resources
 	}
 
 	[Serializable]
-	public class Contact : ModuleComponent, IContact
+	public class Contact : ModuleComponent<Contact.ContactData>, IContact
 	{
 		[Serializable]
-		public class ContactData : ComponentData<ContactData>
+		public class ContactData : ModuleData<ContactData>
 		{
-			public ContactData() : base(ModuleSchema.FieldCount(typeof(ContactData))) { }
 			public int CNTCTKEY;
 			public int IDENTKEY;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(ContactData from, ContactData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private ContactData _data = new ContactData();
 
-		public Contact() : base() { Init(); }
-		public Contact(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "CONTACT";
-			KeyColumns.Add(new DBRef(m_sTableName, "CNTCTKEY"));
-			SetDefaultValues();
-		}
+		public Contact() : base() { Init("CONTACT", "CNTCTKEY"); }
+		public Contact(SerializationInfo info, StreamingContext context) : base(info, context) { Init("CONTACT", "CNTCTKEY"); }
 
 		public int ContactKey { get { return _data.CNTCTKEY; } set { Write("CNTCTKEY", ref _data.CNTCTKEY, value, true); } }
 
@@ -141,7 +118,6 @@ namespace Welririx.Resources
 			object identity = Identity;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Resources"; } }
 
 		public override void SetDefaultValues()

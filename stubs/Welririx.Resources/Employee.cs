@@ -22,32 +22,21 @@ namespace Welririx.Resources
 	}
 
 	[Serializable]
-	public class Employee : ModuleComponent, IEmployee
+	public class Employee : ModuleComponent<Employee.EmployeeData>, IEmployee
 	{
 		[Serializable]
-		public class EmployeeData : ComponentData<EmployeeData>
+		public class EmployeeData : ModuleData<EmployeeData>
 		{
-			public EmployeeData() : base(ModuleSchema.FieldCount(typeof(EmployeeData))) { }
 			public string EMPID;
 			public int CNTCTKEY;
 			public DateTime EFFDATE;
 			public DateTime EXPDATE;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(EmployeeData from, EmployeeData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private EmployeeData _data = new EmployeeData();
 
-		public Employee() : base() { Init(); }
-		public Employee(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "EMPLOYEE";
-			KeyColumns.Add(new DBRef(m_sTableName, "EMPID"));
-			SetDefaultValues();
-		}
+		public Employee() : base() { Init("EMPLOYEE", "EMPID"); }
+		public Employee(SerializationInfo info, StreamingContext context) : base(info, context) { Init("EMPLOYEE", "EMPID"); }
 
 		public string EmployeeID { get { return _data.EMPID; } set { Write("EMPID", ref _data.EMPID, value, true); } }
 		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
@@ -71,7 +60,6 @@ namespace Welririx.Resources
 			object contact = Contact;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Resources"; } }
 
 		public override void SetDefaultValues()

@@ -46,37 +46,25 @@ namespace Welririx.Resources
 	}
 
 	[Serializable]
-	public class EscrowAccount : ModuleComponent, IEscrowAccount
+	public class EscrowAccount : ModuleComponent<EscrowAccount.EscrowAccountData>, IEscrowAccount
 	{
 		[Serializable]
-		public class EscrowAccountData : ComponentData<EscrowAccountData>
+		public class EscrowAccountData : ModuleData<EscrowAccountData>
 		{
-			public EscrowAccountData() : base(ModuleSchema.FieldCount(typeof(EscrowAccountData))) { }
 			public int ESCROWACCTKEY;
 			public decimal ACCTBAL;
 			public decimal MINBAL;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(EscrowAccountData from, EscrowAccountData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private EscrowAccountData _data = new EscrowAccountData();
 
-		public EscrowAccount() : base() { Init(); }
-		public EscrowAccount(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ESCROWACCT";
-			KeyColumns.Add(new DBRef(m_sTableName, "ESCROWACCTKEY"));
-			SetDefaultValues();
-		}
+		public EscrowAccount() : base() { Init("ESCROWACCT", "ESCROWACCTKEY"); }
+		public EscrowAccount(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ESCROWACCT", "ESCROWACCTKEY"); }
 
 		public int EscrowAccountKey { get { return _data.ESCROWACCTKEY; } set { Write("ESCROWACCTKEY", ref _data.ESCROWACCTKEY, value, true); } }
 		public decimal AccountBalance { get { return Read("ACCTBAL", ref _data.ACCTBAL); } set { Write("ACCTBAL", ref _data.ACCTBAL, value); } }
 		public decimal MinimumAccountBalanceValue { get { return Read("MINBAL", ref _data.MINBAL); } set { Write("MINBAL", ref _data.MINBAL, value); } }
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Resources"; } }
 
 		public override void SetDefaultValues()
@@ -105,12 +93,11 @@ namespace Welririx.Resources
 	}
 
 	[Serializable]
-	public class EscrowTransaction : ModuleComponent, IEscrowTransaction
+	public class EscrowTransaction : ModuleComponent<EscrowTransaction.EscrowTransactionData>, IEscrowTransaction
 	{
 		[Serializable]
-		public class EscrowTransactionData : ComponentData<EscrowTransactionData>
+		public class EscrowTransactionData : ModuleData<EscrowTransactionData>
 		{
-			public EscrowTransactionData() : base(ModuleSchema.FieldCount(typeof(EscrowTransactionData))) { }
 			public int TRNNO;
 			public int ESCROWACCTKEY;
 			public int TRNTYPE;
@@ -118,22 +105,12 @@ namespace Welririx.Resources
 			public string TRNBY;
 			public DateTime TRNDTTM;
 			public string COMMENTS;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(EscrowTransactionData from, EscrowTransactionData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private EscrowTransactionData _data = new EscrowTransactionData();
 
-		public EscrowTransaction() : base() { Init(); }
-		public EscrowTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "ESCROWTRN";
-			KeyColumns.Add(new DBRef(m_sTableName, "TRNNO"));
-			SetDefaultValues();
-		}
+		public EscrowTransaction() : base() { Init("ESCROWTRN", "TRNNO"); }
+		public EscrowTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ESCROWTRN", "TRNNO"); }
 
 		public int TransactionNumber { get { return _data.TRNNO; } set { Write("TRNNO", ref _data.TRNNO, value, true); } }
 		public decimal TransactionAmount { get { return Read("TRNAMT", ref _data.TRNAMT); } set { Write("TRNAMT", ref _data.TRNAMT, value); } }
@@ -210,7 +187,6 @@ namespace Welririx.Resources
 			object account = EscrowAccount;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Resources"; } }
 
 		public override void SetDefaultValues()

@@ -1,6 +1,7 @@
 // Stand-in support for the other product modules (Resources, Property, Billing, CDR.Building, CDR.Project,
 // AssetManagement, CodeEnforcement): the small shared pieces their generated-style components use, i.e. schema
-// building, field copy, and the property/child accessor bodies that the generated code writes out per column.
+// building, field copy, and the property/child accessor bodies that the generated code writes out per column, with
+// generic bases that hold a component's or collection's data store and table for it.
 using System;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -52,10 +53,14 @@ namespace Welririx.ModuleStandIns
 			return c;
 		}
 
+		/// <summary>The column fields of a data class: its public instance fields, those of a shared data base included
+		/// (ComponentData itself has none).</summary>
+		private const BindingFlags ColumnFields = BindingFlags.Public | BindingFlags.Instance;
+
 		/// <summary>Position of a column in the data class (the generated GetColumnIndex switch).</summary>
 		public static int IndexOf(Type dataType, string name)
 		{
-			FieldInfo[] fields = dataType.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+			FieldInfo[] fields = dataType.GetFields(ColumnFields);
 			for (int i = 0; i < fields.Length; i++)
 			{
 				if (string.Equals(fields[i].Name, name, StringComparison.OrdinalIgnoreCase))
@@ -66,13 +71,13 @@ namespace Welririx.ModuleStandIns
 
 		public static int FieldCount(Type dataType)
 		{
-			return dataType.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Length;
+			return dataType.GetFields(ColumnFields).Length;
 		}
 
 		/// <summary>Copies every public column field (the generated Copy method).</summary>
 		public static void CopyFields(object from, object to)
 		{
-			foreach (FieldInfo f in from.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+			foreach (FieldInfo f in from.GetType().GetFields(ColumnFields))
 				f.SetValue(to, f.GetValue(from));
 		}
 
@@ -194,6 +199,21 @@ namespace Welririx.ModuleStandIns
 			return child;
 		}
 
+		/// <summary>
+		/// Child collection filtered on this record (the generated collection accessor): its filter property (getParent /
+		/// setParent) is set to parentKey when the collection was just created or filters on another key.
+		/// </summary>
+		protected TColl ChildCollection<TColl>(string moniker, string property, Func<int> parentKey,
+			Func<TColl, int> getParent, Action<TColl, int> setParent) where TColl : class
+		{
+			IComponent child = null;
+			Result result = GetChild(moniker, property, ref child, true);
+			TColl coll = child as TColl;
+			if (coll != null && (result[0].Code == 30 || getParent(coll) != parentKey()))
+				setParent(coll, parentKey());
+			return coll;
+		}
+
 		/// <summary>Reads every child accessor so that keys set on the children reach the foreign key columns.</summary>
 		protected virtual void SyncChildKeys()
 		{
@@ -249,5 +269,85 @@ namespace Welririx.ModuleStandIns
 			else
 				UnderlyingDataStore.SetNotNull(column);
 		}
+	}
+
+	/// <summary>Data class base: the generated constructor, GetColumnIndex and Copy over the public column fields.</summary>
+	[Serializable]
+	public abstract class ModuleData<TData> : ComponentData<TData> where TData : ModuleData<TData>
+	{
+		protected ModuleData() : base(ModuleSchema.FieldCount(typeof(TData))) { }
+		public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
+		protected override void Copy(TData from, TData to) { ModuleSchema.CopyFields(from, to); }
+	}
+
+	/// <summary>Component base that holds its data store (_data) and sets its table and key columns.</summary>
+	[Serializable]
+	public abstract class ModuleComponent<TData> : ModuleComponent where TData : ComponentDataBase, new()
+	{
+		protected TData _data = new TData();
+
+		protected ModuleComponent() : base() { }
+		protected ModuleComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		/// <summary>The table and its key columns, then the default values.</summary>
+		protected void Init(string table, params string[] keyColumns)
+		{
+			m_sTableName = table;
+			foreach (string key in keyColumns)
+				KeyColumns.Add(new DBRef(m_sTableName, key));
+			SetDefaultValues();
+		}
+
+		/// <summary>The table, its key column and its ID (natural key) column, then the default values.</summary>
+		protected void InitWithID(string table, string keyColumn, string idColumn)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
+			IDColumns.Add(new DBRef(m_sTableName, idColumn));
+			SetDefaultValues();
+		}
+
+		/// <summary>The table, its key column and the linkage to its parent (column of both, parent table), then the
+		/// default values.</summary>
+		protected void InitWithParent(string table, string keyColumn, string parentColumn, string parentTable)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
+			ParentLinkages.Add(new DBParentLinkage(parentColumn, parentColumn, parentTable));
+			SetDefaultValues();
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+	}
+
+	/// <summary>Collection base that holds its filter data store (_data) and sets its table and key columns.</summary>
+	[Serializable]
+	public abstract class ModuleCollection<TData> : ModuleCollection where TData : ComponentDataBase, new()
+	{
+		protected TData _data = new TData();
+
+		protected ModuleCollection() : base() { }
+		protected ModuleCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		/// <summary>The table and its key columns, then the default values.</summary>
+		protected void Init(string table, params string[] keyColumns)
+		{
+			m_sTableName = table;
+			foreach (string key in keyColumns)
+				KeyColumns.Add(new DBRef(m_sTableName, key));
+			SetDefaultValues();
+		}
+
+		/// <summary>The table, its key column and the linkage to its parent (column of both, parent table), then the
+		/// default values.</summary>
+		protected void InitWithParent(string table, string keyColumn, string parentColumn, string parentTable)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
+			ParentLinkages.Add(new DBParentLinkage(parentColumn, parentColumn, parentTable));
+			SetDefaultValues();
+		}
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}
 }

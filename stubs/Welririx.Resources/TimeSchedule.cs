@@ -25,32 +25,21 @@ namespace Welririx.Resources
 	}
 
 	[Serializable]
-	public class TimeSchedule : ModuleComponent, ITimeSchedule
+	public class TimeSchedule : ModuleComponent<TimeSchedule.TimeScheduleData>, ITimeSchedule
 	{
 		[Serializable]
-		public class TimeScheduleData : ComponentData<TimeScheduleData>
+		public class TimeScheduleData : ModuleData<TimeScheduleData>
 		{
-			public TimeScheduleData() : base(ModuleSchema.FieldCount(typeof(TimeScheduleData))) { }
 			public int TIMESCHEDKEY;
 			public string DESCRIPT;
 			public DateTime STARTDATE;
 			public string DAYSOFWEEK;
-			public override int GetColumnIndex(string name) { return ModuleSchema.IndexOf(GetType(), name); }
-			protected override void Copy(TimeScheduleData from, TimeScheduleData to) { ModuleSchema.CopyFields(from, to); }
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private TimeScheduleData _data = new TimeScheduleData();
 
-		public TimeSchedule() : base() { Init(); }
-		public TimeSchedule(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "TIMESCHEDULE";
-			KeyColumns.Add(new DBRef(m_sTableName, "TIMESCHEDKEY"));
-			SetDefaultValues();
-		}
+		public TimeSchedule() : base() { Init("TIMESCHEDULE", "TIMESCHEDKEY"); }
+		public TimeSchedule(SerializationInfo info, StreamingContext context) : base(info, context) { Init("TIMESCHEDULE", "TIMESCHEDKEY"); }
 
 		public int TimeScheduleKey { get { return _data.TIMESCHEDKEY; } set { Write("TIMESCHEDKEY", ref _data.TIMESCHEDKEY, value, true); } }
 		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
@@ -95,7 +84,6 @@ namespace Welririx.Resources
 			return new Result(3001201, ResultSeverity.Error, "Time schedule " + TimeScheduleKey + " runs on no day of the week.");
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override string SystemLicense { get { return "Resources"; } }
 
 		public override void SetDefaultValues()

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Welririx.Resources;
 using Xunit;
 
@@ -180,6 +181,66 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(link.Add());
 		}
 
+		private Welririx.CDR.Project.ProjectApplication NewProject(string number)
+		{
+			Welririx.CDR.Application record = New<Welririx.CDR.Application>("Welririx.CDR.Application");
+			record.CDRProductFamily = CDRProductFamily.Project;
+			Ok(record.Add());
+			Welririx.CDR.Project.ProjectApplication project = New<Welririx.CDR.Project.ProjectApplication>("Welririx.CDR.Project.ProjectApplication");
+			project.ApplicationNumber = number;
+			project.Application = record;
+			Ok(project.Add());
+			return project;
+		}
+
+		/// <summary>Whether the shared CDR records of the two applications are related (in either order).</summary>
+		private bool Related(IPlanningApplication planning, Welririx.CDR.Project.ProjectApplication project)
+		{
+			int[][] orders = { new[] { planning.Application.ApplicationKey, project.Application.ApplicationKey }, new[] { project.Application.ApplicationKey, planning.Application.ApplicationKey } };
+			foreach (int[] order in orders)
+			{
+				Welririx.CDR.ApplicationRelatedLink link = New<Welririx.CDR.ApplicationRelatedLink>("Welririx.CDR.ApplicationRelatedLink");
+				link.Application1.ApplicationKey = order[0];
+				link.Application2.ApplicationKey = order[1];
+				Result found = link.Load();
+				if (found.IsSuccess && !found.IsNoDataFound)
+					return true;
+			}
+			return false;
+		}
+
+		/// <summary>Application numbers of the (loaded) collection, in order.</summary>
+		private static List<string> Numbers(System.Collections.IEnumerable applications)
+		{
+			List<string> numbers = new List<string>();
+			foreach (IPlanningApplication application in applications)
+				numbers.Add(application.ApplicationNumber);
+			return numbers;
+		}
+
+		private void AssociateSite(PlanningApplication application, Welririx.Property.Address address)
+		{
+			AssociatedProperty site = New<AssociatedProperty>("Welririx.CDR.Planning.AssociatedProperty");
+			site.PlanningApplication = application;
+			site.Address = address;
+			Ok(site.Add());
+		}
+
+		private static DBOperativeCollection SelectApplications()
+		{
+			DBOperativeCollection select = new DBOperativeCollection();
+			select.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningApplication"));
+			return select;
+		}
+
+		private static DBOperativeCollection Where(string commonID, object value)
+		{
+			DBOperativeCollection where = new DBOperativeCollection();
+			if (commonID != null)
+				where.Add(new IDOperativeByCommonID("CDR.Planning", commonID, ComparisonOperator.Equal, value));
+			return where;
+		}
+
 		private static int CountReal(System.Collections.IEnumerable items)
 		{
 			int n = 0;
@@ -322,10 +383,7 @@ namespace Welririx.CDR.Planning.Tests
 			_type = other;
 
 			Welririx.Property.Address site = NewAddress("14");
-			AssociatedProperty associated = New<AssociatedProperty>("Welririx.CDR.Planning.AssociatedProperty");
-			associated.PlanningApplication = application;
-			associated.Address = site;
-			Ok(associated.Add());
+			AssociateSite(application, site);
 			PlanningApplication stored = Reload(application.PlanningApplicationKey);
 			Assert.False(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, site.AddressKey));
 			Assert.True(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, NewAddress("16").AddressKey));
@@ -608,6 +666,246 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(Reload(application.PlanningApplicationKey).SetAccountParams(ref parameters, null));
 			Assert.Equal(moss.ContactKey, parameters.contactKey);
 			Assert.Equal(moss.Identity.IdentityKey, parameters.nIdentityKey);
+		}
+
+		// A10: a group-created application takes the source's own conditions (not its inherited ones).
+		[Fact]
+		public void GroupAppPlanningConditions_CopiesOwnConditions()
+		{
+			SetUpType();
+			PlanningApplication parent = Registered("PL-0001");
+			PlanningApplication source = Registered("PL-0002");
+			foreach (string title in new[] { "Landscaping", "Inherited drainage" })
+			{
+				PlanningCondition condition = New<PlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
+				condition.PlanningApplication = source;
+				condition.ConditionTitle = title;
+				if (title.StartsWith("Inherited"))
+					condition.ParentApplicationKey = parent.PlanningApplicationKey;
+				Ok(condition.Add());
+			}
+			PlanningApplication copy = NewApplication("PL-0003");
+			Ok(copy.GroupAppPlanningConditions(Reload(source.PlanningApplicationKey)));
+			Ok(copy.AddWithoutInitialProcessing());
+
+			List<string> titles = new List<string>();
+			foreach (IPlanningCondition condition in Reload(copy.PlanningApplicationKey).PlanningConditions)
+				titles.Add(condition.ConditionTitle);
+			Assert.Equal(new[] { "Landscaping" }, titles);
+		}
+
+		// A10: a group-created application gets the source's plan copies, restarted as "in planning".
+		[Fact]
+		public void GroupAddPlanCopies_CopiesTheSourcePlanCopies()
+		{
+			SetUpType();
+			PlanningApplication source = Registered("PL-0001");
+			PlanCopyLocation desk = New<PlanCopyLocation>("Welririx.CDR.Planning.PlanCopyLocation");
+			desk.Code = "DESK";
+			desk.Description = "Front desk";
+			Ok(desk.Add());
+			foreach (int number in new[] { 1, 2 })
+			{
+				PlanCopy copy = New<PlanCopy>("Welririx.CDR.Planning.PlanCopy");
+				copy.PlanningApplication = source;
+				copy.CopyNumber = number;
+				copy.CurrentLocation = desk;
+				copy.CopyStatus = CopyStatus.Reviewer;
+				Ok(copy.CreateCopy());
+			}
+			PlanningApplication target = Registered("PL-0002");
+
+			Ok(target.GroupAddPlanCopies(Reload(source.PlanningApplicationKey)));
+			Ok(target.Application.Update());
+
+			PlanCopyCollection copies = New<PlanCopyCollection>("Welririx.CDR.Planning.PlanCopyCollection");
+			copies.PlanningApplication = target.PlanningApplicationKey;
+			List<string> stored = new List<string>();
+			foreach (IPlanCopy copy in copies)
+				stored.Add(copy.CopyNumber + ":" + copy.CopyStatus + ":" + copy.CurrentLocation.Code);
+			Assert.Equal(new[] { "1:InPlanning:DESK", "2:InPlanning:DESK" }, stored);
+		}
+
+		// A10: parent and child links are added for the listed applications; a link to itself is skipped.
+		[Fact]
+		public void GroupAddParentChildLinks_SkipsTheApplicationItself()
+		{
+			SetUpType();
+			PlanningApplication parent = Registered("PL-0001");
+			PlanningApplication child = Registered("PL-0002");
+			PlanningApplication middle = Registered("PL-0003");
+			System.Collections.ArrayList parents = new System.Collections.ArrayList { parent.PlanningApplicationKey, middle.PlanningApplicationKey };
+			System.Collections.ArrayList children = new System.Collections.ArrayList { child.PlanningApplicationKey };
+
+			Ok(middle.GroupAddParentChildLinks(parents, children));
+
+			ParentChildRelationshipCollection links = New<ParentChildRelationshipCollection>("Welririx.CDR.Planning.ParentChildRelationshipCollection");
+			Ok(links.Load());
+			List<string> pairs = new List<string>();
+			foreach (IParentChildRelationship link in links)
+				if (!link.IsNullRec)
+					pairs.Add(link.ParentApplication.ApplicationNumber + ">" + link.ChildApplication.ApplicationNumber);
+			Assert.Equal(new[] { "PL-0001>PL-0003", "PL-0003>PL-0002" }, pairs);
+		}
+
+		// A11: linking a planning application to a project application stores the link and relates the two shared
+		// records; deleting the link removes both.
+		[Fact]
+		public void PlanningProjectApplication_AddAndDeleteKeepTheRelatedLinkInStep()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Welririx.CDR.Project.ProjectApplication project = NewProject("PR-0001");
+			PlanningProjectApplication link = New<PlanningProjectApplication>("Welririx.CDR.Planning.PlanningProjectApplication");
+			link.PlanningApplication = application;
+			link.ProjectApplication = project;
+			Ok(link.Add());
+			Assert.True(Related(application, project));
+
+			PlanningProjectApplication stored = New<PlanningProjectApplication>("Welririx.CDR.Planning.PlanningProjectApplication");
+			stored.PlanningProjectApplicationKey = link.PlanningProjectApplicationKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal(project.ProjectApplicationKey, stored.ProjectApplication.ProjectApplicationKey);
+
+			Ok(stored.Delete());
+			Assert.True(stored.LoadByKey().IsNoDataFound);
+			Assert.False(Related(application, project));
+		}
+
+		// A11 branches: SetRelatedRecord skips the related link once; an update to another project moves the link.
+		[Fact]
+		public void PlanningProjectApplication_SetRelatedRecordAndUpdate()
+		{
+			SetUpType();
+			Welririx.CDR.Project.ProjectApplication first = NewProject("PR-0001");
+			Welririx.CDR.Project.ProjectApplication second = NewProject("PR-0002");
+			PlanningApplication unrelated = Registered("PL-0001");
+			PlanningProjectApplication skipped = New<PlanningProjectApplication>("Welririx.CDR.Planning.PlanningProjectApplication");
+			skipped.PlanningApplication = unrelated;
+			skipped.ProjectApplication = first;
+			skipped.SetRelatedRecord();
+			Ok(skipped.Add());
+			Assert.False(Related(unrelated, first));
+
+			PlanningApplication application = Registered("PL-0002");
+			PlanningProjectApplication link = New<PlanningProjectApplication>("Welririx.CDR.Planning.PlanningProjectApplication");
+			link.PlanningApplication = application;
+			link.ProjectApplication = first;
+			Ok(link.Add());
+			link.ProjectApplication = second;
+			Ok(link.Update());
+			Assert.True(Related(application, second));
+			Assert.False(Related(application, first));
+		}
+
+		// A12: applications are found by number, by an associated site, and by their own or a linked address.
+		[Fact]
+		public void Search_ByNumberSiteAndLinkedAddress()
+		{
+			SetUpType();
+			Welririx.Property.Address address = NewAddress("12");
+			PlanningApplication atAddress = NewApplication("PL-0001");
+			atAddress.Address = address;
+			Ok(atAddress.AddWithoutInitialProcessing());
+			PlanningApplication linked = Registered("PL-0002");
+			AssociateSite(linked, address);
+			Registered("PL-0003");
+
+			PlanningApplicationCollection byNumber = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
+			Ok(byNumber.Load(SelectApplications(), Where("PlanningApplication.ApplicationNumber", "PL-0003")));
+			Assert.Equal(new[] { "PL-0003" }, Numbers(byNumber));
+
+			PlanningApplicationCollection bySite = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
+			Ok(bySite.LoadAssociatedApplications("Address", address.AddressKey.ToString()));
+			Assert.Equal(new[] { "PL-0002" }, Numbers(bySite));
+
+			PlanningApplicationCollection both = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
+			Ok(both.LoadByLinkedAssociatedAddress(SelectApplications(), Where(null, null),
+				Where("PlanningApplication.Address", address.AddressKey), Where("PlanningApplication.AssociatedProperties.Address", address.AddressKey), 10));
+			Assert.Equal(new[] { "PL-0001", "PL-0002" }, Numbers(both));
+		}
+
+		// A12: the open applications are listed by number; closed and cancelled ones are left out.
+		[Fact]
+		public void LoadAPInfoByContractorID_ListsOpenApplications()
+		{
+			SetUpType();
+			foreach (string number in new[] { "PL-0003", "PL-0001", "PL-0002", "PL-0004" })
+			{
+				PlanningApplication application = NewApplication(number);
+				if (number == "PL-0002")
+					application.ApplicationStatus = ApplicationStatus.Closed;
+				if (number == "PL-0004")
+					application.ApplicationStatus = ApplicationStatus.Cancelled;
+				Ok(application.AddWithoutInitialProcessing());
+			}
+			Welririx.Core.Data.Paging.DataSetPager rows;
+			Ok(New<Applicant>("Welririx.CDR.Planning.Applicant").LoadAPInfoByContractorID(out rows));
+			List<string> numbers = new List<string>();
+			foreach (System.Data.DataRow row in rows.Tables[0].Rows)
+				if (System.Convert.ToInt32(row["APPLANKEY"]) > 1)
+					numbers.Add(System.Convert.ToString(row["APNO"]));
+			Assert.Equal(new[] { "PL-0001", "PL-0003" }, numbers);
+		}
+
+		// A12 rule: reaching the maximum count is reported (2140989, information) and the linked search is skipped.
+		[Fact]
+		public void Search_TooManyResultsIsReported()
+		{
+			SetUpType();
+			Welririx.Property.Address address = NewAddress("12");
+			foreach (string number in new[] { "PL-0001", "PL-0002" })
+			{
+				PlanningApplication application = NewApplication(number);
+				application.Address = address;
+				Ok(application.AddWithoutInitialProcessing());
+			}
+			AssociateSite(Registered("PL-0003"), address);
+
+			PlanningApplicationCollection found = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
+			Result result = found.LoadByLinkedAssociatedAddress(SelectApplications(), Where(null, null),
+				Where("PlanningApplication.Address", address.AddressKey), Where("PlanningApplication.AssociatedProperties.Address", address.AddressKey), 2);
+			Assert.True(result.IsSuccess);
+			Assert.Equal(2140989L, (long)result.Code);
+			Assert.Equal(new[] { "PL-0001", "PL-0002" }, Numbers(found));
+		}
+
+		// A13: the map shows a stored application by its label, its type's icon and its address's coordinates.
+		[Fact]
+		public void Gis_LabelIconAndCoordinatesOfTheAddress()
+		{
+			SetUpType();
+			_type.GISIconPath = "icons/subdiv.png";
+			Ok(_type.Update());
+			Welririx.Property.Address address = NewAddress("12");
+			address.GPSXCoordinate = 512.25;
+			address.GPSYCoordinate = 128.5;
+			Ok(address.Update());
+			PlanningApplication application = NewApplication("PL-0001");
+			application.Address = address;
+			Ok(application.AddWithoutInitialProcessing());
+
+			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			Assert.Equal("Planning App. # " + stored.PlanningApplicationKey + " - SUBDIV", stored.GISToString("GISLabelOneLine"));
+			Assert.Equal("icons/subdiv.png", stored.GISToString("GISIcon"));
+			Assert.Equal("Address", stored.LocateProperty);
+			Assert.Equal(512.25, stored.GPSXCoordinate);
+			Assert.Equal(128.5, stored.GPSYCoordinate);
+		}
+
+		// A13 rules: the parcel comes before the address, no site locates nothing, street search is not supported.
+		[Fact]
+		public void Gis_SitePrecedenceAndUnsupportedFormats()
+		{
+			SetUpType();
+			PlanningApplication application = Registered("PL-0001");
+			Assert.Null(Reload(application.PlanningApplicationKey).LocateProperty);
+			application.Address = NewAddress("12");
+			application.Parcel = NewParcel("P-1");
+			Ok(application.Update());
+			Assert.Equal("Parcel", Reload(application.PlanningApplicationKey).LocateProperty);
+			Assert.Throws<System.NotSupportedException>(() => application.GISToString("GISSearchStreet"));
+			Assert.Equal("", application.GISToString("Unknown"));
 		}
 	}
 }

@@ -128,101 +128,145 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("SETBACK", ((IConditionType)found[0]).Code);
 		}
 
-		[Fact]
-		public void J2_CloneApplicationTypeCopiesTypeAndStatusLinks()
+		private Result Clone(ApplicationType type, string code, out IComponent clone)
 		{
-			ApplicationType type = NewType("SUB");
+			CloningRule rule = new CloningRule("this");
+			rule.m_oReplacementRules.Add("ApplicationType", code, false);
+			return type.CloneApplicationType(rule, out clone);
+		}
+
+		private ApplicationType CloneOf(ApplicationType type, string code)
+		{
+			IComponent clone;
+			Ok(Clone(type, code, out clone));
+			return LoadType(((IApplicationType)clone).ApplicationTypeKey);
+		}
+
+		private static T Single<T>(System.Collections.IEnumerable items)
+		{
+			T found = default(T);
+			int n = 0;
+			foreach (T item in items) { found = item; n++; }
+			Assert.Equal(1, n);
+			return found;
+		}
+
+		[Fact]
+		public void J2_CloneApplicationTypeCopiesTypeWithItsSetups()
+		{
+			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
+			type.ApplicationType = "SUB";
+			type.Description = "Subdivision";
+			type.ProcessCollectionsRecursively = true;
+			Ok(type.AddConstraints());
+			Ok(type.Add());
 			type.AccountTypeConfiguration = CDRAccountTypeConfiguration.ORMAccount;
 			Ok(type.Update());
 			Link(type, NewStatus("OPEN"));
-			CloningRule rule = new CloningRule("this");
-			rule.m_oReplacementRules.Add("ApplicationType", "SUB2", false);
+			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			NewConditionType(type, init, "SETBACK", "Setback", DateTime.MinValue);
+			NewReviewType(type, "PLAN", init);
+			NewInspectionType(type, "FRAME");
+			foreach (IConstraint c in LoadType(type.ApplicationTypeKey).Constraints)
+			{
+				if (c.ConstraintControlType == CDRConstraintControlEnum.PrimarySite)
+				{
+					c.Setting = CDRConstraintsEnum.Default; // the ORM update made it Required: reset, so only the licensed branch could
+					Ok(c.Update());
+				}
+			}
 
-			IComponent clone;
-			Ok(type.CloneApplicationType(rule, out clone));
+			ApplicationType copy = CloneOf(type, "SUB2");
 
-			ApplicationType stored = LoadType(((IApplicationType)clone).ApplicationTypeKey);
-			Assert.NotEqual(type.ApplicationTypeKey, stored.ApplicationTypeKey);
-			Assert.Equal("SUB2", stored.ApplicationType);
-			Assert.Equal(1, stored.StatusCodes.Count);
-			foreach (IStatusCodeLink link in stored.StatusCodes)
-				Assert.Equal("OPEN", link.StatusCode.Code);
-			// without the "CDR Billing" licence no constraint of the clone is forced to Required
-			foreach (IConstraint c in stored.Constraints)
-				Assert.NotEqual(CDRConstraintsEnum.Required, c.Setting);
+			Assert.NotEqual(type.ApplicationTypeKey, copy.ApplicationTypeKey);
+			Assert.Equal("SUB2", copy.ApplicationType);
+			Assert.Equal("OPEN", Single<IStatusCodeLink>(copy.StatusCodes).StatusCode.Code);
+			Assert.Equal(11, copy.Constraints.Count);
+			// ORM account, but without the "CDR Billing" licence the clone's PrimarySite keeps the source's setting
+			Assert.Equal(CDRConstraintsEnum.Default, copy.GetConstraintSetting(CDRConstraintControlEnum.PrimarySite));
+			IApplicationProcessState state = Single<IApplicationProcessState>(copy.ApplicationProcessStates);
+			Assert.Equal("INIT", state.Code);
+			Assert.NotEqual(init.ProcessStateKey, state.ProcessStateKey);
+			Assert.Equal(state.ProcessStateKey, Single<ConditionType>(copy.ConditionTypes).AddOnProcessState.ProcessStateKey);
+			Assert.Equal(state.ProcessStateKey, Single<ReviewType>(copy.ReviewTypes).AddOnProcessState.ProcessStateKey);
+			Assert.Equal("FRAME", Single<IInspectionType>(copy.InspectionTypes).Code);
+			ApplicationType source = LoadType(type.ApplicationTypeKey);
+			Assert.Equal(init.ProcessStateKey, Single<ReviewType>(source.ReviewTypes).AddOnProcessState.ProcessStateKey);
+			Assert.Equal(1, source.StatusCodes.Count);
+			Assert.Equal(11, source.Constraints.Count);
 		}
 
 		[Fact]
-		public void J2_CodeViolationGroupsFollowTheTypesOfTheClone()
+		public void J2_CodeViolationGroupsAndAtCostFeeLinksFollowTheClone()
 		{
-			ApplicationType type = NewType("SUB"), copy = NewType("SUB2");
+			ApplicationType type = NewType("SUB");
 			CodeViolationGroup group = New<CodeViolationGroup>("Welririx.CDR.Planning.CodeViolationGroup");
 			group.Code = "FIRE";
 			Ok(group.Add());
-			InspectionType oldInsp = NewInspectionType(type, "FRAME"), newInsp = NewInspectionType(copy, "FRAME");
-			ReviewType oldReview = NewReviewType(type, "PLAN", null), newReview = NewReviewType(copy, "PLAN", null);
-			InspectionTypeCodeViolationGroup ilink = New<InspectionTypeCodeViolationGroup>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroup");
-			ilink.InspectionType = oldInsp;
-			ilink.CodeViolationGroup = group;
-			Ok(ilink.Add());
-			ReviewTypeCodeViolationGroup rlink = New<ReviewTypeCodeViolationGroup>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroup");
-			rlink.ReviewType = oldReview;
-			rlink.CodeViolationGroup = group;
-			Ok(rlink.Add());
-
-			Ok(New<IInspectionTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroupCollection")
-				.CloneInspTypeCodeViolationGroup(type.ApplicationTypeKey, copy.ApplicationTypeKey));
-			Ok(New<IReviewTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection")
-				.CloneReviewTypeCodeViolationGroup(type.ApplicationTypeKey, copy.ApplicationTypeKey));
-
-			InspectionTypeCodeViolationGroupCollection inspLinks = New<InspectionTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroupCollection");
-			Ok(inspLinks.LoadByAppType(copy.ApplicationTypeKey));
-			Assert.Equal(1, inspLinks.Count);
-			foreach (IInspectionTypeCodeViolationGroup l in inspLinks)
-				Assert.Equal(newInsp.InspectionTypeKey, l.InspectionType.InspectionTypeKey);
-			IReviewTypeCodeViolationGroupCollection reviewLinks = New<IReviewTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection");
-			reviewLinks.ReviewType = newReview.ReviewTypeKey;
-			Ok(reviewLinks.Load());
-			Assert.Equal(1, reviewLinks.Count);
-		}
-
-		[Fact]
-		public void J2_AtCostFeeLinksFollowTheTypesOfTheClone()
-		{
-			ApplicationType type = NewType("SUB"), copy = NewType("SUB2");
+			InspectionType insp = NewInspectionType(type, "FRAME");
+			ReviewType review = NewReviewType(type, "PLAN", null);
+			InspectionTypeCodeViolationGroup icv = New<InspectionTypeCodeViolationGroup>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroup");
+			icv.InspectionType = insp;
+			icv.CodeViolationGroup = group;
+			Ok(icv.Add());
+			ReviewTypeCodeViolationGroup rcv = New<ReviewTypeCodeViolationGroup>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroup");
+			rcv.ReviewType = review;
+			rcv.CodeViolationGroup = group;
+			Ok(rcv.Add());
 			Welririx.CDR.IFeeType lib = New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
 			lib.FeeCode = "ATC";
 			lib.FeeDescription = "At cost";
 			lib.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
 			lib.FeeClass = Welririx.CDR.ApplicationFeeType.AtCost;
 			Ok(lib.Add());
-			FeeType oldFee = NewPlanningFeeType(type, lib), newFee = NewPlanningFeeType(copy, lib);
-			ReviewType newReview = NewReviewType(copy, "PLAN", null);
-			InspectionType newInsp = NewInspectionType(copy, "FRAME");
-			FeeReviewTypeLink rlink = New<FeeReviewTypeLink>("Welririx.CDR.Planning.FeeReviewTypeLink");
-			rlink.FeeType = oldFee;
-			rlink.ReviewType = NewReviewType(type, "PLAN", null);
-			Ok(rlink.Add());
-			FeeInspectionTypeLink ilink = New<FeeInspectionTypeLink>("Welririx.CDR.Planning.FeeInspectionTypeLink");
-			ilink.FeeType = oldFee;
-			ilink.InspectionType = NewInspectionType(type, "FRAME");
-			Ok(ilink.Add());
-			IFeeTypeCollection atCost = LoadType(type.ApplicationTypeKey).AtCostFeeTypes;
-			Assert.Equal(1, atCost.Count);
+			FeeType fee = NewPlanningFeeType(type, lib);
+			FeeReviewTypeLink rfee = New<FeeReviewTypeLink>("Welririx.CDR.Planning.FeeReviewTypeLink");
+			rfee.FeeType = fee;
+			rfee.ReviewType = review;
+			Ok(rfee.Add());
+			FeeInspectionTypeLink ifee = New<FeeInspectionTypeLink>("Welririx.CDR.Planning.FeeInspectionTypeLink");
+			ifee.FeeType = fee;
+			ifee.InspectionType = insp;
+			Ok(ifee.Add());
 
-			Ok(New<IFeeReviewTypeLinkCollection>("Welririx.CDR.Planning.FeeReviewTypeLinkCollection").CloneAtCostFeeReviewType(copy.ApplicationTypeKey, atCost));
-			Ok(New<IFeeInspectionTypeLinkCollection>("Welririx.CDR.Planning.FeeInspectionTypeLinkCollection").CloneAtCostFeeInspType(copy.ApplicationTypeKey, atCost));
+			ApplicationType copy = CloneOf(type, "SUB2");
 
-			IFeeReviewTypeLinkCollection reviews = New<IFeeReviewTypeLinkCollection>("Welririx.CDR.Planning.FeeReviewTypeLinkCollection");
-			reviews.ReviewType = newReview.ReviewTypeKey;
-			Ok(reviews.Load());
-			Assert.Equal(1, reviews.Count);
-			foreach (IFeeReviewTypeLink l in reviews)
-				Assert.Equal(newFee.FeeTypeKey, l.FeeType.FeeTypeKey);
-			IFeeInspectionTypeLinkCollection inspections = New<IFeeInspectionTypeLinkCollection>("Welririx.CDR.Planning.FeeInspectionTypeLinkCollection");
-			inspections.InspectionType = newInsp.InspectionTypeKey;
-			Ok(inspections.Load());
-			Assert.Equal(1, inspections.Count);
+			int newReview = Single<IReviewType>(copy.ReviewTypes).ReviewTypeKey;
+			int newInsp = Single<IInspectionType>(copy.InspectionTypes).InspectionTypeKey;
+			int newFee = Single<IFeeType>(copy.FeeTypes).FeeTypeKey;
+			Assert.NotEqual(fee.FeeTypeKey, newFee);
+			InspectionTypeCodeViolationGroupCollection inspGroups = New<InspectionTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.InspectionTypeCodeViolationGroupCollection");
+			Ok(inspGroups.LoadByAppType(copy.ApplicationTypeKey));
+			Assert.Equal(newInsp, Single<IInspectionTypeCodeViolationGroup>(inspGroups).InspectionType.InspectionTypeKey);
+			IReviewTypeCodeViolationGroupCollection reviewGroups = New<IReviewTypeCodeViolationGroupCollection>("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection");
+			reviewGroups.ReviewType = newReview;
+			Ok(reviewGroups.Load());
+			Assert.Equal("FIRE", Single<ReviewTypeCodeViolationGroup>(reviewGroups).CodeViolationGroup.Code);
+			IFeeReviewTypeLinkCollection reviewFees = New<IFeeReviewTypeLinkCollection>("Welririx.CDR.Planning.FeeReviewTypeLinkCollection");
+			reviewFees.ReviewType = newReview;
+			Ok(reviewFees.Load());
+			Assert.Equal(newFee, Single<IFeeReviewTypeLink>(reviewFees).FeeType.FeeTypeKey);
+			IFeeInspectionTypeLinkCollection inspFees = New<IFeeInspectionTypeLinkCollection>("Welririx.CDR.Planning.FeeInspectionTypeLinkCollection");
+			inspFees.InspectionType = newInsp;
+			Ok(inspFees.Load());
+			Assert.Equal(newFee, Single<IFeeInspectionTypeLink>(inspFees).FeeType.FeeTypeKey);
+		}
+
+		[Fact]
+		public void J2_CloneWithoutCodeIsRefusedAndLeavesNothing()
+		{
+			ApplicationType type = NewType("SUB");
+			Link(type, NewStatus("OPEN"));
+			NewState(type, "INIT", true, false);
+
+			IComponent clone;
+			Result r = Clone(type, "", out clone);
+
+			Assert.False(r.IsSuccess);
+			Assert.Equal(3465002, (int)r.Code);
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_Planning.PLANAPPLTYPE WHERE APPLANDEFNKEY > 1"));
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_Planning.PLANSTATUSLINK"));
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_Planning.PLANPROCESSSTATE WHERE APPLANPROCESSSTATEKEY > 1"));
 		}
 
 		[Fact]

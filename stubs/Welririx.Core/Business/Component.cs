@@ -1282,7 +1282,8 @@ namespace Welririx.Core.Business
 		/// <summary>
 		/// Adds a copy of this component: same class, parent and user; every column copied except a single key (a new
 		/// one is assigned); each replacement rule "Property[.ChildKeyProperty]" sets the column whose CommonID is
-		/// Property (or the property itself) to the rule's value.
+		/// Property (or the property itself) to the rule's value. The rows it owns are copied under the copy (see
+		/// CopyOwnedRows), all in one transaction.
 		/// </summary>
 		public Result Clone(CloningRule rule, ref IComponent clone)
 		{
@@ -1327,10 +1328,151 @@ namespace Welririx.Core.Business
 				foreach (CloningRule.ReplacementRule r in rule.m_oReplacementRules)
 					c.ApplyReplacement(t, r.Path, r.Value);
 			}
-			Result result = c.Add();
+			Result result = BeginTransaction("Clone");
+			if (!result.IsSuccess)
+				return result;
+			try
+			{
+				result += c.Add();
+				if (result.IsSuccess && keys.Count == 1)
+					CopyOwnedRows(GetProvider(), Schema, data.GetField(keys[0]), target.GetField(keys[0]));
+			}
+			catch (Exception ex)
+			{
+				result += new Result(InvalidRecordCode, ResultSeverity.Exception, ex.Message, ex);
+			}
+			result += result.IsSuccess ? CommitTransaction("Clone") : RollBackTransaction("Clone");
 			if (result.IsSuccess)
 				copy = c;
 			return result;
+		}
+
+		/// <summary>
+		/// Copies the rows owned by the row oldKey of t under newKey, recursively: rows of the tables whose relation
+		/// to the parent table names a collection property of the parent's component (CRelation.CommonID), except
+		/// link components; each gets a new key and its parent column set to the parent's copy. Afterwards every
+		/// column of a copied row that refers to another row copied here is pointed at that copy.
+		/// </summary>
+		private static void CopyOwnedRows(CDBProvider p, SchemaTable t, object oldKey, object newKey)
+		{
+			Dictionary<string, Dictionary<long, object>> copied = new Dictionary<string, Dictionary<long, object>>(StringComparer.OrdinalIgnoreCase);
+			copied[t.Name] = new Dictionary<long, object> { { Convert.ToInt64(oldKey), newKey } };
+			List<KeyValuePair<SchemaTable, object>> rows = new List<KeyValuePair<SchemaTable, object>>();
+			CopyChildRows(p, t, oldKey, newKey, copied, rows);
+			foreach (KeyValuePair<SchemaTable, object> row in rows)
+			{
+				Dictionary<string, object> key = new Dictionary<string, object> { { row.Key.GetKeyColumns()[0].Name, row.Value } };
+				DataTable stored = Rows.Select(p, row.Key, key);
+				Dictionary<string, object> values = new Dictionary<string, object>();
+				Dictionary<long, object> map;
+				object to;
+				foreach (CRelation r in SchemaRegistry.Relations)
+				{
+					if (stored.Rows.Count == 1 && string.Equals(r.FromTable, row.Key.Name, StringComparison.OrdinalIgnoreCase)
+						&& row.Key.Columns.ContainsKey(r.FromKey) && copied.TryGetValue(r.ToTable, out map)
+						&& IsIntegerKey(stored.Rows[0][r.FromKey]) && map.TryGetValue(Convert.ToInt64(stored.Rows[0][r.FromKey]), out to))
+						values[r.FromKey] = to;
+				}
+				if (values.Count > 0)
+					Rows.Update(p, row.Key, key, values);
+			}
+		}
+
+		private static void CopyChildRows(CDBProvider p, SchemaTable t, object oldKey, object newKey,
+			Dictionary<string, Dictionary<long, object>> copied, List<KeyValuePair<SchemaTable, object>> rows)
+		{
+			foreach (CRelation r in SchemaRegistry.Relations)
+			{
+				SchemaTable child = string.Equals(r.ToTable, t.Name, StringComparison.OrdinalIgnoreCase) ? SchemaRegistry.ForTable(r.FromTable) : null;
+				if (child == null || child.GetKeyColumns().Count != 1 || !child.Columns.ContainsKey(r.FromKey)
+					|| !HasChildCollection(t.Name, r.CommonID) || IsLinkTable(child.Name))
+					continue;
+				string keyColumn = child.GetKeyColumns()[0].Name;
+				Dictionary<long, object> done;
+				if (!copied.TryGetValue(child.Name, out done))
+					copied[child.Name] = done = new Dictionary<long, object>();
+				foreach (DataRow row in Rows.Select(p, child, new Dictionary<string, object> { { r.FromKey, oldKey } }).Rows)
+				{
+					if (!IsIntegerKey(row[keyColumn]) || done.ContainsKey(Convert.ToInt64(row[keyColumn]))
+						|| rows.Exists(x => x.Key == child && Convert.ToInt64(x.Value) == Convert.ToInt64(row[keyColumn])))
+						continue; // copied already, or a copy (its columns are pointed at the copies only at the end)
+					Dictionary<string, object> values = new Dictionary<string, object>();
+					foreach (DataColumn column in row.Table.Columns)
+						values[column.ColumnName] = row[column] is DBNull ? null : row[column];
+					object next = SchemaRegistry.NextKey(p, child);
+					values[keyColumn] = next;
+					values[r.FromKey] = newKey;
+					Rows.Insert(p, child, values);
+					done[Convert.ToInt64(row[keyColumn])] = next;
+					rows.Add(new KeyValuePair<SchemaTable, object>(child, next));
+					CopyChildRows(p, child, row[keyColumn], next, copied, rows);
+				}
+			}
+		}
+
+		private static bool IsIntegerKey(object value)
+		{
+			return value is int || value is long || value is short;
+		}
+
+		/// <summary>True when a component class of the table has a collection property of that name.</summary>
+		private static bool HasChildCollection(string table, string property)
+		{
+			foreach (Type type in ComponentTypes(table))
+			{
+				foreach (PropertyInfo pi in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+				{
+					if (pi.Name == property && pi.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pi.PropertyType))
+						return true;
+				}
+			}
+			return false;
+		}
+
+		private static bool IsLinkTable(string table)
+		{
+			foreach (Type type in ComponentTypes(table))
+			{
+				if (typeof(LinkComponent).IsAssignableFrom(type))
+					return true;
+			}
+			return false;
+		}
+
+		private static Dictionary<string, List<Type>> s_componentTypes;
+
+		/// <summary>The concrete component classes stored in a table (by SchemaRegistry.ForType), found once.</summary>
+		private static List<Type> ComponentTypes(string table)
+		{
+			if (s_componentTypes == null)
+			{
+				Dictionary<string, List<Type>> map = new Dictionary<string, List<Type>>(StringComparer.OrdinalIgnoreCase);
+				string own = typeof(Component).Assembly.GetName().Name;
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+				{
+					if (assembly.IsDynamic || (assembly != typeof(Component).Assembly
+						&& !Array.Exists(assembly.GetReferencedAssemblies(), n => n.Name == own)))
+						continue;
+					Type[] types;
+					try { types = assembly.GetTypes(); }
+					catch (ReflectionTypeLoadException e) { types = e.Types; }
+					foreach (Type type in types)
+					{
+						if (type == null || type.IsAbstract || type.ContainsGenericParameters || !typeof(Component).IsAssignableFrom(type))
+							continue;
+						SchemaTable st = SchemaRegistry.ForType(type);
+						List<Type> list;
+						if (st == null)
+							continue;
+						if (!map.TryGetValue(st.Name, out list))
+							map[st.Name] = list = new List<Type>();
+						list.Add(type);
+					}
+				}
+				s_componentTypes = map;
+			}
+			List<Type> found;
+			return s_componentTypes.TryGetValue(table ?? "", out found) ? found : new List<Type>();
 		}
 
 		private void ApplyReplacement(SchemaTable t, string path, object value)

@@ -611,6 +611,7 @@ namespace Welririx.Core.Business
 		{
 			Result result = Result.Success;
 			CopyParentLinkages();
+			CopyFilters();
 			// new items (neither loaded nor stored) that carry a key hold a placeholder (e.g. NextAvailableKey): their
 			// rows get keys of their own, so one never lands on the row another item was just given
 			List<IComponent> placeholders = new List<IComponent>(m_items).FindAll(i => i is Component && i.PrimaryKey is int && (int)i.PrimaryKey > 1
@@ -689,8 +690,27 @@ namespace Welririx.Core.Business
 					if (data == null || !data.HasColumn(link.ChildColumn))
 						continue;
 					object current = data.GetField(link.ChildColumn);
-					if (data.IsNullColumn(link.ChildColumn) || IsEmptyValue(current) || (current is int && (int)current <= 1))
+					// an item that is not loaded from this parent's rows is added here: it belongs to this parent
+					if (!item.IsLoaded || data.IsNullColumn(link.ChildColumn) || IsEmptyValue(current) || (current is int && (int)current <= 1))
 						SetField(data, link.ChildColumn, value, true);
+				}
+			}
+		}
+
+		/// <summary>A new item of a collection filtered by a column (e.g. the owning record's key) takes the filter value
+		/// where it has none.</summary>
+		private void CopyFilters()
+		{
+			foreach (KeyValuePair<string, object> filter in GetFilters())
+			{
+				foreach (IComponent item in m_items)
+				{
+					ComponentDataBase data = item.UnderlyingDataStore as ComponentDataBase;
+					if (item.IsLoaded || data == null || !data.HasColumn(filter.Key))
+						continue;
+					object current = data.GetField(filter.Key);
+					if (data.IsNullColumn(filter.Key) || IsEmptyValue(current) || (current is int && (int)current <= 1))
+						SetField(data, filter.Key, filter.Value, true);
 				}
 			}
 		}

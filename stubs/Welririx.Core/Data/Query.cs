@@ -399,6 +399,13 @@ namespace Welririx.Core.Data
             }
             string col = Ref(node, column);
             object value = op.Value;
+            // a char-coded enum (e.g. 'C' = closed) is stored in a text column as its character
+            if (value is Enum && column.DataType == "V")
+            {
+                long code = Convert.ToInt64(value, CultureInfo.InvariantCulture);
+                if (code >= 32 && code <= 126)
+                    value = ((char)code).ToString();
+            }
             bool isNull = value == null || value is DBNull
                 || (value is string s && s.Trim().Equals("null", StringComparison.OrdinalIgnoreCase)
                     && (op.Operator == ComparisonOperator.Is || op.Operator == ComparisonOperator.IsNotNULL));

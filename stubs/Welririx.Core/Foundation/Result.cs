@@ -444,13 +444,6 @@ namespace Welririx.Core
 		private void AppendItems(List<ResultItem> items)
 		{
 			List<ResultItem> incoming = new List<ResultItem>(items);
-			if (IsOutcomeOnly(incoming) && IsOutcomeOnly(m_items))
-			{
-				// only outcomes without a message to keep (success, no data found): the latest one stands
-				m_items.Clear();
-				m_items.AddRange(incoming);
-				return;
-			}
 			foreach (ResultItem item in incoming)
 			{
 				if (item.IsPlainSuccess)
@@ -465,11 +458,6 @@ namespace Welririx.Core
 			{
 				m_items.Add(new ResultItem(0, ResultSeverity.Information, null));
 			}
-		}
-
-		private static bool IsOutcomeOnly(List<ResultItem> items)
-		{
-			return items.TrueForAll(i => i.IsPlainSuccess || i.Code == NO_DATA_FOUND_CODE);
 		}
 	}
 }
