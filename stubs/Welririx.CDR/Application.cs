@@ -17,7 +17,7 @@ using Welririx.ModuleStandIns;
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class Application : CDRComponent, IApplication
+	public class Application : CDRComponent<Application.ApplicationData>, IApplication
 	{
 		[Serializable]
 		public class ApplicationData : ModuleData<ApplicationData>
@@ -34,17 +34,9 @@ namespace Welririx.CDR
 
 		private const long FeeError = CDRMessages.ERR_FEE_RELATED;
 		private static SchemaTable m_SchemaTable;
-		private readonly ApplicationData _data = new ApplicationData();
 
-		public Application() : base() { Init(); }
-		public Application(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "AP";
-			KeyColumns.Add(new DBRef(m_sTableName, "APKEY"));
-			SetDefaultValues();
-		}
+		public Application() : base() { Init("AP", "APKEY"); }
+		public Application(SerializationInfo info, StreamingContext context) : base(info, context) { Init("AP", "APKEY"); }
 
 		#region columns and children
 
@@ -587,8 +579,6 @@ namespace Welririx.CDR
 		#endregion
 
 		#region storage
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

@@ -17,44 +17,25 @@ namespace Welririx.CDR
 	/// <summary>Builds SchemaTable/SchemaColumn objects the way the generated GetSchemaTable methods do.</summary>
 	internal static class CDRSchema
 	{
+		/// <summary>A CDR transaction table (ModuleSchema.Table with owner and product family "CDR").</summary>
 		public static SchemaTable Table(string name, string commonID, string moniker, bool hasNullRec)
 		{
-			SchemaTable t = new SchemaTable();
-			t.Name = name;
-			t.Owner = "CDR";
-			t.CommonID = commonID;
-			t.ProductFamily = "CDR";
-			t.HasNullRec = hasNullRec;
-			t.Moniker = moniker;
+			SchemaTable t = ModuleSchema.Table(name, "CDR", commonID, "CDR", moniker, hasNullRec);
 			t.TableType = TableType.Transaction;
 			return t;
 		}
 
-		/// <summary>Adds a column. DataType: I int, F double, C decimal, V varchar, T datetime. fKey = "CDR.AP" style;
-		/// an FK column defaults to 1 (the null record).</summary>
+		/// <summary>Adds a column (ModuleSchema.Col). DataType: I int, F double, C decimal, V varchar, T datetime.
+		/// fKey = "CDR.AP" style; here a varchar has length 255, an FK column defaults to 1 (the null record) and a key
+		/// column names its key sequence table.</summary>
 		public static SchemaColumn Col(SchemaTable t, string name, string commonID, string dataType, bool primaryKey = false,
 			string fKey = null, string fKeyColName = null, string fKeyAsCommonID = null)
 		{
-			SchemaColumn c = new SchemaColumn();
-			c.Name = name;
-			c.CommonID = commonID;
-			c.DataType = dataType;
-			c.ParentObject = t;
+			SchemaColumn c = ModuleSchema.Col(t, name, commonID, dataType, primaryKey, fKey, fKeyColName, fKeyAsCommonID);
 			c.Length = dataType == "V" ? 255 : 0;
 			c.DefaultValue = fKey != null ? "1" : "";
-			if (fKey != null)
-			{
-				c.FKey = fKey;
-				c.FKeyColName = fKeyColName;
-				c.FKeyAsCommonID = fKeyAsCommonID;
-			}
 			if (primaryKey)
-			{
-				c.Key = "PRIMARY";
 				c.RefTable = "ZEQ_" + t.Name;
-				t.PrimaryKeyColl.Add(name);
-			}
-			t.Columns.Add(name, c);
 			return c;
 		}
 
@@ -231,5 +212,29 @@ namespace Welririx.CDR
 			}
 			return Result.NoDataFound;
 		}
+	}
+
+	/// <summary>CDR component base that holds its data store (_data).</summary>
+	[Serializable]
+	public abstract class CDRComponent<TData> : CDRComponent where TData : ComponentDataBase, new()
+	{
+		protected readonly TData _data = new TData();
+
+		protected CDRComponent() : base() { }
+		protected CDRComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
+	}
+
+	/// <summary>CDR collection base that holds its filter data store (_data).</summary>
+	[Serializable]
+	public abstract class CDRCollection<TData> : CDRCollection where TData : ComponentDataBase, new()
+	{
+		protected readonly TData _data = new TData();
+
+		protected CDRCollection() : base() { }
+		protected CDRCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}
 }

@@ -152,7 +152,7 @@ namespace Welririx.CDR
 
 	/// <summary>A budget number (CDR.BUDGETNUM, key BUDGETNUMKEY, natural key CODE).</summary>
 	[Serializable]
-	public class BudgetNumber : CDRComponent, IBudgetNumber
+	public class BudgetNumber : CDRComponent<BudgetNumber.BudgetNumberData>, IBudgetNumber
 	{
 		[Serializable]
 		public class BudgetNumberData : ModuleData<BudgetNumberData>
@@ -167,24 +167,13 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly BudgetNumberData _data = new BudgetNumberData();
 
-		public BudgetNumber() : base() { Init(); }
-		public BudgetNumber(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BUDGETNUM";
-			KeyColumns.Add(new DBRef(m_sTableName, "BUDGETNUMKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "CODE"));
-			SetDefaultValues();
-		}
+		public BudgetNumber() : base() { InitWithID("BUDGETNUM", "BUDGETNUMKEY", "CODE"); }
+		public BudgetNumber(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("BUDGETNUM", "BUDGETNUMKEY", "CODE"); }
 
 		public int BudgetNumberKey { get { return _data.BUDGETNUMKEY; } set { Write("BUDGETNUMKEY", ref _data.BUDGETNUMKEY, value, true); } }
 		public string Code { get { return Read("CODE", ref _data.CODE); } set { Write("CODE", ref _data.CODE, value); } }
 		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{
@@ -254,7 +243,7 @@ namespace Welririx.CDR
 
 	/// <summary>A bill generation run (CDR.BILLGENRUN) that a penalty fee refers to.</summary>
 	[Serializable]
-	public class BillGenerationRun : CDRComponent, IBillGenerationRun
+	public class BillGenerationRun : CDRComponent<BillGenerationRun.BillGenerationRunData>, IBillGenerationRun
 	{
 		[Serializable]
 		public class BillGenerationRunData : ModuleData<BillGenerationRunData>
@@ -268,21 +257,11 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly BillGenerationRunData _data = new BillGenerationRunData();
 
-		public BillGenerationRun() : base() { Init(); }
-		public BillGenerationRun(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "BILLGENRUN";
-			KeyColumns.Add(new DBRef(m_sTableName, "RUNNO"));
-			SetDefaultValues();
-		}
+		public BillGenerationRun() : base() { Init("BILLGENRUN", "RUNNO"); }
+		public BillGenerationRun(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BILLGENRUN", "RUNNO"); }
 
 		public int BillGenerationRunNumber { get { return _data.RUNNO; } set { Write("RUNNO", ref _data.RUNNO, value, true); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

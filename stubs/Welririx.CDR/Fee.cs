@@ -14,7 +14,7 @@ using Welririx.ModuleStandIns;
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class Fee : CDRComponent, IFee
+	public class Fee : CDRComponent<Fee.FeeData>, IFee
 	{
 		[Serializable]
 		public class FeeData : ModuleData<FeeData>
@@ -60,20 +60,11 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly FeeData _data = new FeeData();
 		private decimal m_payingAmount;
 		private string m_depositAccountPrefix = "";
 
-		public Fee() : base() { Init(); }
-		public Fee(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APFEE";
-			KeyColumns.Add(new DBRef(m_sTableName, "APFEEKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
+		public Fee() : base() { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
+		public Fee(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
 
 		#region columns
 
@@ -427,8 +418,6 @@ namespace Welririx.CDR
 			ResolveBudget("SourceBudgetNumber", "SRCBUDGETNUMKEY", ref _data.SRCBUDGETNUMKEY);
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.Reset();
@@ -503,27 +492,16 @@ namespace Welririx.CDR
 	/// <summary>The fees of an application (filter Application) or of a deposit (filter InitialDepositFee). A fee
 	/// added to the fees of a stored application is stored at once under that application.</summary>
 	[Serializable]
-	public class FeeCollection : CDRCollection, IFeeCollection
+	public class FeeCollection : CDRCollection<Fee.FeeData>, IFeeCollection
 	{
-		private readonly Fee.FeeData _data = new Fee.FeeData();
 
-		public FeeCollection() : base() { Init(); }
-		public FeeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APFEE";
-			KeyColumns.Add(new DBRef(m_sTableName, "APFEEKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
+		public FeeCollection() : base() { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
+		public FeeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Fee"; } }
 
 		public int Application { get { return _data.APKEY; } set { Filter("APKEY", ref _data.APKEY, value); } }
 		public int InitialDepositFee { get { return _data.INITDEPFEEKEY; } set { Filter("INITDEPFEEKEY", ref _data.INITDEPFEEKEY, value); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

@@ -12,7 +12,7 @@ using Welririx.ModuleStandIns;
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class FeePayment : CDRComponent, IFeePayment
+	public class FeePayment : CDRComponent<FeePayment.FeePaymentData>, IFeePayment
 	{
 		[Serializable]
 		public class FeePaymentData : ModuleData<FeePaymentData>
@@ -38,18 +38,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly FeePaymentData _data = new FeePaymentData();
 
-		public FeePayment() : base() { Init(); }
-		public FeePayment(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APPAYMENT";
-			KeyColumns.Add(new DBRef(m_sTableName, "PAYMENTKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
+		public FeePayment() : base() { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
+		public FeePayment(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
 
 		public int PaymentKey { get { return _data.PAYMENTKEY; } set { Write("PAYMENTKEY", ref _data.PAYMENTKEY, value, true); } }
 
@@ -235,8 +226,6 @@ namespace Welririx.CDR
 			ResolveBudget("SourceBudgetNumber", "SRCBUDGETNUMKEY", ref _data.SRCBUDGETNUMKEY);
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
 		public override void SetDefaultValues()
 		{
 			CDRSchema.ResetFields(_data);
@@ -278,26 +267,15 @@ namespace Welririx.CDR
 
 	/// <summary>The payments of an application (filter Application).</summary>
 	[Serializable]
-	public class FeePaymentCollection : CDRCollection, IFeePaymentCollection
+	public class FeePaymentCollection : CDRCollection<FeePayment.FeePaymentData>, IFeePaymentCollection
 	{
-		private readonly FeePayment.FeePaymentData _data = new FeePayment.FeePaymentData();
 
-		public FeePaymentCollection() : base() { Init(); }
-		public FeePaymentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APPAYMENT";
-			KeyColumns.Add(new DBRef(m_sTableName, "PAYMENTKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
+		public FeePaymentCollection() : base() { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
+		public FeePaymentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.FeePayment"; } }
 
 		public int Application { get { return _data.APKEY; } set { Filter("APKEY", ref _data.APKEY, value); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

@@ -14,7 +14,7 @@ using Welririx.Core.Security;
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class FeeTransaction : CDRComponent, IFeeTransaction
+	public class FeeTransaction : CDRComponent<FeeTransaction.FeeTransactionData>, IFeeTransaction
 	{
 		[Serializable]
 		public class FeeTransactionData : ModuleData<FeeTransactionData>
@@ -36,18 +36,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly FeeTransactionData _data = new FeeTransactionData();
 
-		public FeeTransaction() : base() { Init(); }
-		public FeeTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APFEETRN";
-			KeyColumns.Add(new DBRef(m_sTableName, "TRNKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
+		public FeeTransaction() : base() { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
+		public FeeTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
 
 		public int FeeTransactionKey { get { return _data.TRNKEY; } set { Write("TRNKEY", ref _data.TRNKEY, value, true); } }
 
@@ -80,8 +71,6 @@ namespace Welririx.CDR
 		public string TransactionBy { get { return Read("TRNBY", ref _data.TRNBY); } set { Write("TRNBY", ref _data.TRNBY, value); } }
 		public int RefundTransactionNumber { get { return ReadInt("REFUNDTRNNO", ref _data.REFUNDTRNNO); } set { Write("REFUNDTRNNO", ref _data.REFUNDTRNNO, value); } }
 		public string Comments { get { return Read("COMMENTS", ref _data.COMMENTS); } set { Write("COMMENTS", ref _data.COMMENTS, value); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{
@@ -117,26 +106,15 @@ namespace Welririx.CDR
 
 	/// <summary>The fee transactions of an application (filter Application).</summary>
 	[Serializable]
-	public class FeeTransactionCollection : CDRCollection, IFeeTransactionCollection
+	public class FeeTransactionCollection : CDRCollection<FeeTransaction.FeeTransactionData>, IFeeTransactionCollection
 	{
-		private readonly FeeTransaction.FeeTransactionData _data = new FeeTransaction.FeeTransactionData();
 
-		public FeeTransactionCollection() : base() { Init(); }
-		public FeeTransactionCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APFEETRN";
-			KeyColumns.Add(new DBRef(m_sTableName, "TRNKEY"));
-			ParentLinkages.Add(new DBParentLinkage("APKEY", "APKEY", "AP"));
-			SetDefaultValues();
-		}
+		public FeeTransactionCollection() : base() { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
+		public FeeTransactionCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.FeeTransaction"; } }
 
 		public int Application { get { return _data.APKEY; } set { Filter("APKEY", ref _data.APKEY, value); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

@@ -14,7 +14,7 @@ using Welririx.ModuleStandIns;
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class FeeType : CDRComponent, IFeeType, IComponent
+	public class FeeType : CDRComponent<FeeType.FeeTypeData>, IFeeType, IComponent
 	{
 		[Serializable]
 		public class FeeTypeData : ModuleData<FeeTypeData>
@@ -53,20 +53,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly FeeTypeData _data = new FeeTypeData();
 
-		public FeeType() : base() { Init(); }
-		public FeeType(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "FEETYPE";
-			KeyColumns.Add(new DBRef(m_sTableName, "FEETYPEKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "FEECODE"));
-			IDColumns.Add(new DBRef(m_sTableName, "FEEDESC"));
-			IDColumns.Add(new DBRef(m_sTableName, "CDRPRODFAM"));
-			SetDefaultValues();
-		}
+		public FeeType() : base() { InitWithID("FEETYPE", "FEETYPEKEY", "FEECODE", "FEEDESC", "CDRPRODFAM"); }
+		public FeeType(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("FEETYPE", "FEETYPEKEY", "FEECODE", "FEEDESC", "CDRPRODFAM"); }
 
 		public int FeeTypeKey { get { return _data.FEETYPEKEY; } set { Write("FEETYPEKEY", ref _data.FEETYPEKEY, value, true); } }
 		public string FeeCode { get { return Read("FEECODE", ref _data.FEECODE); } set { Write("FEECODE", ref _data.FEECODE, value); } }
@@ -258,8 +247,6 @@ namespace Welririx.CDR
 			return ids;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
 		public override void SetDefaultValues()
 		{
 			CDRSchema.ResetFields(_data);
@@ -309,7 +296,7 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class FeeTypeVersion : CDRComponent, IFeeTypeVersion
+	public class FeeTypeVersion : CDRComponent<FeeTypeVersion.FeeTypeVersionData>, IFeeTypeVersion
 	{
 		[Serializable]
 		public class FeeTypeVersionData : ModuleData<FeeTypeVersionData>
@@ -338,18 +325,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly FeeTypeVersionData _data = new FeeTypeVersionData();
 
-		public FeeTypeVersion() : base() { Init(); }
-		public FeeTypeVersion(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "FEETYPEVER";
-			KeyColumns.Add(new DBRef(m_sTableName, "FEETYPEVERKEY"));
-			ParentLinkages.Add(new DBParentLinkage("FEETYPEKEY", "FEETYPEKEY", "FEETYPE"));
-			SetDefaultValues();
-		}
+		public FeeTypeVersion() : base() { InitWithParent("FEETYPEVER", "FEETYPEVERKEY", "FEETYPEKEY", "FEETYPE"); }
+		public FeeTypeVersion(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("FEETYPEVER", "FEETYPEVERKEY", "FEETYPEKEY", "FEETYPE"); }
 
 		public int FeeTypeVersionKey { get { return _data.FEETYPEVERKEY; } set { Write("FEETYPEVERKEY", ref _data.FEETYPEVERKEY, value, true); } }
 
@@ -418,8 +396,6 @@ namespace Welririx.CDR
 			SetChildKey("Welririx.Core.EventHandler", property, column, ref field, 1, value, h => h.HandlerKey);
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
 		public override void SetDefaultValues()
 		{
 			CDRSchema.ResetFields(_data);
@@ -464,7 +440,7 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class FeeTypeLineItemSetupLink : CDRComponent, IFeeTypeLineItemSetupLink
+	public class FeeTypeLineItemSetupLink : CDRComponent<FeeTypeLineItemSetupLink.FeeTypeLineItemSetupLinkData>, IFeeTypeLineItemSetupLink
 	{
 		[Serializable]
 		public class FeeTypeLineItemSetupLinkData : ModuleData<FeeTypeLineItemSetupLinkData>
@@ -480,19 +456,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly FeeTypeLineItemSetupLinkData _data = new FeeTypeLineItemSetupLinkData();
 
-		public FeeTypeLineItemSetupLink() : base() { Init(); }
-		public FeeTypeLineItemSetupLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "FEETYPELISLINK";
-			KeyColumns.Add(new DBRef(m_sTableName, "FEETYPELISLINKKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "FEETYPEKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "CDRPRODFAM"));
-			SetDefaultValues();
-		}
+		public FeeTypeLineItemSetupLink() : base() { InitWithID("FEETYPELISLINK", "FEETYPELISLINKKEY", "FEETYPEKEY", "CDRPRODFAM"); }
+		public FeeTypeLineItemSetupLink(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("FEETYPELISLINK", "FEETYPELISLINKKEY", "FEETYPEKEY", "CDRPRODFAM"); }
 
 		public int FeeTypeLineItemSetupLinkKey { get { return _data.FEETYPELISLINKKEY; } set { Write("FEETYPELISLINKKEY", ref _data.FEETYPELISLINKKEY, value, true); } }
 
@@ -510,8 +476,6 @@ namespace Welririx.CDR
 			get { return Child<Welririx.Billing.ILineItemSetup, int>("Welririx.Billing.LineItemSetup", "LineItemSetup", "LINEITEMSETUPKEY", ref _data.LINEITEMSETUPKEY, 1, l => l.LineItemSetupKey, (l, k) => l.LineItemSetupKey = k); }
 			set { SetChildKey("Welririx.Billing.LineItemSetup", "LineItemSetup", "LINEITEMSETUPKEY", ref _data.LINEITEMSETUPKEY, 1, value, l => l.LineItemSetupKey); }
 		}
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

@@ -12,7 +12,7 @@ using Welririx.ModuleStandIns;
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class RefundTransaction : CDRComponent, IRefundTransaction
+	public class RefundTransaction : CDRComponent<RefundTransaction.RefundTransactionData>, IRefundTransaction
 	{
 		[Serializable]
 		public class RefundTransactionData : ModuleData<RefundTransactionData>
@@ -29,17 +29,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly RefundTransactionData _data = new RefundTransactionData();
 
-		public RefundTransaction() : base() { Init(); }
-		public RefundTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "REFUNDTRN";
-			KeyColumns.Add(new DBRef(m_sTableName, "REFUNDTRNNO"));
-			SetDefaultValues();
-		}
+		public RefundTransaction() : base() { Init("REFUNDTRN", "REFUNDTRNNO"); }
+		public RefundTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init("REFUNDTRN", "REFUNDTRNNO"); }
 
 		public int RefundTransactionNumber { get { return _data.REFUNDTRNNO; } set { Write("REFUNDTRNNO", ref _data.REFUNDTRNNO, value, true); } }
 
@@ -59,8 +51,6 @@ namespace Welririx.CDR
 				RefundDateTime = ServerApplication.GetDateNow();
 			return base.AddInternal();
 		}
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{
@@ -90,7 +80,7 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class ApplicationAccountChangeLog : CDRComponent, IApplicationAccountChangeLog
+	public class ApplicationAccountChangeLog : CDRComponent<ApplicationAccountChangeLog.ApplicationAccountChangeLogData>, IApplicationAccountChangeLog
 	{
 		[Serializable]
 		public class ApplicationAccountChangeLogData : ModuleData<ApplicationAccountChangeLogData>
@@ -109,17 +99,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly ApplicationAccountChangeLogData _data = new ApplicationAccountChangeLogData();
 
-		public ApplicationAccountChangeLog() : base() { Init(); }
-		public ApplicationAccountChangeLog(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APACCTCHGLOG";
-			KeyColumns.Add(new DBRef(m_sTableName, "APACCTCHGLOGKEY"));
-			SetDefaultValues();
-		}
+		public ApplicationAccountChangeLog() : base() { Init("APACCTCHGLOG", "APACCTCHGLOGKEY"); }
+		public ApplicationAccountChangeLog(SerializationInfo info, StreamingContext context) : base(info, context) { Init("APACCTCHGLOG", "APACCTCHGLOGKEY"); }
 
 		public int ApplicationAccountChangeLogKey { get { return _data.APACCTCHGLOGKEY; } set { Write("APACCTCHGLOGKEY", ref _data.APACCTCHGLOGKEY, value, true); } }
 
@@ -139,8 +121,6 @@ namespace Welririx.CDR
 		public int ToBillingAccountKey { get { return ReadInt("TOACCTKEY", ref _data.TOACCTKEY); } set { Write("TOACCTKEY", ref _data.TOACCTKEY, value); } }
 		public bool WereTransactionsTransferred { get { return ReadFlag("TRNSFERRED", ref _data.TRNSFERRED); } set { WriteFlag("TRNSFERRED", ref _data.TRNSFERRED, value); } }
 		public string Comments { get { return Read("COMMENTS", ref _data.COMMENTS); } set { Write("COMMENTS", ref _data.COMMENTS, value); } }
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{
@@ -172,7 +152,7 @@ namespace Welririx.CDR
 
 	/// <summary>Link of two application records; Load() finds the link of the pair (Application1, Application2).</summary>
 	[Serializable]
-	public class ApplicationRelatedLink : CDRComponent, IApplicationRelatedLink
+	public class ApplicationRelatedLink : CDRComponent<ApplicationRelatedLink.ApplicationRelatedLinkData>, IApplicationRelatedLink
 	{
 		[Serializable]
 		public class ApplicationRelatedLinkData : ModuleData<ApplicationRelatedLinkData>
@@ -187,20 +167,10 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly ApplicationRelatedLinkData _data = new ApplicationRelatedLinkData();
 		private bool m_fromRelatedRecord;
 
-		public ApplicationRelatedLink() : base() { Init(); }
-		public ApplicationRelatedLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "APRELLINK";
-			KeyColumns.Add(new DBRef(m_sTableName, "APRELLINKKEY"));
-			IDColumns.Add(new DBRef(m_sTableName, "APKEY1"));
-			IDColumns.Add(new DBRef(m_sTableName, "APKEY2"));
-			SetDefaultValues();
-		}
+		public ApplicationRelatedLink() : base() { InitWithID("APRELLINK", "APRELLINKKEY", "APKEY1", "APKEY2"); }
+		public ApplicationRelatedLink(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("APRELLINK", "APRELLINKKEY", "APKEY1", "APKEY2"); }
 
 		public int ApplicationRelatedLinkKey { get { return _data.APRELLINKKEY; } set { Write("APRELLINKKEY", ref _data.APRELLINKKEY, value, true); } }
 
@@ -252,8 +222,6 @@ namespace Welririx.CDR
 			return result;
 		}
 
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
-
 		public override void SetDefaultValues()
 		{
 			CDRSchema.ResetFields(_data);
@@ -280,7 +248,7 @@ namespace Welririx.CDR
 
 	/// <summary>Settings of one CDR product (key: the product family).</summary>
 	[Serializable]
-	public class TemplateSetup : CDRComponent, ITemplateSetup
+	public class TemplateSetup : CDRComponent<TemplateSetup.TemplateSetupData>, ITemplateSetup
 	{
 		[Serializable]
 		public class TemplateSetupData : ModuleData<TemplateSetupData>
@@ -297,17 +265,9 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private readonly TemplateSetupData _data = new TemplateSetupData();
 
-		public TemplateSetup() : base() { Init(); }
-		public TemplateSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init(); }
-
-		private void Init()
-		{
-			m_sTableName = "TEMPLATESETUP";
-			KeyColumns.Add(new DBRef(m_sTableName, "CDRPRODFAM"));
-			SetDefaultValues();
-		}
+		public TemplateSetup() : base() { Init("TEMPLATESETUP", "CDRPRODFAM"); }
+		public TemplateSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init("TEMPLATESETUP", "CDRPRODFAM"); }
 
 		public CDRProductFamily CDRProductFamily
 		{
@@ -360,8 +320,6 @@ namespace Welririx.CDR
 				return logType;
 			}
 		}
-
-		public override IComponentData UnderlyingDataStore { get { return _data; } }
 
 		public override void SetDefaultValues()
 		{

@@ -91,12 +91,42 @@ namespace Welririx.ModuleStandIns
 		}
 	}
 
-	/// <summary>Component base holding the accessor bodies of the generated code (lazy load, dirty/null flags, children).</summary>
+	/// <summary>Component base holding the table set-up and the accessor bodies of the generated code (lazy load,
+	/// dirty/null flags, children).</summary>
 	[Serializable]
 	public abstract class ModuleComponent : Component
 	{
 		protected ModuleComponent() : base() { }
 		protected ModuleComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		/// <summary>The table and its key columns, then the default values.</summary>
+		protected void Init(string table, params string[] keyColumns)
+		{
+			m_sTableName = table;
+			foreach (string key in keyColumns)
+				KeyColumns.Add(new DBRef(m_sTableName, key));
+			SetDefaultValues();
+		}
+
+		/// <summary>The table, its key column and its ID (natural key) columns, then the default values.</summary>
+		protected void InitWithID(string table, string keyColumn, params string[] idColumns)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
+			foreach (string id in idColumns)
+				IDColumns.Add(new DBRef(m_sTableName, id));
+			SetDefaultValues();
+		}
+
+		/// <summary>The table, its key column and the linkage to its parent (column of both, parent table), then the
+		/// default values.</summary>
+		protected void InitWithParent(string table, string keyColumn, string parentColumn, string parentTable)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
+			ParentLinkages.Add(new DBParentLinkage(parentColumn, parentColumn, parentTable));
+			SetDefaultValues();
+		}
 
 		/// <summary>Reads a non-key column, loading the record first when it can.</summary>
 		protected T Read<T>(string column, ref T field)
@@ -248,12 +278,32 @@ namespace Welririx.ModuleStandIns
 		}
 	}
 
-	/// <summary>Collection base: filter columns are set on the collection's own data store before Load().</summary>
+	/// <summary>Collection base: the table set-up; filter columns are set on the collection's own data store before
+	/// Load().</summary>
 	[Serializable]
 	public abstract class ModuleCollection : ComponentCollection
 	{
 		protected ModuleCollection() : base() { }
 		protected ModuleCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		/// <summary>The table and its key columns, then the default values.</summary>
+		protected void Init(string table, params string[] keyColumns)
+		{
+			m_sTableName = table;
+			foreach (string key in keyColumns)
+				KeyColumns.Add(new DBRef(m_sTableName, key));
+			SetDefaultValues();
+		}
+
+		/// <summary>The table, its key column and the linkage to its parent (column of both, parent table), then the
+		/// default values.</summary>
+		protected void InitWithParent(string table, string keyColumn, string parentColumn, string parentTable)
+		{
+			m_sTableName = table;
+			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
+			ParentLinkages.Add(new DBParentLinkage(parentColumn, parentColumn, parentTable));
+			SetDefaultValues();
+		}
 
 		protected void Filter<T>(string column, ref T field, T value)
 		{
@@ -280,73 +330,26 @@ namespace Welririx.ModuleStandIns
 		protected override void Copy(TData from, TData to) { ModuleSchema.CopyFields(from, to); }
 	}
 
-	/// <summary>Component base that holds its data store (_data) and sets its table and key columns.</summary>
+	/// <summary>Component base that holds its data store (_data).</summary>
 	[Serializable]
 	public abstract class ModuleComponent<TData> : ModuleComponent where TData : ComponentDataBase, new()
 	{
-		protected TData _data = new TData();
+		protected readonly TData _data = new TData();
 
 		protected ModuleComponent() : base() { }
 		protected ModuleComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-		/// <summary>The table and its key columns, then the default values.</summary>
-		protected void Init(string table, params string[] keyColumns)
-		{
-			m_sTableName = table;
-			foreach (string key in keyColumns)
-				KeyColumns.Add(new DBRef(m_sTableName, key));
-			SetDefaultValues();
-		}
-
-		/// <summary>The table, its key column and its ID (natural key) column, then the default values.</summary>
-		protected void InitWithID(string table, string keyColumn, string idColumn)
-		{
-			m_sTableName = table;
-			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
-			IDColumns.Add(new DBRef(m_sTableName, idColumn));
-			SetDefaultValues();
-		}
-
-		/// <summary>The table, its key column and the linkage to its parent (column of both, parent table), then the
-		/// default values.</summary>
-		protected void InitWithParent(string table, string keyColumn, string parentColumn, string parentTable)
-		{
-			m_sTableName = table;
-			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
-			ParentLinkages.Add(new DBParentLinkage(parentColumn, parentColumn, parentTable));
-			SetDefaultValues();
-		}
-
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}
 
-	/// <summary>Collection base that holds its filter data store (_data) and sets its table and key columns.</summary>
+	/// <summary>Collection base that holds its filter data store (_data).</summary>
 	[Serializable]
 	public abstract class ModuleCollection<TData> : ModuleCollection where TData : ComponentDataBase, new()
 	{
-		protected TData _data = new TData();
+		protected readonly TData _data = new TData();
 
 		protected ModuleCollection() : base() { }
 		protected ModuleCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		/// <summary>The table and its key columns, then the default values.</summary>
-		protected void Init(string table, params string[] keyColumns)
-		{
-			m_sTableName = table;
-			foreach (string key in keyColumns)
-				KeyColumns.Add(new DBRef(m_sTableName, key));
-			SetDefaultValues();
-		}
-
-		/// <summary>The table, its key column and the linkage to its parent (column of both, parent table), then the
-		/// default values.</summary>
-		protected void InitWithParent(string table, string keyColumn, string parentColumn, string parentTable)
-		{
-			m_sTableName = table;
-			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
-			ParentLinkages.Add(new DBParentLinkage(parentColumn, parentColumn, parentTable));
-			SetDefaultValues();
-		}
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}
