@@ -17,23 +17,17 @@ namespace Welririx.CDR.Planning.Tests
 		/// <summary>Status codes Open/InReview linked to type SUBDIV, states INTAKE (initial) → REVIEW, the user's employee.</summary>
 		private void SetUpType()
 		{
-			StatusCode open = NewCode("Open");
-			StatusCode inReview = NewCode("InReview");
+			StatusCode open = NewStatus("Open");
+			StatusCode inReview = NewStatus("InReview");
 			_type = NewType("SUBDIV", open, inReview);
-			_review = NewState("REVIEW", inReview, null);
-			_intake = NewState("INTAKE", open, _review);
-			Employee clerk = New<Employee>("Welririx.Resources.Employee");
-			clerk.EmployeeID = User.UserName;
-			clerk.Contact = NewContact("Cleo", "Clerk");
-			Ok(clerk.Add());
+			_review = NewState(_type, "REVIEW", inReview);
+			_intake = NewState(_type, "INTAKE", open, _review, initial: true);
+			NewEmployee(User.UserName, NewContact("Cleo", "Clerk"));
 		}
 
 		private ApplicationType NewType(string code, params StatusCode[] statuses)
 		{
-			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			type.ApplicationType = code;
-			type.Description = code;
-			Ok(type.Add());
+			ApplicationType type = base.NewType(code);
 			foreach (StatusCode status in statuses)
 			{
 				StatusCodeLink link = New<StatusCodeLink>("Welririx.CDR.Planning.StatusCodeLink");
@@ -44,50 +38,10 @@ namespace Welririx.CDR.Planning.Tests
 			return type;
 		}
 
-		private StatusCode NewCode(string code)
-		{
-			StatusCode status = New<StatusCode>("Welririx.CDR.Planning.StatusCode");
-			status.Code = code;
-			status.Description = code;
-			Ok(status.Add());
-			return status;
-		}
-
-		private ApplicationProcessState NewState(string code, StatusCode status, ApplicationProcessState next)
-		{
-			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			state.ApplicationType = _type;
-			state.Code = code;
-			state.PlanApplicationStatus = status;
-			state.IsInitialProcessState = next != null;
-			if (next != null)
-				state.DefaultNextState = next;
-			Ok(state.Add());
-			return state;
-		}
-
-		private Contact NewContact(string firstName, string lastName)
-		{
-			ContactIdentity identity = New<ContactIdentity>("Welririx.Resources.ContactIdentity");
-			identity.FirstName = firstName;
-			identity.LastName = lastName;
-			Ok(identity.Add());
-			Contact contact = New<Contact>("Welririx.Resources.Contact");
-			contact.Identity = identity;
-			Ok(contact.Add());
-			return contact;
-		}
-
 		/// <summary>A planning application of type SUBDIV at INTAKE on a new CDR application record, not yet added.</summary>
 		private PlanningApplication NewApplication(string number)
 		{
-			Welririx.CDR.Application record = New<Welririx.CDR.Application>("Welririx.CDR.Application");
-			record.CDRProductFamily = CDRProductFamily.Planning;
-			Ok(record.Add());
-			PlanningApplication application = New<PlanningApplication>(PlanningApplication.ClassName);
-			application.ApplicationNumber = number;
-			application.ApplicationType = _type;
-			application.Application = record;
+			PlanningApplication application = NewApplication(_type, number);
 			application.ProcessState = _intake;
 			return application;
 		}
@@ -105,14 +59,6 @@ namespace Welririx.CDR.Planning.Tests
 			applicant.Contact = contact;
 			applicant.IsPrimaryApplicant = primary;
 			return applicant;
-		}
-
-		private PlanningApplication Reload(int key)
-		{
-			PlanningApplication stored = New<PlanningApplication>(PlanningApplication.ClassName);
-			stored.PlanningApplicationKey = key;
-			Ok(stored.LoadByKey());
-			return stored;
 		}
 
 		private ApplicationDetailType NewDetailType(string description, bool shownAtStart)
@@ -181,18 +127,6 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(link.Add());
 		}
 
-		private Welririx.CDR.Project.ProjectApplication NewProject(string number)
-		{
-			Welririx.CDR.Application record = New<Welririx.CDR.Application>("Welririx.CDR.Application");
-			record.CDRProductFamily = CDRProductFamily.Project;
-			Ok(record.Add());
-			Welririx.CDR.Project.ProjectApplication project = New<Welririx.CDR.Project.ProjectApplication>("Welririx.CDR.Project.ProjectApplication");
-			project.ApplicationNumber = number;
-			project.Application = record;
-			Ok(project.Add());
-			return project;
-		}
-
 		/// <summary>Whether the shared CDR records of the two applications are related (in either order).</summary>
 		private bool Related(IPlanningApplication planning, Welririx.CDR.Project.ProjectApplication project)
 		{
@@ -250,11 +184,6 @@ namespace Welririx.CDR.Planning.Tests
 			return n;
 		}
 
-		private static void Ok(Result result)
-		{
-			Assert.True(result.IsSuccess, result.ToString());
-		}
-
 		// Issue 6: the example's chain — register, next state, two applicants, read back.
 		[Fact]
 		public void RegisterMoveAndAddApplicants_StoresTheApplication()
@@ -266,7 +195,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(application.AddApplicant(NewApplicant(NewContact("Ada", "Moss"), true)));
 			Ok(application.AddApplicant(NewApplicant(NewContact("Ben", "Hale"), false)));
 
-			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			PlanningApplication stored = Reload(application);
 			Assert.Equal("PL-0001", stored.ApplicationNumber);
 			Assert.Equal("REVIEW", stored.ProcessState.Code);
 			Assert.Equal("InReview", stored.PlanApplicationStatus.Code);
@@ -288,7 +217,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(application.AddStartApplicationDetails());
 			Ok(application.AddWithoutInitialProcessing());
 
-			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			PlanningApplication stored = Reload(application);
 			Assert.Equal("Open", stored.PlanApplicationStatus.Code);
 			Assert.Equal("INTAKE", stored.ProcessState.Code);
 			List<int> details = new List<int>();
@@ -306,7 +235,7 @@ namespace Welririx.CDR.Planning.Tests
 			unlinked.ApplicationType = NewType("NOLINK");
 			unlinked.ProcessState = null;
 			Ok(unlinked.AddWithoutInitialProcessing());
-			Assert.Equal("", Reload(unlinked.PlanningApplicationKey).PlanApplicationStatus.Code.Trim());
+			Assert.Equal("", Reload(unlinked).PlanApplicationStatus.Code.Trim());
 
 			PlanningApplication unnumbered = NewApplication("");
 			Result result = unnumbered.AddWithoutInitialProcessing();
@@ -322,7 +251,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void Delete_WithFees_MarksDeletedAndRemovesApplicants()
 		{
 			SetUpType();
-			NewCode(ThePlanningStatus.Deleted);
+			NewStatus(ThePlanningStatus.Deleted);
 			PlanningApplication application = Registered("PL-0001");
 			Ok(application.AddApplicant(NewApplicant(NewContact("Ada", "Moss"), true)));
 			Welririx.CDR.Fee fee = New<Welririx.CDR.Fee>("Welririx.CDR.Fee");
@@ -333,7 +262,7 @@ namespace Welririx.CDR.Planning.Tests
 
 			Ok(application.DeleteApplication());
 
-			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			PlanningApplication stored = Reload(application);
 			Assert.Equal(ThePlanningStatus.Deleted, stored.PlanApplicationStatus.Code);
 			Assert.Equal(0, CountReal(stored.Applicants));
 		}
@@ -358,7 +287,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication application = Registered("PL-0001");
 			ServerApplication.ClockOverride = new System.DateTime(2026, 3, 4, 10, 30, 0);
 			Ok(application.UpdateLastActivityForApplication());
-			Assert.Equal(new System.DateTime(2026, 3, 4, 10, 30, 0), Reload(application.PlanningApplicationKey).LastActivityDateTime);
+			Assert.Equal(new System.DateTime(2026, 3, 4, 10, 30, 0), Reload(application).LastActivityDateTime);
 		}
 
 		// A3 rules: address and parcel not both; the milestone must belong to the type; an address already used
@@ -378,13 +307,13 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(application.IsCurrentMilestoneValid());
 			ApplicationType other = _type;
 			_type = NewType("OTHER");
-			application.ProcessState = NewState("OTHERSTATE", NewCode("Other"), null);
+			application.ProcessState = NewState(_type, "OTHERSTATE", NewStatus("Other"));
 			Assert.False(application.IsCurrentMilestoneValid());
 			_type = other;
 
 			Welririx.Property.Address site = NewAddress("14");
 			AssociateSite(application, site);
-			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			PlanningApplication stored = Reload(application);
 			Assert.False(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, site.AddressKey));
 			Assert.True(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, NewAddress("16").AddressKey));
 		}
@@ -399,7 +328,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(application.AddApplicant(NewApplicant(NewContact("Ben", "Hale"), true), true));
 
 			Assert.Equal(new[] { "Moss", "Hale*" }, StoredApplicants(application.PlanningApplicationKey));
-			Assert.Equal("REVIEW", Reload(application.PlanningApplicationKey).ProcessState.Code);
+			Assert.Equal("REVIEW", Reload(application).ProcessState.Code);
 		}
 
 		// A4 rules: a duplicate applicant is refused with a warning; duplicate contacts are reported; an applicant
@@ -419,14 +348,14 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(2290976L, (long)application.IsDuplicateApplicant(NewApplicant(moss, false)).Code);
 
 			Applicant stored = null;
-			foreach (Applicant item in Reload(application.PlanningApplicationKey).Applicants)
+			foreach (Applicant item in Reload(application).Applicants)
 				stored = item;
 			stored.Comments = "Agent for the owner";
 			Ok(application.UpdateApplicant(stored));
-			foreach (Applicant item in Reload(application.PlanningApplicationKey).Applicants)
+			foreach (Applicant item in Reload(application).Applicants)
 				Assert.Equal("Agent for the owner", item.Comments);
 
-			Ok(Reload(application.PlanningApplicationKey).DeleteApplicants());
+			Ok(Reload(application).DeleteApplicants());
 			Assert.Empty(StoredApplicants(application.PlanningApplicationKey));
 		}
 
@@ -491,7 +420,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(application.AddWithoutInitialProcessing());
 
 			List<string> sites = new List<string>();
-			foreach (IAssociatedProperty site in Reload(application.PlanningApplicationKey).LinkedSites)
+			foreach (IAssociatedProperty site in Reload(application).LinkedSites)
 				sites.Add(site.Type + ":" + (site.Type == Welririx.Property.ApplicationSiteOption.Parcel ? site.Parcel.ParcelKey : site.Property.PropertyKey));
 			Assert.Equal(new[] { "Parcel:" + parcel.ParcelKey, "Property:" + property.PropertyKey }, sites);
 		}
@@ -533,7 +462,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(keys);
 			foreach (PlanningApplication application in new[] { first, second })
 			{
-				PlanningApplication stored = Reload(application.PlanningApplicationKey);
+				PlanningApplication stored = Reload(application);
 				Assert.Equal("Batch reviewed", stored.Comments.Trim());
 				Assert.Equal(3, stored.NumberOfPlans);
 			}
@@ -573,13 +502,13 @@ namespace Welririx.CDR.Planning.Tests
 			System.Collections.ArrayList keys = new System.Collections.ArrayList { application.PlanningApplicationKey };
 			Ok(template.UpdateMultipleApplications(ref keys));
 			Assert.Equal(new object[] { application.PlanningApplicationKey }, keys.ToArray());
-			Assert.NotEqual(3, Reload(application.PlanningApplicationKey).NumberOfPlans);
+			Assert.NotEqual(3, Reload(application).NumberOfPlans);
 
 			template.WorkType.Code = "NEW";
 			keys = new System.Collections.ArrayList { application.PlanningApplicationKey };
 			Ok(template.UpdateMultipleApplications(ref keys));
 			Assert.Empty(keys);
-			Assert.Equal("NEW", Reload(application.PlanningApplicationKey).WorkType.Code);
+			Assert.Equal("NEW", Reload(application).WorkType.Code);
 		}
 
 		// A8: one applicant added to several applications, then removed from them again.
@@ -641,7 +570,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(application.ProcessBillingAccountTransfer(approval, BillingAccountChangeTransferType.Full));
 
 			Assert.False(User.HasPurchasedServerLicense("CDR Billing"));
-			Assert.Equal(account, Reload(application.PlanningApplicationKey).Application.Account);
+			Assert.Equal(account, Reload(application).Application.Account);
 			LogCollection logs = New<LogCollection>("Welririx.CDR.Planning.LogCollection");
 			Ok(logs.Load());
 			Assert.Equal(0, CountReal(logs));
@@ -663,7 +592,7 @@ namespace Welririx.CDR.Planning.Tests
 			Applicant holder = NewApplicant(moss, true);
 			holder.IsRespAccountHolder = true;
 			Ok(application.AddApplicant(holder));
-			Ok(Reload(application.PlanningApplicationKey).SetAccountParams(ref parameters, null));
+			Ok(Reload(application).SetAccountParams(ref parameters, null));
 			Assert.Equal(moss.ContactKey, parameters.contactKey);
 			Assert.Equal(moss.Identity.IdentityKey, parameters.nIdentityKey);
 		}
@@ -685,11 +614,11 @@ namespace Welririx.CDR.Planning.Tests
 				Ok(condition.Add());
 			}
 			PlanningApplication copy = NewApplication("PL-0003");
-			Ok(copy.GroupAppPlanningConditions(Reload(source.PlanningApplicationKey)));
+			Ok(copy.GroupAppPlanningConditions(Reload(source)));
 			Ok(copy.AddWithoutInitialProcessing());
 
 			List<string> titles = new List<string>();
-			foreach (IPlanningCondition condition in Reload(copy.PlanningApplicationKey).PlanningConditions)
+			foreach (IPlanningCondition condition in Reload(copy).PlanningConditions)
 				titles.Add(condition.ConditionTitle);
 			Assert.Equal(new[] { "Landscaping" }, titles);
 		}
@@ -715,7 +644,7 @@ namespace Welririx.CDR.Planning.Tests
 			}
 			PlanningApplication target = Registered("PL-0002");
 
-			Ok(target.GroupAddPlanCopies(Reload(source.PlanningApplicationKey)));
+			Ok(target.GroupAddPlanCopies(Reload(source)));
 			Ok(target.Application.Update());
 
 			PlanCopyCollection copies = New<PlanCopyCollection>("Welririx.CDR.Planning.PlanCopyCollection");
@@ -885,7 +814,7 @@ namespace Welririx.CDR.Planning.Tests
 			application.Address = address;
 			Ok(application.AddWithoutInitialProcessing());
 
-			PlanningApplication stored = Reload(application.PlanningApplicationKey);
+			PlanningApplication stored = Reload(application);
 			Assert.Equal("Planning App. # " + stored.PlanningApplicationKey + " - SUBDIV", stored.GISToString("GISLabelOneLine"));
 			Assert.Equal("icons/subdiv.png", stored.GISToString("GISIcon"));
 			Assert.Equal("Address", stored.LocateProperty);
@@ -899,11 +828,11 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			SetUpType();
 			PlanningApplication application = Registered("PL-0001");
-			Assert.Null(Reload(application.PlanningApplicationKey).LocateProperty);
+			Assert.Null(Reload(application).LocateProperty);
 			application.Address = NewAddress("12");
 			application.Parcel = NewParcel("P-1");
 			Ok(application.Update());
-			Assert.Equal("Parcel", Reload(application.PlanningApplicationKey).LocateProperty);
+			Assert.Equal("Parcel", Reload(application).LocateProperty);
 			Assert.Throws<System.NotSupportedException>(() => application.GISToString("GISSearchStreet"));
 			Assert.Equal("", application.GISToString("Unknown"));
 		}

@@ -7,59 +7,18 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	public class ConditionJobsTests : PlanningTest, IDisposable
+	public class ConditionJobsTests : PlanningTest
 	{
-		private readonly System.Collections.Generic.List<int> m_formulas = new System.Collections.Generic.List<int>();
-
-		public void Dispose()
-		{
-			foreach (int key in m_formulas)
-				ServerApplication.RegisterHandler(key, null);
-		}
-
-		/// <summary>A stored event handler whose formula is <paramref name="code"/> (unregistered after the test).</summary>
-		private IEventHandler Formula(string name, Func<object[], object> code)
-		{
-			IEventHandler formula = New<IEventHandler>("Welririx.Core.EventHandler");
-			formula.Name = name;
-			Result r = formula.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			ServerApplication.RegisterHandler(formula.HandlerKey, code);
-			m_formulas.Add(formula.HandlerKey);
-			return formula;
-		}
-
 		public ConditionJobsTests()
 		{
 			// The user's employee record, which conditions name as AppliedBy / StatusBy.
-			Welririx.Resources.IEmployee me = New<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
-			me.EmployeeID = User.UserName;
-			Result r = me.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-		}
-
-		private IApplicationType NewType(string code)
-		{
-			IApplicationType type = New<IApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			type.ApplicationType = code;
-			type.Description = code + " type";
-			Result r = type.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return type;
+			NewEmployee(User.UserName);
 		}
 
 		private PlanningApplication NewApp(IApplicationType type, string number)
 		{
-			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
-			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
-			Result r = ap.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			PlanningApplication app = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			app.Application = ap;
-			app.ApplicationType = type;
-			app.ApplicationNumber = number;
-			r = app.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			PlanningApplication app = NewApplication(type, number);
+			Ok(app.Add());
 			return app;
 		}
 
@@ -74,8 +33,7 @@ namespace Welririx.CDR.Planning.Tests
 			ct.ApplicationType = type;
 			ct.Code = code;
 			ct.Description = code + " condition";
-			Result r = ct.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(ct.Add());
 			return ct;
 		}
 
@@ -85,8 +43,7 @@ namespace Welririx.CDR.Planning.Tests
 			st.Code = code;
 			st.IsConditionActive = true;
 			st.IsConditionMet = met;
-			Result r = st.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(st.Add());
 			return st;
 		}
 
@@ -95,8 +52,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningConditionMilestoneRule rule = New<PlanningConditionMilestoneRule>("Welririx.CDR.Planning.PlanningConditionMilestoneRule");
 			rule.MilestoneRuleTitle = kind.ToString();
 			rule.MilestoneRuleType = kind;
-			Result r = rule.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(rule.Add());
 			return rule;
 		}
 
@@ -111,8 +67,7 @@ namespace Welririx.CDR.Planning.Tests
 			pc.Status = status;
 			if (rule != null)
 				pc.MilestoneRule = rule;
-			Result r = pc.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(pc.Add());
 			return pc;
 		}
 
@@ -120,8 +75,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			Welririx.CDR.Building.BuildingApplication ba = New<Welririx.CDR.Building.BuildingApplication>("Welririx.CDR.Building.BuildingApplication");
 			ba.ApplicationNumber = number;
-			Result r = ba.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(ba.Add());
 			return ba;
 		}
 
@@ -129,7 +83,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			PlanningCondition stored = New<PlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
 			stored.PlanningConditionKey = planningConditionKey;
-			Assert.True(stored.LoadByKey().IsSuccess);
+			Ok(stored.LoadByKey());
 			return stored.Status;
 		}
 
@@ -138,15 +92,13 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningConditionInheritanceRule rule = New<PlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
 			rule.InheritanceRuleTitle = kind.ToString();
 			rule.InheritanceRuleType = kind;
-			Result r = rule.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(rule.Add());
 			foreach (IApplicationType t in planningTypes)
 			{
 				PlanningConditionInheritancePlanningApplType link = New<PlanningConditionInheritancePlanningApplType>("Welririx.CDR.Planning.PlanningConditionInheritancePlanningApplType");
 				link.PlanningConditionInheritance = rule;
 				link.ApplicationType = t;
-				r = link.Add();
-				Assert.True(r.IsSuccess, r.ToString());
+				Ok(link.Add());
 			}
 			return rule;
 		}
@@ -155,8 +107,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			PlanningCondition pc = NewPlanningCondition(app, title, status, null);
 			pc.InheritanceRule = rule;
-			Result r = pc.Update();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(pc.Update());
 			return pc;
 		}
 
@@ -172,19 +123,6 @@ namespace Welririx.CDR.Planning.Tests
 			link.ParentApplication = parent;
 			link.ChildApplication = child;
 			return link.Add();
-		}
-
-		private Welririx.CDR.Project.ProjectApplication NewProjectApp(string number)
-		{
-			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
-			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Project;
-			Assert.True(ap.Add().IsSuccess);
-			Welririx.CDR.Project.ProjectApplication proj = New<Welririx.CDR.Project.ProjectApplication>("Welririx.CDR.Project.ProjectApplication");
-			proj.ApplicationNumber = number;
-			proj.Application = ap;
-			Result r = proj.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return proj;
 		}
 
 		private Result LinkProject(PlanningApplication app, Welririx.CDR.Project.ProjectApplication proj)
@@ -214,15 +152,6 @@ namespace Welririx.CDR.Planning.Tests
 			return dt;
 		}
 
-		private PlanningApplication Reload(PlanningApplication app)
-		{
-			PlanningApplication fresh = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			fresh.PlanningApplicationKey = app.PlanningApplicationKey;
-			Result r = fresh.LoadByKey();
-			Assert.True(r.IsSuccess, r.ToString());
-			return fresh;
-		}
-
 		[Fact]
 		public void C1_AddUpdateDeleteCondition()
 		{
@@ -233,18 +162,15 @@ namespace Welririx.CDR.Planning.Tests
 			Condition cond = New<Condition>("Welririx.CDR.Planning.Condition");
 			cond.ConditionType = ct;
 			cond.Comments = "hydrant";
-			Result r = app.AddCondition(cond);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.AddCondition(cond));
 			Assert.Single(Reload(app).Conditions);
 
 			cond.IsApproved = true;
-			r = app.UpdateCondition(cond);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.UpdateCondition(cond));
 			foreach (ICondition c in Reload(app).Conditions)
 				Assert.True(c.IsApproved);
 
-			r = app.DeleteCondition(cond);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.DeleteCondition(cond));
 			Assert.Empty(Reload(app).Conditions);
 		}
 
@@ -259,14 +185,13 @@ namespace Welririx.CDR.Planning.Tests
 			Condition unsaved = New<Condition>("Welririx.CDR.Planning.Condition");
 			unsaved.ConditionType = ct;
 			// nothing to update: not written, not an error
-			Result r = app.UpdateCondition(unsaved);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.UpdateCondition(unsaved));
 			Assert.Empty(Reload(app).Conditions);
 
 			Condition foreign = New<Condition>("Welririx.CDR.Planning.Condition");
 			foreign.ConditionType = ct;
-			Assert.True(other.AddCondition(foreign).IsSuccess);
-			r = app.UpdateCondition(foreign);
+			Ok(other.AddCondition(foreign));
+			Result r = app.UpdateCondition(foreign);
 			Assert.False(r.IsSuccess);
 			Assert.Empty(Reload(app).Conditions);
 			Assert.Single(Reload(other).Conditions);
@@ -280,14 +205,13 @@ namespace Welririx.CDR.Planning.Tests
 			ConditionType old = NewConditionType(type, "OLD");
 			old.EffectiveDate = DateTime.Now.AddYears(-2);
 			old.ExpireDate = DateTime.Now.AddYears(-1);
-			Assert.True(old.Update().IsSuccess);
+			Ok(old.Update());
 			PlanningApplication app = NewApp(type, "P-1");
 
-			Assert.True(app.AddCondition("FIRE").IsSuccess);
-			Assert.True(app.AddCondition("OLD").IsSuccess);
+			Ok(app.AddCondition("FIRE"));
+			Ok(app.AddCondition("OLD"));
 			app.ProcessCollectionsRecursively = true;
-			Result r = app.Update();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.Update());
 
 			ICondition stored = Only<ICondition>(Reload(app).Conditions);
 			Assert.Equal("FIRE", stored.ConditionType.Code);
@@ -299,26 +223,21 @@ namespace Welririx.CDR.Planning.Tests
 		public void C1_AddProcessStateConditions_AddOnFormulaMayVeto()
 		{
 			IApplicationType type = NewType("SUB");
-			IApplicationProcessState state = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			state.ApplicationType = type;
-			state.Code = "INTAKE";
-			Assert.True(state.Add().IsSuccess);
-			IEventHandler formula = Formula("NoCondition", args => false);
+			IApplicationProcessState state = NewState(type, "INTAKE");
+			IEventHandler formula = Formula(args => false, "NoCondition");
 
 			ConditionType yes = NewConditionType(type, "FIRE");
 			yes.AddOnProcessState = state;
-			Assert.True(yes.Update().IsSuccess);
+			Ok(yes.Update());
 			ConditionType no = NewConditionType(type, "TREE");
 			no.AddOnProcessState = state;
 			no.AddOnConditionFormula = formula;
-			Assert.True(no.Update().IsSuccess);
+			Ok(no.Update());
 			PlanningApplication app = NewApp(type, "P-1");
 
-			Result r = app.AddProcessStateConditions("INTAKE");
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.AddProcessStateConditions("INTAKE"));
 			app.ProcessCollectionsRecursively = true;
-			r = app.Update();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(app.Update());
 			ICondition stored = Only<ICondition>(Reload(app).Conditions);
 			Assert.Equal("FIRE", stored.ConditionType.Code);
 		}
@@ -330,7 +249,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication app = NewApp(type, "P-1");
 			PlanningCondition pc = NewPlanningCondition(app, "Fence", NewStatus("OPEN", false), NewMilestone(MilestoneTypeEnum.DateType));
 			pc.MilestoneDate = DateTime.Now.AddDays(-1);
-			Assert.True(pc.Update().IsSuccess);
+			Ok(pc.Update());
 
 			System.Data.DataTable dt = StatusTable();
 			Assert.True(Reload(app).CheckPlanningConditions(ref dt));
@@ -346,11 +265,11 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication app = NewApp(type, "P-1");
 			PlanningCondition later = NewPlanningCondition(app, "Later", open, byDate);
 			later.MilestoneDate = DateTime.Now.AddDays(5);
-			Assert.True(later.Update().IsSuccess);
+			Ok(later.Update());
 			NewPlanningCondition(app, "NoRule", open, null);
 			PlanningCondition met = NewPlanningCondition(app, "Done", NewStatus("MET", true), byDate);
 			met.MilestoneDate = DateTime.Now.AddDays(-1);
-			Assert.True(met.Update().IsSuccess);
+			Ok(met.Update());
 
 			System.Data.DataTable dt = StatusTable();
 			Assert.False(Reload(app).CheckPlanningConditions(true, ref dt));
@@ -364,26 +283,20 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
-			IApplicationProcessState intake = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			intake.ApplicationType = type;
-			intake.Code = "INTAKE";
-			Assert.True(intake.Add().IsSuccess);
-			IApplicationProcessState decide = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			decide.ApplicationType = type;
-			decide.Code = "DECIDE";
-			Assert.True(decide.Add().IsSuccess);
+			IApplicationProcessState intake = NewState(type, "INTAKE");
+			IApplicationProcessState decide = NewState(type, "DECIDE");
 			PlanningConditionMilestoneRule atDecision = (PlanningConditionMilestoneRule)NewMilestone(MilestoneTypeEnum.ProcessStateType);
 			PlanningConditionMilstonePlanningProcState link = New<PlanningConditionMilstonePlanningProcState>("Welririx.CDR.Planning.PlanningConditionMilstonePlanningProcState");
 			link.PlanningConditionMilestoneRule = atDecision;
 			link.ProcessState = decide;
-			Assert.True(link.Add().IsSuccess);
+			Ok(link.Add());
 			bool reached = false;
 			PlanningConditionMilestoneRule byFormula = (PlanningConditionMilestoneRule)NewMilestone(MilestoneTypeEnum.FormulaType);
-			byFormula.PlanningMilestoneRuleFormula = Formula("Reached", args => reached);
-			Assert.True(byFormula.Update().IsSuccess);
+			byFormula.PlanningMilestoneRuleFormula = Formula(args => reached, "Reached");
+			Ok(byFormula.Update());
 			PlanningApplication app = NewApp(type, "P-1");
 			app.ProcessState = intake;
-			Assert.True(app.Update().IsSuccess);
+			Ok(app.Update());
 			PlanningCondition byState = NewPlanningCondition(app, "AtDecision", open, atDecision);
 			PlanningCondition formulaCond = NewPlanningCondition(app, "ByFormula", open, byFormula);
 
@@ -393,7 +306,7 @@ namespace Welririx.CDR.Planning.Tests
 			reached = true;
 			Assert.True(loaded.CheckPlanningCondition(formulaCond));
 			app.ProcessState = decide;
-			Assert.True(app.Update().IsSuccess);
+			Ok(app.Update());
 			Assert.True(Reload(app).CheckPlanningCondition(byState));
 		}
 
@@ -407,9 +320,9 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningCondition pc = NewPlanningCondition(app, "Fence", open, NewMilestone(MilestoneTypeEnum.DateType));
 			pc.MilestoneDate = DateTime.Now.AddDays(-1);
 			string answer = "NOPE";
-			IEventHandler formula = Formula("AutoStatus", args => answer);
+			IEventHandler formula = Formula(args => answer, "AutoStatus");
 			pc.PlanningAutoStatusFormula = formula;
-			Assert.True(pc.Update().IsSuccess);
+			Ok(pc.Update());
 
 			PlanningApplication loaded = Reload(app);
 			IPlanningCondition cond = Only<IPlanningCondition>(loaded.PlanningConditions);
@@ -421,7 +334,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(Reload(app).CheckPlanningConditions());
 			PlanningCondition stored = New<PlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
 			stored.PlanningConditionKey = pc.PlanningConditionKey;
-			Assert.True(stored.LoadByKey().IsSuccess);
+			Ok(stored.LoadByKey());
 			Assert.Equal("MET", stored.Status.Code);
 			IPlanningConditionLog log = Only<IPlanningConditionLog>(stored.PlanningConditionLogEntries);
 			Assert.Equal("AutoStatus Formula", log.ChangedBy);
@@ -439,21 +352,20 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningCondition copy = NewPlanningCondition(child, "Fence", open, null);
 			copy.OriginCDRType = Welririx.CDR.CDRProductFamily.Planning;
 			copy.OriginApplicationKey = parent.PlanningApplicationKey;
-			Assert.True(copy.Update().IsSuccess);
+			Ok(copy.Update());
 			Welririx.CDR.Building.PlanningCondition bcopy = New<Welririx.CDR.Building.PlanningCondition>("Welririx.CDR.Building.PlanningCondition");
 			bcopy.BuildingApplication = NewBuildingApp("B-1");
 			bcopy.ConditionTitle = "Fence";
 			bcopy.ParentCDRType = Welririx.CDR.CDRProductFamily.Planning;
 			bcopy.ParentApplicationKey = parent.PlanningApplicationKey;
 			bcopy.Status.PlanningConditionStatusKey = open.PlanningConditionStatusKey;
-			Assert.True(bcopy.Add().IsSuccess);
+			Ok(bcopy.Add());
 
-			Result r = pc.UpdateStatus(open.PlanningConditionStatusKey, met.PlanningConditionStatusKey);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(pc.UpdateStatus(open.PlanningConditionStatusKey, met.PlanningConditionStatusKey));
 
 			Assert.Equal("MET", StatusOf(pc.PlanningConditionKey).Code);
 			Assert.Equal("MET", StatusOf(copy.PlanningConditionKey).Code);
-			Assert.True(bcopy.LoadByKey().IsSuccess);
+			Ok(bcopy.LoadByKey());
 			Assert.Equal(met.PlanningConditionStatusKey, (int)bcopy.Status.PlanningConditionStatusKey);
 			IPlanningConditionLog log = Only<IPlanningConditionLog>(pc.PlanningConditionLogEntries);
 			Assert.Equal(PlanningConditionChangeType.STATUSUPDATE, log.ChangeType);
@@ -470,7 +382,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningConditionStatusOrder order = New<PlanningConditionStatusOrder>("Welririx.CDR.Planning.PlanningConditionStatusOrder");
 			order.PlanningConditionStatus = open;
 			order.NextPlanningConditionStatus = met;
-			Assert.True(order.Add().IsSuccess);
+			Ok(order.Add());
 			PlanningApplication parent = NewApp(type, "P-1");
 			PlanningApplication child = NewApp(type, "P-2");
 			PlanningCondition pc = NewPlanningCondition(parent, "Fence", open, null);
@@ -478,22 +390,21 @@ namespace Welririx.CDR.Planning.Tests
 			edited.OriginCDRType = Welririx.CDR.CDRProductFamily.Planning;
 			edited.OriginApplicationKey = parent.PlanningApplicationKey;
 			edited.HasConditionTextChanged = true;
-			Assert.True(edited.Update().IsSuccess);
+			Ok(edited.Update());
 
 			// only OPEN -> MET is a listed next status
 			Assert.False(pc.DoesStatusNeedApproval(met.PlanningConditionStatusKey));
 			Assert.True(pc.DoesStatusNeedApproval(waived.PlanningConditionStatusKey));
 
 			// a stale "old" status changes nothing
-			Assert.True(pc.UpdateStatus(met.PlanningConditionStatusKey, waived.PlanningConditionStatusKey).IsSuccess);
+			Ok(pc.UpdateStatus(met.PlanningConditionStatusKey, waived.PlanningConditionStatusKey));
 			Assert.Equal("OPEN", StatusOf(pc.PlanningConditionKey).Code);
 			Assert.Empty(pc.PlanningConditionLogEntries);
 
 			SupervisorApproval approval = New<SupervisorApproval>("Welririx.CDR.Planning.SupervisorApproval");
 			approval.PlanningApplication = parent;
 			approval.Comments = "waived by supervisor";
-			Result r = pc.OverrideUpdateStatus(open.PlanningConditionStatusKey, waived.PlanningConditionStatusKey, approval);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(pc.OverrideUpdateStatus(open.PlanningConditionStatusKey, waived.PlanningConditionStatusKey, approval));
 			Assert.Equal("WAIVED", StatusOf(pc.PlanningConditionKey).Code);
 			Assert.True(approval.SupervisorApprovalKey > 1);
 			Assert.Equal(SupervisorOverType.OVERRIDE, approval.ApprovalType);
@@ -510,8 +421,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication child = NewApp(type, "P-2");
 			Inheritable(parent, "Fence", open, NewInheritance(InheritanceRuleTypeEnum.ALL));
 
-			Result r = Link(parent, child);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(Link(parent, child));
 
 			IPlanningCondition copy = Only<IPlanningCondition>(Reload(child).PlanningConditions);
 			Assert.Equal("Fence", copy.ConditionTitle);
@@ -529,25 +439,25 @@ namespace Welririx.CDR.Planning.Tests
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
 			IPlanningConditionStatus excluded = NewStatus("HOLD", false);
 			excluded.IsConditionExcludedFromInheritance = true;
-			Assert.True(excluded.Update().IsSuccess);
+			Ok(excluded.Update());
 			PlanningApplication parent = NewApp(sub, "P-1");
 			Inheritable(parent, "ForSub", open, NewInheritance(InheritanceRuleTypeEnum.APPLICATION, sub));
 			Inheritable(parent, "Held", excluded, NewInheritance(InheritanceRuleTypeEnum.ALL));
 			NewPlanningCondition(parent, "NoRule", open, null);
 			Inheritable(parent, "Fence", open, NewInheritance(InheritanceRuleTypeEnum.ALL));
 			PlanningConditionInheritanceRule byFormula = NewInheritance(InheritanceRuleTypeEnum.FORMULA);
-			IEventHandler onlyP2 = Formula("OnlyP2", args => ((IPlanningApplication)args[0]).ApplicationNumber == "P-2");
+			IEventHandler onlyP2 = Formula(args => ((IPlanningApplication)args[0]).ApplicationNumber == "P-2", "OnlyP2");
 			onlyP2.MethodSignature = "bool OnlyP2(" + typeof(IPlanningApplication).ToString() + ")";
-			Assert.True(onlyP2.Update().IsSuccess);
+			Ok(onlyP2.Update());
 			byFormula.PlanningInheritanceRuleFormula = onlyP2;
-			Assert.True(byFormula.Update().IsSuccess);
+			Ok(byFormula.Update());
 			Inheritable(parent, "ByFormula", open, byFormula);
 			PlanningApplication subChild = NewApp(sub, "P-2");
 			NewPlanningCondition(subChild, "Fence", open, null);
 			PlanningApplication otherChild = NewApp(other, "P-3");
 
-			Assert.True(Link(parent, subChild).IsSuccess);
-			Assert.True(Link(parent, otherChild).IsSuccess);
+			Ok(Link(parent, subChild));
+			Ok(Link(parent, otherChild));
 
 			// the SUB child gets the SUB-only condition and the one its formula allows; its own "Fence" is not doubled
 			Assert.Equal(new[] { "ByFormula", "Fence", "ForSub" }, Titles(Reload(subChild).PlanningConditions));
@@ -560,10 +470,9 @@ namespace Welririx.CDR.Planning.Tests
 			IApplicationType type = NewType("SUB");
 			PlanningApplication app = NewApp(type, "P-1");
 			Inheritable(app, "Fence", NewStatus("OPEN", false), NewInheritance(InheritanceRuleTypeEnum.ALL));
-			Welririx.CDR.Project.ProjectApplication proj = NewProjectApp("J-1");
+			Welririx.CDR.Project.ProjectApplication proj = NewProject("J-1");
 
-			Result r = LinkProject(app, proj);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(LinkProject(app, proj));
 
 			Welririx.CDR.Project.IPlanningCondition copy = Only<Welririx.CDR.Project.IPlanningCondition>(proj.PlanningConditions);
 			Assert.Equal("Fence", copy.ConditionTitle);
@@ -579,7 +488,7 @@ namespace Welririx.CDR.Planning.Tests
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
 			IPlanningConditionStatus excluded = NewStatus("HOLD", false);
 			excluded.IsConditionExcludedFromInheritance = true;
-			Assert.True(excluded.Update().IsSuccess);
+			Ok(excluded.Update());
 			IPlanningConditionInheritanceRule all = NewInheritance(InheritanceRuleTypeEnum.ALL);
 			PlanningApplication app = NewApp(type, "P-1");
 			Inheritable(app, "Fence", open, all);
@@ -587,12 +496,11 @@ namespace Welririx.CDR.Planning.Tests
 			NewPlanningCondition(app, "NoRule", open, null);
 			PlanningApplication second = NewApp(type, "P-2");
 			Inheritable(second, "Fence", open, all);
-			Welririx.CDR.Project.ProjectApplication proj = NewProjectApp("J-1");
+			Welririx.CDR.Project.ProjectApplication proj = NewProject("J-1");
 
-			Assert.True(LinkProject(app, proj).IsSuccess);
+			Ok(LinkProject(app, proj));
 			// a second planning application with the same condition title adds no second copy
-			Result r = LinkProject(second, proj);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(LinkProject(second, proj));
 
 			Assert.Equal(new[] { "Fence" }, Titles(proj.PlanningConditions));
 		}
@@ -605,11 +513,10 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication child = NewApp(type, "P-2");
 			Inheritable(parent, "Fence", NewStatus("OPEN", false), NewInheritance(InheritanceRuleTypeEnum.ALL));
 			ParentChildRelationship link;
-			Assert.True(Link(parent, child, out link).IsSuccess);
+			Ok(Link(parent, child, out link));
 
 			Assert.Equal(1, link.GetInheritedPlanningConditionCount());
-			Result r = link.Delete();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(link.Delete());
 
 			Assert.Empty(Reload(child).PlanningConditions);
 			Assert.Empty(Reload(child).ParentRelationships);
@@ -630,12 +537,11 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication child = NewApp(type, "P-3");
 			NewPlanningCondition(child, "Drain", open, null);
 			ParentChildRelationship firstLink;
-			Assert.True(Link(first, child, out firstLink).IsSuccess);
-			Assert.True(Link(second, child).IsSuccess);
+			Ok(Link(first, child, out firstLink));
+			Ok(Link(second, child));
 			Assert.Equal(new[] { "Drain", "Fence" }, Titles(Reload(child).PlanningConditions));
 
-			Result r = firstLink.Delete();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(firstLink.Delete());
 
 			// "Fence" still comes from the second parent; "Drain" is the child's own
 			Assert.Equal(new[] { "Drain", "Fence" }, Titles(Reload(child).PlanningConditions));
@@ -650,19 +556,17 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication target = NewApp(type, "P-2");
 			PlanningCondition own = NewPlanningCondition(source, "Fence", open, null);
 			own.OriginApplicationKey = source.PlanningApplicationKey;
-			Assert.True(own.Update().IsSuccess);
+			Ok(own.Update());
 			PlanningCondition inherited = NewPlanningCondition(source, "Drain", open, null);
 			inherited.OriginApplicationKey = target.PlanningApplicationKey;
-			Assert.True(inherited.Update().IsSuccess);
+			Ok(inherited.Update());
 
 			IPlanningConditionCollection fresh = New<IPlanningConditionCollection>("Welririx.CDR.Planning.PlanningConditionCollection");
-			Assert.True(Reload(source).LoadNewPlanningConditions(ref fresh).IsSuccess);
+			Ok(Reload(source).LoadNewPlanningConditions(ref fresh));
 			Assert.Equal(new[] { "Fence" }, Titles(fresh));
 
-			Result r = Reload(target).AddNewPlanningConditions(fresh);
-			Assert.True(r.IsSuccess, r.ToString());
-			r = Reload(target).AddNewPlanningConditions(fresh);
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(Reload(target).AddNewPlanningConditions(fresh));
+			Ok(Reload(target).AddNewPlanningConditions(fresh));
 
 			IPlanningCondition copy = Only<IPlanningCondition>(Reload(target).PlanningConditions);
 			Assert.Equal("Fence", copy.ConditionTitle);
@@ -680,13 +584,12 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication second = NewApp(type, "P-2");
 			Inheritable(first, "Fence", open, all);
 			Inheritable(second, "Drain", open, all);
-			Welririx.CDR.Project.ProjectApplication proj = NewProjectApp("J-1");
+			Welririx.CDR.Project.ProjectApplication proj = NewProject("J-1");
 			PlanningProjectApplication link;
-			Assert.True(LinkProject(first, proj, out link).IsSuccess);
-			Assert.True(LinkProject(second, proj).IsSuccess);
+			Ok(LinkProject(first, proj, out link));
+			Ok(LinkProject(second, proj));
 
-			Result r = link.DeleteInheritedPlanningConditions();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(link.DeleteInheritedPlanningConditions());
 
 			Welririx.CDR.Project.ProjectApplication stored = New<Welririx.CDR.Project.ProjectApplication>("Welririx.CDR.Project.ProjectApplication");
 			stored.ProjectApplicationKey = proj.ProjectApplicationKey;

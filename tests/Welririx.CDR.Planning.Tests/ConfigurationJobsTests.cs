@@ -10,29 +10,12 @@ namespace Welririx.CDR.Planning.Tests
 {
 	public class ConfigurationJobsTests : PlanningTest
 	{
-		private ApplicationType NewType(string code)
-		{
-			ApplicationType t = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			t.ApplicationType = code;
-			t.Description = code + " type";
-			Ok(t.Add());
-			return t;
-		}
-
 		private ApplicationType LoadType(int key)
 		{
 			ApplicationType t = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
 			t.ApplicationTypeKey = key;
 			Ok(t.LoadByKey());
 			return t;
-		}
-
-		private StatusCode NewStatus(string code)
-		{
-			StatusCode s = New<StatusCode>("Welririx.CDR.Planning.StatusCode");
-			s.Code = code;
-			Ok(s.Add());
-			return s;
 		}
 
 		private StatusCodeLink Link(IApplicationType type, IStatusCode status)
@@ -51,11 +34,6 @@ namespace Welririx.CDR.Planning.Tests
 			return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
 		}
 
-		private static void Ok(Result r)
-		{
-			Assert.True(r.IsSuccess, r.ToString());
-		}
-
 		[Fact]
 		public void J1_SetUpApplicationTypeWithDefaultsAndDeleteIt()
 		{
@@ -68,7 +46,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(type.AddConstraints());
 			Ok(type.AddStatusCodes());
 			Ok(type.Add());
-			NewState(type, "INIT", true, false);
+			NewState(type, "INIT", initial: true);
 
 			ApplicationType stored = LoadType(type.ApplicationTypeKey);
 			Assert.Equal(11, stored.Constraints.Count);
@@ -96,8 +74,8 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(type.AddStatusCodes().IsNoDataFound);
 			Ok(type.Add());
 			Link(type, open);
-			NewState(type, "DONE", false, true);
-			NewState(type, "INIT", true, false);
+			NewState(type, "DONE", completed: true);
+			NewState(type, "INIT", initial: true);
 
 			ApplicationType stored = LoadType(type.ApplicationTypeKey);
 			Assert.Equal(CDRConstraintsEnum.Required, stored.GetConstraintSetting(CDRConstraintControlEnum.PrimarySite));
@@ -116,7 +94,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void J1_ProcessStateConditionTypesAreTheEffectiveOnesOfTheState()
 		{
 			ApplicationType type = NewType("SUB");
-			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			ApplicationProcessState init = NewState(type, "INIT", initial: true);
 			NewConditionType(type, init, "SETBACK", "Setback", DateTime.MinValue);
 			NewConditionType(type, init, "OLD", "Expired", DateTime.Now.AddDays(-1));
 			NewConditionType(type, null, "OTHER", "Other state", DateTime.MinValue);
@@ -163,7 +141,7 @@ namespace Welririx.CDR.Planning.Tests
 			type.AccountTypeConfiguration = CDRAccountTypeConfiguration.ORMAccount;
 			Ok(type.Update());
 			Link(type, NewStatus("OPEN"));
-			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			ApplicationProcessState init = NewState(type, "INIT", initial: true);
 			NewConditionType(type, init, "SETBACK", "Setback", DateTime.MinValue);
 			NewReviewType(type, "PLAN", init);
 			NewInspectionType(type, "FRAME");
@@ -257,7 +235,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			ApplicationType type = NewType("SUB");
 			Link(type, NewStatus("OPEN"));
-			NewState(type, "INIT", true, false);
+			NewState(type, "INIT", initial: true);
 
 			IComponent clone;
 			Result r = Clone(type, "", out clone);
@@ -293,7 +271,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void J3_StatusCheckDeleteAndDescription()
 		{
 			ApplicationType type = NewType("SUB");
-			ApplicationProcessState state = NewState(type, "INIT", true, false);
+			ApplicationProcessState state = NewState(type, "INIT", initial: true);
 			ProcessStateStatusCheck formula = NewCheck(state, (PlanningProcessStateCheckType)PlanIDs.Formula);
 			ProcessStateCaseStatusCheck caseCheck = New<ProcessStateCaseStatusCheck>("Welririx.CDR.Planning.ProcessStateCaseStatusCheck");
 			caseCheck.ProcessStateStatusCheckKey = formula;
@@ -327,7 +305,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void J4_LookUpConditionTypeAndRefuseDuplicate()
 		{
 			ApplicationType type = NewType("SUB");
-			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			ApplicationProcessState init = NewState(type, "INIT", initial: true);
 			ConditionType setback = NewConditionType(type, init, "SETBACK", "Setback", DateTime.MinValue);
 
 			DataSet ds;
@@ -375,7 +353,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void J4_ReviewAndInspectionTypesLookUpAndGuardDeletes()
 		{
 			ApplicationType type = NewType("SUB");
-			ApplicationProcessState init = NewState(type, "INIT", true, false);
+			ApplicationProcessState init = NewState(type, "INIT", initial: true);
 			ReviewType plan = NewReviewType(type, "PLAN", init);
 			NewReviewType(type, "SITEPLANX", null);
 			InspectionType frame = NewInspectionType(type, "FRAME");
@@ -416,13 +394,7 @@ namespace Welririx.CDR.Planning.Tests
 			ApplicationType type = NewType("SUB");
 			StatusCode open = NewStatus("OPEN"), closed = NewStatus("CLOSED");
 			StatusCodeLink openLink = Link(type, open), closedLink = Link(type, closed);
-			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
-			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
-			Ok(ap.Add());
-			PlanningApplication app = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			app.Application = ap;
-			app.ApplicationType = type;
-			app.ApplicationNumber = "P-1";
+			PlanningApplication app = NewApplication(type, "P-1");
 			app.PlanApplicationStatus = open;
 			Ok(app.Add());
 
@@ -486,17 +458,6 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(r.IsSuccess);
 			Assert.Equal(3466000, (int)r.Code);
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANAPPLTYPECAT WHERE PLANAPPLTYPECATKEY > 1"));
-		}
-
-		private ApplicationProcessState NewState(IApplicationType type, string code, bool initial, bool completed)
-		{
-			ApplicationProcessState st = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			st.ApplicationType = type;
-			st.Code = code;
-			st.IsInitialProcessState = initial;
-			st.IsCompletedProcessState = completed;
-			Ok(st.Add());
-			return st;
 		}
 
 		private ConditionType NewConditionType(IApplicationType type, IApplicationProcessState state, string code, string description, DateTime expires)

@@ -10,49 +10,21 @@ using Xunit;
 namespace Welririx.CDR.Planning.Tests
 {
 	/// <summary>Jobs H1 (details with change logs), H2 (activity and status logs), I1 (plan copies).</summary>
-	public class DetailLogCopyJobsTests : PlanningTest, IDisposable
+	public class DetailLogCopyJobsTests : PlanningTest
 	{
-		private readonly List<int> m_handlers = new List<int>();
 		private ApplicationType _type;
 		private ApplicationProcessState _intake, _review;
-
-		public void Dispose()
-		{
-			foreach (int key in m_handlers)
-				ServerApplication.RegisterHandler(key, null);
-		}
-
-		private static void Ok(Result r) { Assert.True(r.IsSuccess, r.ToString()); }
 
 		/// <summary>A planning application of a new type with states INTAKE (initial) and REVIEW, on a new CDR record.</summary>
 		private PlanningApplication NewPlan()
 		{
-			_type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			_type.ApplicationType = "SUBDIV";
-			_type.Description = "Subdivision";
-			Ok(_type.Add());
-			_review = NewState("REVIEW", false);
-			_intake = NewState("INTAKE", true);
-			Welririx.CDR.Application record = New<Welririx.CDR.Application>("Welririx.CDR.Application");
-			record.CDRProductFamily = CDRProductFamily.Planning;
-			Ok(record.Add());
-			PlanningApplication plan = New<PlanningApplication>(PlanningApplication.ClassName);
-			plan.Application = record;
-			plan.ApplicationType = _type;
-			plan.ApplicationNumber = "PL-1";
+			_type = NewType("SUBDIV");
+			_review = NewState(_type, "REVIEW");
+			_intake = NewState(_type, "INTAKE", initial: true);
+			PlanningApplication plan = NewApplication(_type, "PL-1");
 			plan.ProcessState = _intake;
 			Ok(plan.AddWithoutInitialProcessing());
 			return plan;
-		}
-
-		private ApplicationProcessState NewState(string code, bool initial)
-		{
-			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			state.ApplicationType = _type;
-			state.Code = code;
-			state.IsInitialProcessState = initial;
-			Ok(state.Add());
-			return state;
 		}
 
 		private ApplicationDetailType NewDetailType(string description, int order, string className = "")
@@ -87,17 +59,6 @@ namespace Welririx.CDR.Planning.Tests
 			return r.Items.Any(i => (long)i.Code == code);
 		}
 
-		/// <summary>A configured formula (EVENTHANDLER row) whose code is the given function.</summary>
-		private IEventHandler Formula(Func<object[], object> code)
-		{
-			IEventHandler h = New<IEventHandler>("Welririx.Core.EventHandler");
-			h.Name = "formula";
-			Ok(h.Add());
-			ServerApplication.RegisterHandler(h.HandlerKey, code);
-			m_handlers.Add(h.HandlerKey);
-			return h;
-		}
-
 		private ApplicationDetail NewDetail(PlanningApplication plan, ApplicationDetailType type)
 		{
 			ApplicationDetail detail = New<ApplicationDetail>("Welririx.CDR.Planning.ApplicationDetail");
@@ -109,22 +70,6 @@ namespace Welririx.CDR.Planning.Tests
 		private static string[] Descriptions(System.Collections.IEnumerable details)
 		{
 			return details.Cast<IApplicationDetail>().Select(d => ((ApplicationDetailType)d.ApplicationDetailType).Description).ToArray();
-		}
-
-		private Employee NewEmployee(string id, string firstName, string lastName)
-		{
-			ContactIdentity identity = New<ContactIdentity>("Welririx.Resources.ContactIdentity");
-			identity.FirstName = firstName;
-			identity.LastName = lastName;
-			Ok(identity.Add());
-			Contact contact = New<Contact>("Welririx.Resources.Contact");
-			contact.Identity = identity;
-			Ok(contact.Add());
-			Employee employee = New<Employee>("Welririx.Resources.Employee");
-			employee.EmployeeID = id;
-			employee.Contact = contact;
-			Ok(employee.Add());
-			return employee;
 		}
 
 		private PlanCopyLocation NewLocation(string code)
@@ -233,9 +178,7 @@ namespace Welririx.CDR.Planning.Tests
 			NewExtension(detail.ApplicationDetailKey);
 			Assert.True(ExtensionStored(detail.ApplicationDetailKey));
 
-			PlanningApplication stored = New<PlanningApplication>(PlanningApplication.ClassName);
-			stored.PlanningApplicationKey = plan.PlanningApplicationKey;
-			Ok(stored.LoadByKey());
+			PlanningApplication stored = Reload(plan);
 			Ok(stored.DeleteApplicationDetails());
 
 			Assert.Empty(Stored<ApplicationDetail>("Welririx.CDR.Planning.ApplicationDetailCollection",
@@ -243,7 +186,8 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(DetailLogs(detail.ApplicationDetailKey));
 			Assert.False(ExtensionStored(detail.ApplicationDetailKey));
 		}
-			// H1 rules: an unknown state adds no details; of the named state's types, one that its formula turns down is
+
+		// H1 rules: an unknown state adds no details; of the named state's types, one that its formula turns down is
 		// skipped, and types of other states are not added.
 		[Fact]
 		public void ProcessStateDetails_FollowTheStateAndTheFormula()
@@ -318,9 +262,7 @@ namespace Welririx.CDR.Planning.Tests
 			Func<List<Log>> logs = () => Stored<Log>("Welririx.CDR.Planning.LogCollection", c => ((LogCollection)c).PlanningApplication = plan.PlanningApplicationKey);
 			Log storedLog = Assert.Single(logs());
 			Assert.Equal("Called the applicant twice", storedLog.Comments);
-			PlanningApplication stored = New<PlanningApplication>(PlanningApplication.ClassName);
-			stored.PlanningApplicationKey = plan.PlanningApplicationKey;
-			Ok(stored.LoadByKey());
+			PlanningApplication stored = Reload(plan);
 			StatusLog storedStatus = Assert.Single(stored.StatusLog.Cast<StatusLog>());
 			Assert.Equal(new[] { "OnHold", "Waiting for the survey" }, new[] { storedStatus.PlanApplicationStatus.Code, storedStatus.Comments });
 
@@ -359,7 +301,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			PlanningApplication plan = NewPlan();
 			PlanCopy copy = NewCopy(plan, 1, NewLocation("DESK"));
-			copy.Reviewer = NewEmployee("RV1", "Rita", "Vale");
+			copy.Reviewer = NewEmployee("RV1", NewContact("Rita", "Vale"));
 			copy.LogComments = "to engineering";
 			Ok(copy.CheckOutToReviewer());
 			Assert.Equal(CopyStatus.Reviewer, StoredCopy(copy.PlanCopyKey).CopyStatus);
@@ -375,7 +317,8 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("to engineering", logs[1].Comments);
 			Assert.All(logs, l => Assert.Equal("DESK", l.Location.Code));
 		}
-			// I1 rules: check-outs to the applicant or an outsourcer set the status and log the kind of check-out; a
+
+		// I1 rules: check-outs to the applicant or an outsourcer set the status and log the kind of check-out; a
 		// reassignment checks the copy out to the new reviewer; the reviewer's name falls back to the last name alone,
 		// then to the employee ID; a copy at an unknown location is refused.
 		[Fact]
@@ -388,14 +331,14 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(CopyStatus.Applicant, StoredCopy(copy.PlanCopyKey).CopyStatus);
 			Ok(copy.CheckOutToOutsource());
 			Assert.Equal(CopyStatus.Outsource, StoredCopy(copy.PlanCopyKey).CopyStatus);
-			Ok(copy.ReassignAndCheckOutToReviewer(NewEmployee("RV2", "", "Stone")));
+			Ok(copy.ReassignAndCheckOutToReviewer(NewEmployee("RV2", NewContact("", "Stone"))));
 
 			PlanCopy stored = StoredCopy(copy.PlanCopyKey);
 			Assert.Equal(CopyStatus.Reviewer, stored.CopyStatus);
 			Assert.Equal("Stone", stored.ReviewerName);
 			Assert.Equal(new[] { CheckOutType.Applicant, CheckOutType.Outsource, CheckOutType.Reviewer },
 				CopyLogs(copy.PlanCopyKey).Skip(1).Select(l => l.CheckedInOutToType));
-			stored.Reviewer = NewEmployee("RV3", "", "");
+			stored.Reviewer = NewEmployee("RV3", NewContact("", ""));
 			Assert.Equal("RV3", stored.ReviewerName);
 
 			PlanCopyLocation attic = New<PlanCopyLocation>("Welririx.CDR.Planning.PlanCopyLocation");
@@ -419,7 +362,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanCopyLocation desk = NewLocation("DESK");
 			PlanCopy first = NewCopy(plan, 1, desk);
 			PlanCopy second = NewCopy(plan, 2, desk);
-			Review review = NewReview(plan, NewReviewType(1), NewEmployee("RV1", "Rita", "Vale"));
+			Review review = NewReview(plan, NewReviewType(1), NewEmployee("RV1", NewContact("Rita", "Vale")));
 			PlanCopyReview auto = Assert.Single(Stored<PlanCopyReview>("Welririx.CDR.Planning.PlanCopyReviewCollection", c => { }));
 			Assert.Equal(first.PlanCopyKey, auto.PlanCopy.PlanCopyKey);
 
@@ -436,9 +379,7 @@ namespace Welririx.CDR.Planning.Tests
 
 			Ok(auto.Delete());
 			Ok(assigned.Delete());
-			PlanningApplication stored = New<PlanningApplication>(PlanningApplication.ClassName);
-			stored.PlanningApplicationKey = plan.PlanningApplicationKey;
-			Ok(stored.LoadByKey());
+			PlanningApplication stored = Reload(plan);
 			Ok(stored.DeletePlanCopies());
 			Assert.Empty(Copies(plan));
 			Assert.Empty(CopyLogs(first.PlanCopyKey));
@@ -456,7 +397,7 @@ namespace Welririx.CDR.Planning.Tests
 			PlanCopyLocation shelf = NewLocation("SHELF");
 			PlanCopy oldCopy = NewCopy(plan, 1, desk);
 			PlanCopy newCopy = NewCopy(plan, 2, shelf);
-			NewReview(plan, NewReviewType(1), NewEmployee("RV1", "Rita", "Vale"));
+			NewReview(plan, NewReviewType(1), NewEmployee("RV1", NewContact("Rita", "Vale")));
 			PlanCopyReview link = Assert.Single(Stored<PlanCopyReview>("Welririx.CDR.Planning.PlanCopyReviewCollection", c => { }));
 			PlanCopy linkedCopy = StoredCopy(oldCopy.PlanCopyKey);
 			linkedCopy.Reviewer = link.Review.AssignedTo;
@@ -470,8 +411,7 @@ namespace Welririx.CDR.Planning.Tests
 			warned = link.ReassignReviewPlanCopy(linkedCopy, taken, shelf);
 			Assert.True(Has(warned, 6525997), warned.ToString());
 
-			Result moved = link.ReassignReviewPlanCopy(linkedCopy, StoredCopy(newCopy.PlanCopyKey), NewLocation("VAULT"));
-			Assert.True(moved.IsSuccess, moved.ToString());
+			Ok(link.ReassignReviewPlanCopy(linkedCopy, StoredCopy(newCopy.PlanCopyKey), NewLocation("VAULT")));
 			PlanCopy nowNew = StoredCopy(newCopy.PlanCopyKey);
 			Assert.Equal(new object[] { CopyStatus.Reviewer, "RV1", "DESK" }, new object[] { nowNew.CopyStatus, nowNew.Reviewer.EmployeeID, nowNew.CurrentLocation.Code });
 			PlanCopy nowOld = StoredCopy(oldCopy.PlanCopyKey);
@@ -485,7 +425,8 @@ namespace Welririx.CDR.Planning.Tests
 			PlanCopyReview storedLink = Assert.Single(Stored<PlanCopyReview>("Welririx.CDR.Planning.PlanCopyReviewCollection", c => { }));
 			Assert.Equal(newCopy.PlanCopyKey, storedLink.PlanCopy.PlanCopyKey);
 		}
-			// H1 for reviews, inspections and hearings: a new review or inspection adds the details of its type, and every
+
+		// H1 for reviews, inspections and hearings: a new review or inspection adds the details of its type, and every
 		// add and update of a detail is logged; deleting a review or inspection detail, or a hearing detail through
 		// DeleteHearingDetail, also removes its agency page-extension record and its logs.
 		[Fact]
@@ -500,7 +441,7 @@ namespace Welririx.CDR.Planning.Tests
 			reviewDetailType.Description = "Drainage";
 			reviewDetailType.ClassName = extended;
 			Ok(reviewDetailType.Add());
-			Review review = NewReview(plan, reviewType, NewEmployee("RV1", "Rita", "Vale"));
+			Review review = NewReview(plan, reviewType, NewEmployee("RV1", NewContact("Rita", "Vale")));
 			ReviewDetail reviewDetail = Assert.Single(Stored<ReviewDetail>("Welririx.CDR.Planning.ReviewDetailCollection", c => ((ReviewDetailCollection)c).Review = review.ReviewKey));
 			reviewDetail.Comments = "ponding";
 			Ok(reviewDetail.Update());

@@ -15,30 +15,14 @@ namespace Welririx.CDR.Planning.Tests
 		private IApplicationType Type()
 		{
 			if (_type == null)
-			{
-				_type = New<IApplicationType>("Welririx.CDR.Planning.ApplicationType");
-				_type.ApplicationType = "REZ";
-				_type.Description = "Rezoning";
-				Ok(_type.Add());
-			}
+				_type = NewType("REZ");
 			return _type;
-		}
-
-		private static void Ok(Result r)
-		{
-			Assert.True(r.IsSuccess, r.ToString());
 		}
 
 		/// <summary>A stored planning application over its shared CDR application record.</summary>
 		private PlanningApplication NewApp(string number = "P-1")
 		{
-			IApplication ap = New<IApplication>("Welririx.CDR.Application");
-			ap.CDRProductFamily = CDRProductFamily.Planning;
-			Ok(ap.Add());
-			PlanningApplication pa = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			pa.Application = ap;
-			pa.ApplicationType = Type();
-			pa.ApplicationNumber = number;
+			PlanningApplication pa = NewApplication(Type(), number);
 			Ok(pa.AddWithoutInitialProcessing());
 			return pa;
 		}
@@ -78,15 +62,6 @@ namespace Welririx.CDR.Planning.Tests
 				ft.AddOnProcessState = addOn;
 			Ok(ft.Add());
 			return ft;
-		}
-
-		private IApplicationProcessState NewState(string code)
-		{
-			IApplicationProcessState st = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			st.Code = code;
-			st.ApplicationType = Type();
-			Ok(st.Add());
-			return st;
 		}
 
 		/// <summary>Adds a fee of the type to the application and returns it as stored.</summary>
@@ -160,7 +135,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void F1_AddProcessStateFees_AddsTheFeesOfTheState()
 		{
 			PlanningApplication pa = NewApp();
-			IApplicationProcessState submitted = NewState("SUB");
+			IApplicationProcessState submitted = NewState(Type(), "SUB");
 			NewFeeType("PLN", 50, 2, addOn: submitted);
 			NewFeeType("OTH", 7);
 
@@ -181,7 +156,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void F1_StateFees_SurchargeCountsTheFeesOfLowerCalculationOrder()
 		{
 			PlanningApplication pa = NewApp();
-			IApplicationProcessState submitted = NewState("SUB");
+			IApplicationProcessState submitted = NewState(Type(), "SUB");
 			NewFeeType("BAS", 100, 1, l => l.CalculationOrder = 1, submitted);
 			NewFeeType("SUR", 0.1, 0, l => { l.CalculationOrder = 2; l.IsSurcharge = true; }, submitted);
 
@@ -198,7 +173,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void F1_FeeRules_UnknownStateAddsNothing_TypeWithoutVersionIsSkipped_UserFeeNeedsAKnownType()
 		{
 			PlanningApplication pa = NewApp();
-			NewState("SUB");
+			NewState(Type(), "SUB");
 			FeeType unversioned = NewFeeType("NOV", 5, withVersion: false);
 
 			Ok(pa.AddProcessStateFees("NOPE"));
@@ -667,7 +642,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void F6_NextState_AtTheDepositsPayMilestone_PaysOnlyTheAutoPayAtCostFees()
 		{
 			PlanningApplication pa = NewApp();
-			IApplicationProcessState paying = NewState("PAY");
+			IApplicationProcessState paying = NewState(Type(), "PAY");
 			pa.ProcessState = paying;
 			Ok(pa.Update());
 			FeeType depositType = NewFeeType("DEP", 500, library: l => l.FeeClass = ApplicationFeeType.Deposit);
@@ -693,11 +668,9 @@ namespace Welririx.CDR.Planning.Tests
 		[Fact]
 		public void F6_LowDeposit_MovesTheApplicationToTheAdditionalDepositMilestone()
 		{
-			Welririx.Resources.IEmployee me = New<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
-			me.EmployeeID = User.UserName;
-			Ok(me.Add());
+			NewEmployee(User.UserName);
 			PlanningApplication pa = NewApp();
-			IApplicationProcessState additional = NewState("ADDDEP");
+			IApplicationProcessState additional = NewState(Type(), "ADDDEP");
 			IFee deposit;
 			AtCostOnDeposit(pa, 500m, 120, out deposit, minimumBalance: 450m);
 			FeeType depositType = New<FeeType>("Welririx.CDR.Planning.FeeType");
@@ -708,9 +681,7 @@ namespace Welririx.CDR.Planning.Tests
 
 			Ok(pa.ProcessNextState());
 
-			PlanningApplication stored = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			stored.PlanningApplicationKey = pa.PlanningApplicationKey;
-			Ok(stored.LoadByKey());
+			PlanningApplication stored = Reload(pa);
 			Assert.Equal("ADDDEP", stored.ProcessState.Code);
 			bool logged = false;
 			foreach (IStatusLog log in stored.StatusLog)

@@ -8,7 +8,7 @@ namespace Welririx.CDR.Planning.Tests
 	/// <summary>The framework replacement as the module's own classes use it.</summary>
 	public class FrameworkTests : PlanningTest
 	{
-		private ApplicationType NewType(string code)
+		private new ApplicationType NewType(string code)
 		{
 			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
 			type.ApplicationType = code;

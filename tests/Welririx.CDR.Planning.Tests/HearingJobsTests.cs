@@ -6,62 +6,21 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	public class HearingJobsTests : PlanningTest, IDisposable
+	public class HearingJobsTests : PlanningTest
 	{
-		private readonly System.Collections.Generic.List<int> m_formulas = new System.Collections.Generic.List<int>();
-
-		public void Dispose()
-		{
-			foreach (int key in m_formulas)
-				ServerApplication.RegisterHandler(key, null);
-		}
-
-		/// <summary>A stored event handler whose formula is <paramref name="code"/> (unregistered after the test).</summary>
-		private IEventHandler Formula(string name, Func<object[], object> code)
-		{
-			IEventHandler formula = New<IEventHandler>("Welririx.Core.EventHandler");
-			formula.Name = name;
-			Result r = formula.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			ServerApplication.RegisterHandler(formula.HandlerKey, code);
-			m_formulas.Add(formula.HandlerKey);
-			return formula;
-		}
-
 		// Monday 7 January 2030; the schedule runs Monday to Friday.
 		private static readonly DateTime Monday = new DateTime(2030, 1, 7);
 
 		public HearingJobsTests()
 		{
 			// The user's employee record, which hearings name as ScheduledBy.
-			Welririx.Resources.IEmployee me = New<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
-			me.EmployeeID = User.UserName;
-			Result r = me.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-		}
-
-		private IApplicationType NewType(string code)
-		{
-			IApplicationType type = New<IApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			type.ApplicationType = code;
-			type.Description = code + " type";
-			Result r = type.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			return type;
+			NewEmployee(User.UserName);
 		}
 
 		private PlanningApplication NewApp(IApplicationType type, string number)
 		{
-			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
-			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
-			Result r = ap.Add();
-			Assert.True(r.IsSuccess, r.ToString());
-			PlanningApplication app = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			app.Application = ap;
-			app.ApplicationType = type;
-			app.ApplicationNumber = number;
-			r = app.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			PlanningApplication app = NewApplication(type, number);
+			Ok(app.Add());
 			return app;
 		}
 
@@ -72,7 +31,7 @@ namespace Welririx.CDR.Planning.Tests
 			schedule.Description = "Weekdays";
 			schedule.StartingDate = Monday;
 			schedule.DaysOfWeek = "NYYYYYN";
-			Assert.True(schedule.Add().IsSuccess);
+			Ok(schedule.Add());
 			PlanHearingType type = New<PlanHearingType>("Welririx.CDR.Planning.PlanHearingType");
 			type.ApplicationType = appType;
 			type.HearingType = code;
@@ -80,23 +39,20 @@ namespace Welririx.CDR.Planning.Tests
 			type.Location = "Council hall";
 			type.MaximumLoad = maximumLoad;
 			type.TimeSchedule = schedule;
-			Result r = type.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(type.Add());
 			PlanHearingTypeAttendee chair = New<PlanHearingTypeAttendee>("Welririx.CDR.Planning.PlanHearingTypeAttendee");
 			chair.HearingType = type;
 			chair.Name = "Chair";
 			chair.Title = "Mayor";
-			r = chair.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(chair.Add());
 			HearingDetailType detail = New<HearingDetailType>("Welririx.CDR.Planning.HearingDetailType");
 			detail.HearingType = type;
 			detail.ApplicationType = appType;
 			detail.Description = "Objections";
-			r = detail.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(detail.Add());
 			PlanHearingType loaded = New<PlanHearingType>("Welririx.CDR.Planning.PlanHearingType");
 			loaded.HearingTypeKey = type.HearingTypeKey;
-			Assert.True(loaded.LoadByKey().IsSuccess);
+			Ok(loaded.LoadByKey());
 			return loaded;
 		}
 
@@ -104,10 +60,8 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			PlanHearing hearing = New<PlanHearing>("Welririx.CDR.Planning.PlanHearing");
 			hearing.Application = app;
-			Result r = hearing.PopulateHearingfromType(type, DateTime.Now);
-			Assert.True(r.IsSuccess, r.ToString());
-			r = hearing.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(hearing.PopulateHearingfromType(type, DateTime.Now));
+			Ok(hearing.Add());
 			return hearing;
 		}
 
@@ -116,17 +70,8 @@ namespace Welririx.CDR.Planning.Tests
 			PlanHearingResult result = New<PlanHearingResult>("Welririx.CDR.Planning.PlanHearingResult");
 			result.Code = code;
 			result.Description = code + " result";
-			Result r = result.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(result.Add());
 			return result;
-		}
-
-		private PlanningApplication Reload(PlanningApplication app)
-		{
-			PlanningApplication fresh = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			fresh.PlanningApplicationKey = app.PlanningApplicationKey;
-			Assert.True(fresh.LoadByKey().IsSuccess);
-			return fresh;
 		}
 
 		private PlanHearingTypeAttendee NewAttendee(string name)
@@ -149,7 +94,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			PlanHearing hearing = New<PlanHearing>("Welririx.CDR.Planning.PlanHearing");
 			hearing.PlanHearingKey = key;
-			Assert.True(hearing.LoadByKey().IsSuccess);
+			Ok(hearing.LoadByKey());
 			return hearing;
 		}
 
@@ -174,7 +119,6 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("Objections", ((HearingDetailType)detail.HearingDetailType).Description);
 		}
 
-
 		[Fact]
 		public void G1_MaximumLoad_MovesToNextFreeDay_CompletedHearingsDoNotCount()
 		{
@@ -188,13 +132,12 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(Monday.AddDays(1), Stored(second.PlanHearingKey).ScheduleDateTime);
 
 			bool ok;
-			Assert.True(first.IsHearingMaxLoadOkay(type, Monday, out ok).IsSuccess);
+			Ok(first.IsHearingMaxLoadOkay(type, Monday, out ok));
 			Assert.False(ok);
 			first.CompleteDateTime = Monday.AddHours(12);
-			Result r = first.Update();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(first.Update());
 			Assert.True(Stored(first.PlanHearingKey).IsCompleted);
-			Assert.True(first.IsHearingMaxLoadOkay(type, Monday, out ok).IsSuccess);
+			Ok(first.IsHearingMaxLoadOkay(type, Monday, out ok));
 			Assert.True(ok);
 			Assert.Equal(Monday, Stored(Schedule(app, type).PlanHearingKey).ScheduleDateTime);
 		}
@@ -208,13 +151,13 @@ namespace Welririx.CDR.Planning.Tests
 			expired.HearingType = type;
 			expired.Description = "Old";
 			expired.ExpireDate = DateTime.Now.AddDays(-1);
-			Assert.True(expired.Add().IsSuccess);
-			IEventHandler formula = Formula("NoDetail", args => false);
+			Ok(expired.Add());
+			IEventHandler formula = Formula(args => false, "NoDetail");
 			HearingDetailType vetoed = New<HearingDetailType>("Welririx.CDR.Planning.HearingDetailType");
 			vetoed.HearingType = type;
 			vetoed.Description = "Vetoed";
 			vetoed.AddOnConditionFormula = formula;
-			Assert.True(vetoed.Add().IsSuccess);
+			Ok(vetoed.Add());
 			PlanningApplication app = NewApp(appType, "P-1");
 
 			PlanHearing hearing = Schedule(app, type);
@@ -235,8 +178,7 @@ namespace Welririx.CDR.Planning.Tests
 
 			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanHearingKey, second.PlanHearingKey };
 			DateTime done = Monday.AddHours(15);
-			Result r = first.UpdateMutlipleHearingsWithDetails(ref keys, "Result", "APPR", done.ToString(), User.UserName, "approved");
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(first.UpdateMutlipleHearingsWithDetails(ref keys, "Result", "APPR", done.ToString(), User.UserName, "approved"));
 			Assert.Empty(keys);
 
 			foreach (PlanHearing h in new[] { Stored(first.PlanHearingKey), Stored(second.PlanHearingKey) })
@@ -259,11 +201,11 @@ namespace Welririx.CDR.Planning.Tests
 			group.Name = "Hearing results";
 			group.GroupType = Welririx.CDR.CDRFilterCodeGroupType.HearingResult;
 			group.ShowAllCode = false;
-			Assert.True(group.Add().IsSuccess);
+			Ok(group.Add());
 			HearingResultGroupLink link = New<HearingResultGroupLink>("Welririx.CDR.Planning.HearingResultGroupLink");
 			link.FilterGroup = group;
 			link.HearingResult = approved;
-			Assert.True(link.Add().IsSuccess);
+			Ok(link.Add());
 			PlanningApplication app = NewApp(appType, "P-1");
 			PlanHearing hearing = Schedule(app, type);
 
@@ -275,8 +217,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("", Stored(hearing.PlanHearingKey).HearingResult.Code.Trim());
 
 			System.Collections.ArrayList keys = new System.Collections.ArrayList { hearing.PlanHearingKey };
-			r = hearing.UpdateMutlipleHearingsWithDetails(ref keys, "Result", "DENY", Monday.ToString(), User.UserName, "denied");
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(hearing.UpdateMutlipleHearingsWithDetails(ref keys, "Result", "DENY", Monday.ToString(), User.UserName, "denied"));
 			Assert.Equal(new object[] { hearing.PlanHearingKey }, keys.ToArray());
 			Assert.False(Stored(hearing.PlanHearingKey).IsCompleted);
 		}
@@ -292,13 +233,11 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(PlanHearingAttendee.HasAttendees(first));
 
 			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanHearingKey };
-			Result r = first.UpdateMutlipleHearingsWithDetails(ref keys, "Location", "Library");
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(first.UpdateMutlipleHearingsWithDetails(ref keys, "Location", "Library"));
 			Assert.Equal("Library", Stored(first.PlanHearingKey).Location);
 			Assert.Equal("Council hall", Stored(second.PlanHearingKey).Location);
 
-			r = first.DeleteMultipleHearings(new System.Collections.ArrayList { first.PlanHearingKey, second.PlanHearingKey, 999 });
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(first.DeleteMultipleHearings(new System.Collections.ArrayList { first.PlanHearingKey, second.PlanHearingKey, 999 }));
 			Assert.Empty(Reload(app).Hearings);
 		}
 
@@ -313,17 +252,15 @@ namespace Welririx.CDR.Planning.Tests
 			PlanHearingTypeAttendee clerk = NewAttendee("Clerk");
 			type.HearingTypeAttendees.Add(NewAttendee("Chair"));
 			type.HearingTypeAttendees.Add(clerk);
-			Result r = type.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(type.Add());
 			Assert.Equal(new[] { "Chair", "Clerk" }, AttendeeNames(type.HearingTypeKey));
 
 			type.Location = "Library";
-			r = type.Update(new System.Collections.ArrayList { clerk.HearingTypeAttendeeKey });
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(type.Update(new System.Collections.ArrayList { clerk.HearingTypeAttendeeKey }));
 			Assert.Equal(new[] { "Chair" }, AttendeeNames(type.HearingTypeKey));
 			PlanHearingType stored = New<PlanHearingType>("Welririx.CDR.Planning.PlanHearingType");
 			stored.HearingTypeKey = type.HearingTypeKey;
-			Assert.True(stored.LoadByKey().IsSuccess);
+			Ok(stored.LoadByKey());
 			Assert.Equal("Library", stored.Location);
 			Assert.True(stored.ValidateHearingTypeCode());
 			Assert.Equal("", stored.CheckCollectionConstraints());
@@ -344,30 +281,26 @@ namespace Welririx.CDR.Planning.Tests
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
 			PlanHearingType old = NewHearingType(appType, "OLD", 0);
 			old.ExpireDate = DateTime.Now.AddDays(-1);
-			Assert.True(old.Update().IsSuccess);
+			Ok(old.Update());
 			Assert.False(old.ValidateHearingTypeCode());
 			PlanHearingResult approved = NewResult("APPR");
 			PlanHearingResult denied = NewResult("DENY");
 
 			ProcessStateStatusCheck check = New<ProcessStateStatusCheck>("Welririx.CDR.Planning.ProcessStateStatusCheck");
-			IApplicationProcessState state = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			state.ApplicationType = appType;
-			state.Code = "DECIDE";
-			Assert.True(state.Add().IsSuccess);
+			IApplicationProcessState state = NewState(appType, "DECIDE");
 			check.ProcessState = state;
 			check.CheckTitle = "Hearing held";
-			r = check.Add();
-			Assert.True(r.IsSuccess, r.ToString());
+			Ok(check.Add());
 			ProcessStateHearingStatusCheck first = New<ProcessStateHearingStatusCheck>("Welririx.CDR.Planning.ProcessStateHearingStatusCheck");
 			first.ProcessStateStatusCheck = check;
 			first.HearingType = type;
 			first.HearingResult = approved;
-			Assert.True(first.Add().IsSuccess);
+			Ok(first.Add());
 			ProcessStateHearingStatusCheck second = New<ProcessStateHearingStatusCheck>("Welririx.CDR.Planning.ProcessStateHearingStatusCheck");
 			second.ProcessStateStatusCheck = check;
 			second.HearingType = type;
 			second.HearingResult = approved;
-			Assert.True(second.Add().IsSuccess);
+			Ok(second.Add());
 
 			Assert.Equal(4047994L, second.ValidateHearingStatusCheck(check));
 			second.HearingType = old;

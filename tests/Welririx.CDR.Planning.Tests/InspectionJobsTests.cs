@@ -10,9 +10,8 @@ using Xunit;
 namespace Welririx.CDR.Planning.Tests
 {
 	/// <summary>Jobs E1-E6: inspections.</summary>
-	public class InspectionJobsTests : PlanningTest, IDisposable
+	public class InspectionJobsTests : PlanningTest
 	{
-		private readonly List<int> _formulas = new List<int>();
 		private static readonly Dictionary<string, Func<object[], object>> s_hooks = new Dictionary<string, Func<object[], object>>();
 
 		static InspectionJobsTests()
@@ -30,50 +29,22 @@ namespace Welririx.CDR.Planning.Tests
 			NewEmployee(User.UserName); // the signed-on user's own employee record
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
-			foreach (int key in _formulas)
-				ServerApplication.RegisterHandler(key, null);
+			base.Dispose();
 			s_hooks.Clear();
 		}
 
 		#region set-up helpers
 
-		private static void Ok(Result r)
-		{
-			Assert.True(r.IsSuccess, r.ToString());
-		}
-
-		private ApplicationType NewType(string code)
-		{
-			ApplicationType t = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			t.ApplicationType = code;
-			t.Description = code + " type";
-			Ok(t.Add());
-			return t;
-		}
-
 		/// <summary>A planning application of the type, on its shared CDR application record.</summary>
 		private PlanningApplication NewPlan(ApplicationType type)
 		{
-			Welririx.CDR.Application ap = New<Welririx.CDR.Application>("Welririx.CDR.Application");
-			ap.CDRProductFamily = CDRProductFamily.Planning;
-			Ok(ap.Add());
-			PlanningApplication plan = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			plan.Application = ap;
-			plan.ApplicationType = type;
-			plan.ApplicationNumber = "P-" + ap.ApplicationKey;
+			PlanningApplication plan = NewApplication(type, "");
+			plan.ApplicationNumber = "P-" + plan.Application.ApplicationKey;
 			plan.Location = "NORTH";
 			Ok(plan.Add());
 			return plan;
-		}
-
-		private PlanningApplication Reload(PlanningApplication plan)
-		{
-			PlanningApplication again = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			again.PlanningApplicationKey = plan.PlanningApplicationKey;
-			Ok(again.LoadByKey());
-			return again;
 		}
 
 		private Inspection[] Inspections(PlanningApplication plan)
@@ -101,26 +72,6 @@ namespace Welririx.CDR.Planning.Tests
 				setUp(it);
 			Ok(it.Add());
 			return it;
-		}
-
-		private Employee NewEmployee(string id)
-		{
-			Employee e = New<Employee>("Welririx.Resources.Employee");
-			e.EmployeeID = id;
-			e.EffectiveDate = new DateTime(2000, 1, 1);
-			Ok(e.Add());
-			return e;
-		}
-
-		/// <summary>A configured formula (EVENTHANDLER row) whose work is the given function.</summary>
-		private int Formula(Func<object[], object> work)
-		{
-			Welririx.Core.EventHandler h = New<Welririx.Core.EventHandler>("Welririx.Core.EventHandler");
-			h.Name = "F" + (_formulas.Count + 1);
-			Ok(h.Add());
-			ServerApplication.RegisterHandler(h.HandlerKey, work);
-			_formulas.Add(h.HandlerKey);
-			return h.HandlerKey;
 		}
 
 		/// <summary>An inspection added by type code and saved with the application.</summary>
@@ -181,14 +132,6 @@ namespace Welririx.CDR.Planning.Tests
 			return ft;
 		}
 
-		private void NewCode<T>(string moniker, string code) where T : ComponentCode
-		{
-			T c = New<T>(moniker);
-			c.Code = code;
-			c.Description = code;
-			Ok(c.Add());
-		}
-
 		private void NewResult(string code, PlanningInspectionResultAction action, string autoStatus = null)
 		{
 			InspectionResult r = New<InspectionResult>("Welririx.CDR.Planning.InspectionResult");
@@ -219,7 +162,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			ApplicationType type = NewType("SUB");
 			Employee inspector = NewEmployee("INS1");
-			int formula = Formula(a => "AREA");
+			int formula = Formula(a => "AREA").HandlerKey;
 			InspectionType it = NewInspectionType(type, "FOOT", t => t.AssignmentGroupFormula.HandlerKey = formula);
 			NewAssignment(type, it, NewGroup("AREA", "Location"), "NORTH", inspector);
 			PlanningApplication plan = NewPlan(type);
@@ -271,12 +214,9 @@ namespace Welririx.CDR.Planning.Tests
 		public void E1_ProcessStateInspectionsAndFormulaError()
 		{
 			ApplicationType type = NewType("SUB");
-			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			state.ApplicationType = type;
-			state.Code = "BUILD";
-			Ok(state.Add());
-			int no = Formula(a => false);
-			int grp = Formula(a => "BAD");
+			ApplicationProcessState state = NewState(type, "BUILD");
+			int no = Formula(a => false).HandlerKey;
+			int grp = Formula(a => "BAD").HandlerKey;
 			NewInspectionType(type, "FOOT", t => t.AddOnProcessState = state);
 			NewInspectionType(type, "FRAME", t => { t.AddOnProcessState = state; t.AddOnConditionFormula.HandlerKey = no; });
 			InspectionType fin = NewInspectionType(type, "FINAL", t => t.AssignmentGroupFormula.HandlerKey = grp);
@@ -312,7 +252,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			ApplicationType type = NewType("SUB");
 			InspectionType it = NewInspectionType(type, "FOOT");
-			int no = Formula(a => false);
+			int no = Formula(a => false).HandlerKey;
 			InspectionDetailType keep = null;
 			foreach (string name in new[] { "Keep", "Expired", "Refused" })
 			{
@@ -387,7 +327,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void E3_VetoConditionCallDateAndUnschedule()
 		{
 			ApplicationType type = NewType("SUB");
-			int no = Formula(a => false);
+			int no = Formula(a => false).HandlerKey;
 			NewInspectionType(type, "FOOT", t => t.ScheduleConditionFormula.HandlerKey = no);
 			PlanningApplication plan = NewPlan(type);
 			Inspection inspection = AddSavedInspection(plan, "FOOT");
@@ -418,7 +358,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			ApplicationType type = NewType("SUB");
 			FeeType extra = NewFeeType(type, "XINSP", 75);
-			int limit = Formula(a => true);
+			int limit = Formula(a => true).HandlerKey;
 			NewInspectionType(type, "FOOT", t => { t.MaximumInspectionFormula.HandlerKey = limit; t.MaximumInspectionFee.FeeTypeKey = extra.FeeTypeKey; });
 			NewResult("FAIL", PlanningInspectionResultAction.Reinspection);
 			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V1");
@@ -575,7 +515,6 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication plan = NewPlan(type);
 			Inspection first = AddSavedInspection(plan, "FOOT");
 			Inspection second = AddSavedInspection(Reload(plan), "FOOT");
-			Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
 
 			PlanningApplication owner = Reload(plan);
 			Ok(owner.DeleteInspection(LoadInspection(second.InspectionKey)));

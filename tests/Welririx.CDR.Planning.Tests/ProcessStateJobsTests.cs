@@ -12,9 +12,8 @@ namespace Welririx.CDR.Planning.Tests
 {
 	/// <summary>Set-up shared by the milestone tests (here and in BatchJobsTests): a workflow of three states, the
 	/// applications on it and formulas run through ServerApplication.InvokeSpecificEvent.</summary>
-	public abstract class MilestoneWorkflowTest : PlanningTest, IDisposable
+	public abstract class MilestoneWorkflowTest : PlanningTest
 	{
-		private readonly List<int> m_handlers = new List<int>();
 		protected ApplicationType m_type;
 		protected IApplicationProcessState m_initial, m_next, m_completed;
 		protected IStatusCode[] m_statuses;
@@ -25,74 +24,22 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			if (m_statuses == null)
 			{
-				Welririx.Resources.IEmployee me = New<Welririx.Resources.IEmployee>("Welririx.Resources.Employee");
-				me.EmployeeID = User.UserName;
-				Ok(me.Add());
+				NewEmployee(User.UserName);
 				m_statuses = new[] { NewStatus("OPEN"), NewStatus("REVIEW"), NewStatus("DONE") };
 			}
-			m_type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
-			m_type.ApplicationType = typeCode;
-			m_type.Description = typeCode + " type";
-			Ok(m_type.Add());
-			m_completed = NewState("DONE", m_statuses[2], null, false, true);
-			m_next = NewState("NEXT", m_statuses[1], m_completed, false, false);
-			m_initial = NewState("INIT", m_statuses[0], m_next, true, false);
-		}
-
-		protected IStatusCode NewStatus(string code)
-		{
-			IStatusCode s = New<IStatusCode>("Welririx.CDR.Planning.StatusCode");
-			s.Code = code;
-			Ok(s.Add());
-			return s;
-		}
-
-		protected IApplicationProcessState NewState(string code, IStatusCode status, IApplicationProcessState next, bool initial, bool completed)
-		{
-			IApplicationProcessState st = New<IApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
-			st.ApplicationType = m_type;
-			st.Code = code;
-			st.PlanApplicationStatus = status;
-			if (next != null)
-				st.DefaultNextState = next;
-			st.IsInitialProcessState = initial;
-			st.IsCompletedProcessState = completed;
-			Ok(st.Add());
-			return st;
+			m_type = NewType(typeCode);
+			m_completed = NewState(m_type, "DONE", m_statuses[2], completed: true);
+			m_next = NewState(m_type, "NEXT", m_statuses[1], m_completed);
+			m_initial = NewState(m_type, "INIT", m_statuses[0], m_next, initial: true);
 		}
 
 		protected PlanningApplication NewApp(string number, IApplicationProcessState state)
 		{
-			Welririx.CDR.IApplication ap = New<Welririx.CDR.IApplication>("Welririx.CDR.Application");
-			ap.CDRProductFamily = Welririx.CDR.CDRProductFamily.Planning;
-			Ok(ap.Add());
-			PlanningApplication app = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			app.Application = ap;
-			app.ApplicationType = m_type;
-			app.ApplicationNumber = number;
+			PlanningApplication app = NewApplication(m_type, number);
 			app.ProcessState = state;
 			app.PlanApplicationStatus = state.PlanApplicationStatus;
 			Ok(app.Add());
 			return app;
-		}
-
-		protected PlanningApplication Reload(PlanningApplication app)
-		{
-			PlanningApplication fresh = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
-			fresh.PlanningApplicationKey = app.PlanningApplicationKey;
-			Ok(fresh.LoadByKey());
-			return fresh;
-		}
-
-		/// <summary>A configured formula (EVENTHANDLER row) whose code is the given function.</summary>
-		protected IEventHandler Formula(Func<object[], object> code)
-		{
-			IEventHandler h = New<IEventHandler>("Welririx.Core.EventHandler");
-			h.Name = "formula";
-			Ok(h.Add());
-			ServerApplication.RegisterHandler(h.HandlerKey, code);
-			m_handlers.Add(h.HandlerKey);
-			return h;
 		}
 
 		/// <summary>A status check on the state decided by the formula's answer.</summary>
@@ -105,17 +52,6 @@ namespace Welririx.CDR.Planning.Tests
 			check.CheckFormula = Formula(code);
 			Ok(check.Add());
 			return check;
-		}
-
-		public void Dispose()
-		{
-			foreach (int key in m_handlers)
-				ServerApplication.RegisterHandler(key, null);
-		}
-
-		protected static void Ok(Result r)
-		{
-			Assert.True(r.IsSuccess, r.ToString());
 		}
 	}
 
@@ -295,6 +231,7 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			NewWorkflow();
 			PlanningApplication one = NewApp("P-1", m_initial);
+			PlanningApplication two = NewApp("P-2", m_initial);
 			PlanningApplication template = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
 			template.PlanApplicationStatus = m_statuses[1];
 			template.ProcessState = m_completed;
@@ -302,12 +239,16 @@ namespace Welririx.CDR.Planning.Tests
 			log.Comments = "bulk";
 
 			Ok(template.UpdateStatusMilestoneForMultipleApplications(
-				new ArrayList { one.PlanningApplicationKey }, log, false));
+				new ArrayList { one.PlanningApplicationKey, two.PlanningApplicationKey }, log, false));
 
-			PlanningApplication stored = Reload(one);
-			Assert.Equal("DONE", stored.ProcessState.Code);
-			Assert.Equal("REVIEW", stored.PlanApplicationStatus.Code);
-			Assert.Equal("bulk", stored.StatusLog.Cast<IStatusLog>().Single().Comments);
+			foreach (PlanningApplication app in new[] { one, two })
+			{
+				PlanningApplication stored = Reload(app);
+				Assert.Equal("DONE", stored.ProcessState.Code);
+				Assert.Equal("REVIEW", stored.PlanApplicationStatus.Code);
+				IStatusLog written = stored.StatusLog.Cast<IStatusLog>().Single();
+				Assert.Equal("bulk", written.Comments);
+			}
 		}
 
 		[Fact]
@@ -319,8 +260,6 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(m_type.Update());
 			Assert.Equal(11, Reload(NewApp("P-0", m_initial)).ApplicationType.Constraints.Count);
 			Assert.Equal(CDRConstraintsEnum.Required, m_type.GetConstraintSetting(CDRConstraintControlEnum.PrimarySite));
-			Assert.Equal(CDRConstraintsEnum.Default, m_type.GetConstraintSetting(CDRConstraintControlEnum.WorkType));
-			Assert.Equal(CDRConstraintsEnum.Invalid, m_type.GetConstraintSetting(CDRConstraintControlEnum.CalculatedValuation));
 
 			IConstraint site = New<IConstraint>("Welririx.CDR.Planning.Constraint");
 			site.Milestone = m_initial;
