@@ -310,6 +310,8 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(4047995L, second.ValidateHearingStatusCheck(check));
 			second.HearingResult = denied;
 			Assert.Equal(0L, second.ValidateHearingStatusCheck(check));
+			second.HearingResult.Code = " ";
+			Assert.Equal(0L, second.ValidateHearingStatusCheck(check));
 
 			Assert.StartsWith("Unable to delete Hearing Type", type.CheckCollectionConstraints());
 		}

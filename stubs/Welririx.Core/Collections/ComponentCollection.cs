@@ -443,7 +443,7 @@ namespace Welririx.Core.Business
 						unsaved.Add(item);
 				}
 			}
-			// the null record (key 1) is a placeholder for "no reference", never an element
+			// the null record (key 1, or a blank code) is a placeholder for "no reference", never an element
 			SchemaTable t = Schema;
 			string nullKey = t != null && t.HasNullRec && t.PrimaryKeyColl.Count == 1 ? t.PrimaryKeyColl[0] : null;
 			if (nullKey != null && (t.Columns[nullKey] == null || t.Columns[nullKey].DataType != "I"))
@@ -476,6 +476,8 @@ namespace Welririx.Core.Business
 		{
 			if (value == null || value is DBNull)
 				return false;
+			if (value is string && ((string)value).Length > 0 && ((string)value).Trim().Length == 0)
+				return true;
 			long key;
 			return long.TryParse(Convert.ToString(value, global::System.Globalization.CultureInfo.InvariantCulture), out key) && key == 1;
 		}

@@ -156,10 +156,11 @@ namespace Welririx.Core.Data
                 {
                     Exec(p, transaction, CreateTableSql(t));
                     List<SchemaColumn> keys = t.GetKeyColumns();
-                    if (t.HasNullRec && keys.Count > 0 && keys.All(k => SqlType(k) == "INTEGER"))
+                    // the null record: key 1, or a blank code (' ') for a code table
+                    if (t.HasNullRec && keys.Count > 0)
                     {
                         Exec(p, transaction, "INSERT OR IGNORE INTO " + SqlName(t) + " (" + string.Join(", ", keys.Select(k => DbValue.Quote(k.Name)))
-                            + ") VALUES (" + string.Join(", ", keys.Select(k => "1")) + ")");
+                            + ") VALUES (" + string.Join(", ", keys.Select(k => SqlType(k) == "INTEGER" ? "1" : "' '")) + ")");
                     }
                 }
                 transaction.Commit();
