@@ -37,7 +37,6 @@ namespace Welririx.AssetManagement.Building
 		private static SchemaTable m_SchemaTable;
 
 		public Building() : base() { Init("BLDG", "COMPKEY"); }
-		public Building(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDG", "COMPKEY"); }
 
 		public int AssetKey { get { return _data.COMPKEY; } set { Write("COMPKEY", ref _data.COMPKEY, value, true); } }
 
@@ -97,7 +96,6 @@ namespace Welririx.AssetManagement.Building
 	{
 
 		public BuildingCollection() : base() { Init("BLDG", "COMPKEY"); }
-		public BuildingCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDG", "COMPKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.AssetManagement.Building.Building"; } }
 

@@ -40,7 +40,6 @@ namespace Welririx.AssetManagement.Building
 		private static SchemaTable m_SchemaTable;
 
 		public BuildingFloor() : base() { Init("BLDGFLOR", "BLDGDTLKEY"); }
-		public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGFLOR", "BLDGDTLKEY"); }
 
 		public int FloorDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
 
@@ -118,7 +117,6 @@ namespace Welririx.AssetManagement.Building
 		private static SchemaTable m_SchemaTable;
 
 		public BuildingRoom() : base() { Init("BLDGROOM", "BLDGDTLKEY"); }
-		public BuildingRoom(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGROOM", "BLDGDTLKEY"); }
 
 		public int RoomDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
 

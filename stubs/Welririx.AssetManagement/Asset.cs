@@ -35,7 +35,6 @@ namespace Welririx.AssetManagement
 		private static SchemaTable m_SchemaTable;
 
 		public AssetType() : base() { Init("ASSETTYPE", "ASSETTYPE"); }
-		public AssetType(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETTYPE", "ASSETTYPE"); }
 
 		public int AssetTypeKey { get { return _data.ASSETTYPE; } set { Write("ASSETTYPE", ref _data.ASSETTYPE, value, true); } }
 
@@ -107,7 +106,6 @@ namespace Welririx.AssetManagement
 		private static SchemaTable m_SchemaTable;
 
 		public Asset() : base() { InitWithID("COMP", "COMPKEY", "ASSETID"); }
-		public Asset(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("COMP", "COMPKEY", "ASSETID"); }
 
 		public int AssetKey { get { return _data.COMPKEY; } set { Write("COMPKEY", ref _data.COMPKEY, value, true); } }
 

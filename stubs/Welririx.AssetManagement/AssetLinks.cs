@@ -30,7 +30,6 @@ namespace Welririx.AssetManagement
 		private static SchemaTable m_SchemaTable;
 
 		public AssetAddress() : base() { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
-		public AssetAddress(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
 
 		public IAsset Asset
 		{
@@ -86,7 +85,6 @@ namespace Welririx.AssetManagement
 	public partial class AssetAddressCollection : ModuleCollection<AssetAddress.AssetAddressData>, IAssetAddressCollection
 	{
 		public AssetAddressCollection() : base() { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
-		public AssetAddressCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETADDR", "COMPKEY", "ADDRKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetAddress"; } }
 
@@ -126,7 +124,6 @@ namespace Welririx.AssetManagement
 		private static SchemaTable m_SchemaTable;
 
 		public AssetProperty() : base() { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
-		public AssetProperty(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
 
 		public IAsset AssetKey
 		{
@@ -182,7 +179,6 @@ namespace Welririx.AssetManagement
 	public partial class AssetPropertyCollection : ModuleCollection<AssetProperty.AssetPropertyData>, IAssetPropertyCollection
 	{
 		public AssetPropertyCollection() : base() { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
-		public AssetPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ASSETPROP", "COMPKEY", "PROPKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetProperty"; } }
 

@@ -37,7 +37,6 @@ namespace Welririx.Billing
 		private static SchemaTable m_SchemaTable;
 
 		public PenaltyCode() : base() { InitWithID("PENALTYCODE", "PENALTYCODEKEY", "CODE"); }
-		public PenaltyCode(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PENALTYCODE", "PENALTYCODEKEY", "CODE"); }
 
 		public int PenaltyCodeKey { get { return _data.PENALTYCODEKEY; } set { Write("PENALTYCODEKEY", ref _data.PENALTYCODEKEY, value, true); } }
 
@@ -95,7 +94,6 @@ namespace Welririx.Billing
 		private static SchemaTable m_SchemaTable;
 
 		public BillType() : base() { Init("BILLTYPE", "BILLTYPEKEY"); }
-		public BillType(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BILLTYPE", "BILLTYPEKEY"); }
 
 		public int BillTypeKey { get { return _data.BILLTYPEKEY; } set { Write("BILLTYPEKEY", ref _data.BILLTYPEKEY, value, true); } }
 
@@ -165,7 +163,6 @@ namespace Welririx.Billing
 		private static SchemaTable m_SchemaTable;
 
 		public LineItemSetup() : base() { InitWithID("LINEITEMSETUP", "LINEITEMSETUPKEY", "CODE"); }
-		public LineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("LINEITEMSETUP", "LINEITEMSETUPKEY", "CODE"); }
 
 		public int LineItemSetupKey { get { return _data.LINEITEMSETUPKEY; } set { Write("LINEITEMSETUPKEY", ref _data.LINEITEMSETUPKEY, value, true); } }
 
@@ -307,7 +304,6 @@ namespace Welririx.Billing
 		private static SchemaTable m_SchemaTable;
 
 		public BillTypeLineItemSetup() : base() { Init("BILLTYPELINEITEM", "BILLTYPEKEY", "LINEITEMSETUPKEY"); }
-		public BillTypeLineItemSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BILLTYPELINEITEM", "BILLTYPEKEY", "LINEITEMSETUPKEY"); }
 
 		public IBillType BillType
 		{

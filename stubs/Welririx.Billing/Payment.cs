@@ -45,7 +45,6 @@ namespace Welririx.Billing
 		private static SchemaTable m_SchemaTable;
 
 		public Payment() : base() { Init("PAYMENT", "PAYKEY"); }
-		public Payment(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PAYMENT", "PAYKEY"); }
 
 		public int PaymentKey { get { return _data.PAYKEY; } set { Write("PAYKEY", ref _data.PAYKEY, value, true); } }
 
@@ -141,7 +140,6 @@ namespace Welririx.Billing
 		private static SchemaTable m_SchemaTable;
 
 		public Account() : base() { InitWithID("ACCOUNT", "ACCTKEY", "ACCTNO"); }
-		public Account(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("ACCOUNT", "ACCTKEY", "ACCTNO"); }
 
 		public int AccountKey { get { return _data.ACCTKEY; } set { Write("ACCTKEY", ref _data.ACCTKEY, value, true); } }
 

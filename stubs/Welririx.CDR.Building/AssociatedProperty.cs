@@ -66,7 +66,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public AssociatedProperty() : base() { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
-		public AssociatedProperty(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
 
 		public int AssociatedPropertyKey { get { return _data.APBLDGASSOCPROPKEY; } set { Write("APBLDGASSOCPROPKEY", ref _data.APBLDGASSOCPROPKEY, value, true); } }
 
@@ -220,7 +219,6 @@ namespace Welririx.CDR.Building
 	{
 
 		public AssociatedPropertyCollection() : base() { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
-		public AssociatedPropertyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.AssociatedProperty"; } }
 
@@ -274,7 +272,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public BuildingPlanningApplication() : base() { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
-		public BuildingPlanningApplication(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
 
 		public IBuildingApplication BuildingApplication
 		{
@@ -331,7 +328,6 @@ namespace Welririx.CDR.Building
 	{
 
 		public BuildingPlanningApplicationCollection() : base() { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
-		public BuildingPlanningApplicationCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BLDGPLANAPPL", "APBLDGKEY", "APPLANKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.BuildingPlanningApplication"; } }
 

@@ -71,7 +71,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public BuildingApplication() : base() { InitWithID("BLDGAPPL", "APBLDGKEY", "APNO"); }
-		public BuildingApplication(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("BLDGAPPL", "APBLDGKEY", "APNO"); }
 
 		public int BuildingApplicationKey { get { return _data.APBLDGKEY; } set { Write("APBLDGKEY", ref _data.APBLDGKEY, value, true); } }
 

@@ -32,7 +32,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public ApplicationType() : base() { InitWithID("BLDGAPPLTYPE", "APBLDGDEFNKEY", "APTYPE"); }
-		public ApplicationType(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("BLDGAPPLTYPE", "APBLDGDEFNKEY", "APTYPE"); }
 
 		public int ApplicationTypeKey { get { return _data.APBLDGDEFNKEY; } set { Write("APBLDGDEFNKEY", ref _data.APBLDGDEFNKEY, value, true); } }
 
@@ -86,7 +85,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public ApplicationProcessState() : base() { InitWithID("BLDGPROCESSSTATE", "APBLDGPROCESSSTATEKEY", "CODE"); }
-		public ApplicationProcessState(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("BLDGPROCESSSTATE", "APBLDGPROCESSSTATEKEY", "CODE"); }
 
 		public int ProcessStateKey { get { return _data.APBLDGPROCESSSTATEKEY; } set { Write("APBLDGPROCESSSTATEKEY", ref _data.APBLDGPROCESSSTATEKEY, value, true); } }
 

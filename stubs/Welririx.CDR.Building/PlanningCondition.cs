@@ -37,7 +37,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public PlanningCondition() : base() { InitWithParent("BLDGPLCOND", "APBLDGPLCONDKEY", "APBLDGKEY", "BLDGAPPL"); }
-		public PlanningCondition(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("BLDGPLCOND", "APBLDGPLCONDKEY", "APBLDGKEY", "BLDGAPPL"); }
 
 		public int PlanningConditionKey { get { return _data.APBLDGPLCONDKEY; } set { Write("APBLDGPLCONDKEY", ref _data.APBLDGPLCONDKEY, value, true); } }
 
@@ -97,7 +96,6 @@ namespace Welririx.CDR.Building
 		public const string ClassName = "Welririx.CDR.Building.PlanningConditionCollection";
 
 		public PlanningConditionCollection() : base() { InitWithParent("BLDGPLCOND", "APBLDGPLCONDKEY", "APBLDGKEY", "BLDGAPPL"); }
-		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("BLDGPLCOND", "APBLDGPLCONDKEY", "APBLDGKEY", "BLDGAPPL"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.PlanningCondition"; } }
 

@@ -51,7 +51,6 @@ namespace Welririx.CDR.CodeEnforcement
 		private static SchemaTable m_SchemaTable;
 
 		public Case() : base() { InitWithID("CASEMAIN", "CASEKEY", "CASENO"); }
-		public Case(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("CASEMAIN", "CASEKEY", "CASENO"); }
 
 		public int CaseKey { get { return _data.CASEKEY; } set { Write("CASEKEY", ref _data.CASEKEY, value, true); } }
 

@@ -37,7 +37,6 @@ namespace Welririx.CDR.Project
 		private static SchemaTable m_SchemaTable;
 
 		public PlanningCondition() : base() { InitWithParent("PROJPLCOND", "APPROJPLCONDKEY", "APPROJKEY", "PROJAPPL"); }
-		public PlanningCondition(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("PROJPLCOND", "APPROJPLCONDKEY", "APPROJKEY", "PROJAPPL"); }
 
 		public int PlanningConditionKey { get { return _data.APPROJPLCONDKEY; } set { Write("APPROJPLCONDKEY", ref _data.APPROJPLCONDKEY, value, true); } }
 
@@ -97,7 +96,6 @@ namespace Welririx.CDR.Project
 		public const string ClassName = "Welririx.CDR.Project.PlanningConditionCollection";
 
 		public PlanningConditionCollection() : base() { InitWithParent("PROJPLCOND", "APPROJPLCONDKEY", "APPROJKEY", "PROJAPPL"); }
-		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("PROJPLCOND", "APPROJPLCONDKEY", "APPROJKEY", "PROJAPPL"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Project.PlanningCondition"; } }
 

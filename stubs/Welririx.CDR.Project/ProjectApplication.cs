@@ -54,7 +54,6 @@ namespace Welririx.CDR.Project
 		private static SchemaTable m_SchemaTable;
 
 		public ProjectApplication() : base() { InitWithID("PROJAPPL", "APPROJKEY", "APNO"); }
-		public ProjectApplication(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROJAPPL", "APPROJKEY", "APNO"); }
 
 		public int ProjectApplicationKey { get { return _data.APPROJKEY; } set { Write("APPROJKEY", ref _data.APPROJKEY, value, true); } }
 

@@ -32,7 +32,6 @@ namespace Welririx.CDR.Project
 		private static SchemaTable m_SchemaTable;
 
 		public ApplicationType() : base() { InitWithID("PROJAPPLTYPE", "APPROJDEFNKEY", "APTYPE"); }
-		public ApplicationType(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROJAPPLTYPE", "APPROJDEFNKEY", "APTYPE"); }
 
 		public int ApplicationTypeKey { get { return _data.APPROJDEFNKEY; } set { Write("APPROJDEFNKEY", ref _data.APPROJDEFNKEY, value, true); } }
 
@@ -86,7 +85,6 @@ namespace Welririx.CDR.Project
 		private static SchemaTable m_SchemaTable;
 
 		public ApplicationProcessState() : base() { InitWithID("PROJPROCESSSTATE", "APPROJPROCESSSTATEKEY", "CODE"); }
-		public ApplicationProcessState(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROJPROCESSSTATE", "APPROJPROCESSSTATEKEY", "CODE"); }
 
 		public int ProcessStateKey { get { return _data.APPROJPROCESSSTATEKEY; } set { Write("APPROJPROCESSSTATEKEY", ref _data.APPROJPROCESSSTATEKEY, value, true); } }
 

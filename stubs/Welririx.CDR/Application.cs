@@ -36,7 +36,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public Application() : base() { Init("AP", "APKEY"); }
-		public Application(SerializationInfo info, StreamingContext context) : base(info, context) { Init("AP", "APKEY"); }
 
 		#region columns and children
 

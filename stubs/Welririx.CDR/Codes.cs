@@ -80,7 +80,6 @@ namespace Welririx.CDR
 		private readonly RelationCapacityData _data = new RelationCapacityData();
 
 		public RelationCapacity() : base() { Init("RELCAPACITY", "RelationCapacity", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE"); _componentCodeData = _data; SetDefaultValues(); }
-		public RelationCapacity(SerializationInfo info, StreamingContext context) : base(info, context) { Init("RELCAPACITY", "RelationCapacity", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE"); _componentCodeData = _data; SetDefaultValues(); }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override void SetDefaultValues() { _data.Reset(); base.SetDefaultValues(); }
@@ -107,7 +106,6 @@ namespace Welririx.CDR
 		private readonly SiteRelationshipData _data = new SiteRelationshipData();
 
 		public SiteRelationship() : base() { Init("SITERELATIONSHIP", "SiteRelationship", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE"); _componentCodeData = _data; SetDefaultValues(); }
-		public SiteRelationship(SerializationInfo info, StreamingContext context) : base(info, context) { Init("SITERELATIONSHIP", "SiteRelationship", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE"); _componentCodeData = _data; SetDefaultValues(); }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override void SetDefaultValues() { _data.Reset(); base.SetDefaultValues(); }
@@ -134,7 +132,6 @@ namespace Welririx.CDR
 		private readonly SiteStatusData _data = new SiteStatusData();
 
 		public SiteStatus() : base() { Init("SITESTATUS", "SiteStatus", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE"); _componentCodeData = _data; SetDefaultValues(); }
-		public SiteStatus(SerializationInfo info, StreamingContext context) : base(info, context) { Init("SITESTATUS", "SiteStatus", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE"); _componentCodeData = _data; SetDefaultValues(); }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 		public override void SetDefaultValues() { _data.Reset(); base.SetDefaultValues(); }
@@ -169,7 +166,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public BudgetNumber() : base() { InitWithID("BUDGETNUM", "BUDGETNUMKEY", "CODE"); }
-		public BudgetNumber(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("BUDGETNUM", "BUDGETNUMKEY", "CODE"); }
 
 		public int BudgetNumberKey { get { return _data.BUDGETNUMKEY; } set { Write("BUDGETNUMKEY", ref _data.BUDGETNUMKEY, value, true); } }
 		public string Code { get { return Read("CODE", ref _data.CODE); } set { Write("CODE", ref _data.CODE, value); } }
@@ -259,7 +255,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public BillGenerationRun() : base() { Init("BILLGENRUN", "RUNNO"); }
-		public BillGenerationRun(SerializationInfo info, StreamingContext context) : base(info, context) { Init("BILLGENRUN", "RUNNO"); }
 
 		public int BillGenerationRunNumber { get { return _data.RUNNO; } set { Write("RUNNO", ref _data.RUNNO, value, true); } }
 

@@ -64,7 +64,6 @@ namespace Welririx.CDR
 		private string m_depositAccountPrefix = "";
 
 		public Fee() : base() { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
-		public Fee(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
 
 		#region columns
 
@@ -496,7 +495,6 @@ namespace Welririx.CDR
 	{
 
 		public FeeCollection() : base() { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
-		public FeeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEE", "APFEEKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.Fee"; } }
 

@@ -40,7 +40,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeePayment() : base() { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
-		public FeePayment(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
 
 		public int PaymentKey { get { return _data.PAYMENTKEY; } set { Write("PAYMENTKEY", ref _data.PAYMENTKEY, value, true); } }
 
@@ -271,7 +270,6 @@ namespace Welririx.CDR
 	{
 
 		public FeePaymentCollection() : base() { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
-		public FeePaymentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.FeePayment"; } }
 

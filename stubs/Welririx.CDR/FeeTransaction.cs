@@ -38,7 +38,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeeTransaction() : base() { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
-		public FeeTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
 
 		public int FeeTransactionKey { get { return _data.TRNKEY; } set { Write("TRNKEY", ref _data.TRNKEY, value, true); } }
 
@@ -110,7 +109,6 @@ namespace Welririx.CDR
 	{
 
 		public FeeTransactionCollection() : base() { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
-		public FeeTransactionCollection(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.FeeTransaction"; } }
 

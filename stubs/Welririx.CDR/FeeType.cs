@@ -55,7 +55,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeeType() : base() { InitWithID("FEETYPE", "FEETYPEKEY", "FEECODE", "FEEDESC", "CDRPRODFAM"); }
-		public FeeType(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("FEETYPE", "FEETYPEKEY", "FEECODE", "FEEDESC", "CDRPRODFAM"); }
 
 		public int FeeTypeKey { get { return _data.FEETYPEKEY; } set { Write("FEETYPEKEY", ref _data.FEETYPEKEY, value, true); } }
 		public string FeeCode { get { return Read("FEECODE", ref _data.FEECODE); } set { Write("FEECODE", ref _data.FEECODE, value); } }
@@ -327,7 +326,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeeTypeVersion() : base() { InitWithParent("FEETYPEVER", "FEETYPEVERKEY", "FEETYPEKEY", "FEETYPE"); }
-		public FeeTypeVersion(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithParent("FEETYPEVER", "FEETYPEVERKEY", "FEETYPEKEY", "FEETYPE"); }
 
 		public int FeeTypeVersionKey { get { return _data.FEETYPEVERKEY; } set { Write("FEETYPEVERKEY", ref _data.FEETYPEVERKEY, value, true); } }
 
@@ -458,7 +456,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeeTypeLineItemSetupLink() : base() { InitWithID("FEETYPELISLINK", "FEETYPELISLINKKEY", "FEETYPEKEY", "CDRPRODFAM"); }
-		public FeeTypeLineItemSetupLink(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("FEETYPELISLINK", "FEETYPELISLINKKEY", "FEETYPEKEY", "CDRPRODFAM"); }
 
 		public int FeeTypeLineItemSetupLinkKey { get { return _data.FEETYPELISLINKKEY; } set { Write("FEETYPELISLINKKEY", ref _data.FEETYPELISLINKKEY, value, true); } }
 

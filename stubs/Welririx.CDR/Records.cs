@@ -31,7 +31,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public RefundTransaction() : base() { Init("REFUNDTRN", "REFUNDTRNNO"); }
-		public RefundTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init("REFUNDTRN", "REFUNDTRNNO"); }
 
 		public int RefundTransactionNumber { get { return _data.REFUNDTRNNO; } set { Write("REFUNDTRNNO", ref _data.REFUNDTRNNO, value, true); } }
 
@@ -101,7 +100,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public ApplicationAccountChangeLog() : base() { Init("APACCTCHGLOG", "APACCTCHGLOGKEY"); }
-		public ApplicationAccountChangeLog(SerializationInfo info, StreamingContext context) : base(info, context) { Init("APACCTCHGLOG", "APACCTCHGLOGKEY"); }
 
 		public int ApplicationAccountChangeLogKey { get { return _data.APACCTCHGLOGKEY; } set { Write("APACCTCHGLOGKEY", ref _data.APACCTCHGLOGKEY, value, true); } }
 
@@ -170,7 +168,6 @@ namespace Welririx.CDR
 		private bool m_fromRelatedRecord;
 
 		public ApplicationRelatedLink() : base() { InitWithID("APRELLINK", "APRELLINKKEY", "APKEY1", "APKEY2"); }
-		public ApplicationRelatedLink(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("APRELLINK", "APRELLINKKEY", "APKEY1", "APKEY2"); }
 
 		public int ApplicationRelatedLinkKey { get { return _data.APRELLINKKEY; } set { Write("APRELLINKKEY", ref _data.APRELLINKKEY, value, true); } }
 
@@ -267,7 +264,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public TemplateSetup() : base() { Init("TEMPLATESETUP", "CDRPRODFAM"); }
-		public TemplateSetup(SerializationInfo info, StreamingContext context) : base(info, context) { Init("TEMPLATESETUP", "CDRPRODFAM"); }
 
 		public CDRProductFamily CDRProductFamily
 		{

@@ -426,8 +426,10 @@ namespace Welririx.ModuleStandIns
 		}
 
 		/// <summary>
-		/// Counts the inherited planning conditions of this application whose type+title key is listed with the value 1 in
-		/// <paramref name="planCondTypesToDelete"/> (each application is counted once).
+		/// Counts the inherited planning conditions of this application whose type+title key is listed in
+		/// <paramref name="planCondTypesToDelete"/> and supplied by just one of the planning applications its inherited
+		/// conditions came from (each parent's FindAllPlanningConditionTypes is tallied on a copy of the list, as the
+		/// planning application tallies its parents; each application is counted once).
 		/// </summary>
 		public Result GetInheritedPlanningConditionCount(Hashtable planCondTypesToDelete, ref Hashtable processedApplications, ref int conditionCount)
 		{
@@ -437,10 +439,30 @@ namespace Welririx.ModuleStandIns
 			if (planCondTypesToDelete == null || processedApplications.ContainsKey(entry))
 				return Result.Success;
 			processedApplications.Add(entry, true);
+			Hashtable tally = (Hashtable)planCondTypesToDelete.Clone();
+			ArrayList parents = new ArrayList();
+			foreach (IModulePlanningCondition condition in PlanningConditionList)
+				if (condition.IsInheritedCondition && condition.ParentCDRType == Welririx.CDR.CDRProductFamily.Planning && !parents.Contains(condition.ParentApplicationKey))
+					parents.Add(condition.ParentApplicationKey);
+			foreach (int parentKey in parents)
+			{
+				dynamic parent = ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningApplication", null, UserInfo);
+				parent.PlanningApplicationKey = parentKey;
+				Result loaded = parent.LoadByKey();
+				if (!loaded.IsSuccess)
+					return loaded;
+				Hashtable parentTypes = new Hashtable();
+				Result found = parent.FindAllPlanningConditionTypes(ref parentTypes, ref processedApplications);
+				if (!found.IsSuccess)
+					return found;
+				foreach (object key in parentTypes.Keys)
+					if (tally.ContainsKey(key))
+						tally[key] = Convert.ToInt32(tally[key]) + 1;
+			}
 			foreach (IModulePlanningCondition condition in PlanningConditionList)
 			{
 				string index = ((object)condition.PlanningConditionType.PlanningConditionTypeKey).ToString() + condition.ConditionTitle;
-				if (condition.IsInheritedCondition && planCondTypesToDelete.ContainsKey(index) && Convert.ToInt32(planCondTypesToDelete[index]) == 1)
+				if (condition.IsInheritedCondition && tally.ContainsKey(index) && Convert.ToInt32(tally[index]) == 1)
 					conditionCount++;
 			}
 			return Result.Success;

@@ -58,7 +58,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public Address() : base() { Init("ADDRESS", "ADDRKEY"); }
-		public Address(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRESS", "ADDRKEY"); }
 
 		public int AddressKey { get { return _data.ADDRKEY; } set { Write("ADDRKEY", ref _data.ADDRKEY, value, true); } }
 

@@ -28,7 +28,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public AddressContactLink() : base() { Init("ADDRCNTCTLINK", "ADDRKEY", "CNTCTKEY"); }
-		public AddressContactLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRCNTCTLINK", "ADDRKEY", "CNTCTKEY"); }
 
 		public IAddress Address
 		{
@@ -74,7 +73,6 @@ namespace Welririx.Property
 	public partial class AddressContactLinkCollection : SiteContactLinkCollection<AddressContactLink.AddressContactLinkData>, IAddressContactLinkCollection
 	{
 		public AddressContactLinkCollection() : base() { Init("ADDRCNTCTLINK", "ADDRKEY", "CNTCTKEY"); }
-		public AddressContactLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRCNTCTLINK", "ADDRKEY", "CNTCTKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.AddressContactLink"; } }
 
@@ -109,7 +107,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public ParcelContactLink() : base() { Init("PRCLCNTCTLINK", "PRCLKEY", "CNTCTKEY"); }
-		public ParcelContactLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PRCLCNTCTLINK", "PRCLKEY", "CNTCTKEY"); }
 
 		public IParcel Parcel
 		{
@@ -155,7 +152,6 @@ namespace Welririx.Property
 	public partial class ParcelContactLinkCollection : SiteContactLinkCollection<ParcelContactLink.ParcelContactLinkData>, IParcelContactLinkCollection
 	{
 		public ParcelContactLinkCollection() : base() { Init("PRCLCNTCTLINK", "PRCLKEY", "CNTCTKEY"); }
-		public ParcelContactLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PRCLCNTCTLINK", "PRCLKEY", "CNTCTKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.ParcelContactLink"; } }
 
@@ -190,7 +186,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public PropertyInformationContact() : base() { Init("PROPCNTCTLINK", "PROPKEY", "CNTCTKEY"); }
-		public PropertyInformationContact(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPCNTCTLINK", "PROPKEY", "CNTCTKEY"); }
 
 		public IPropertyInformation PropertyKey
 		{
@@ -236,7 +231,6 @@ namespace Welririx.Property
 	public partial class PropertyInformationContactCollection : SiteContactLinkCollection<PropertyInformationContact.PropertyInformationContactData>, IPropertyInformationContactCollection
 	{
 		public PropertyInformationContactCollection() : base() { Init("PROPCNTCTLINK", "PROPKEY", "CNTCTKEY"); }
-		public PropertyInformationContactCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPCNTCTLINK", "PROPKEY", "CNTCTKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.PropertyInformationContact"; } }
 

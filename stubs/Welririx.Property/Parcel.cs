@@ -43,7 +43,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public Parcel() : base() { InitWithID("PARCEL", "PRCLKEY", "PRCLID"); }
-		public Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PARCEL", "PRCLKEY", "PRCLID"); }
 
 		public int ParcelKey { get { return _data.PRCLKEY; } set { Write("PRCLKEY", ref _data.PRCLKEY, value, true); } }
 

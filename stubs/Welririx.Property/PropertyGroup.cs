@@ -34,7 +34,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public PropertyGroup() : base() { Init("PGROUP", "GROUPKEY"); }
-		public PropertyGroup(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PGROUP", "GROUPKEY"); }
 
 		public int GroupKey { get { return _data.GROUPKEY; } set { Write("GROUPKEY", ref _data.GROUPKEY, value, true); } }
 
@@ -94,7 +93,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public PropertyOccupancy() : base() { Init("POCCUP", "POCCUPKEY"); }
-		public PropertyOccupancy(SerializationInfo info, StreamingContext context) : base(info, context) { Init("POCCUP", "POCCUPKEY"); }
 
 		public int PropertyOccupancyKey { get { return _data.POCCUPKEY; } set { Write("POCCUPKEY", ref _data.POCCUPKEY, value, true); } }
 

@@ -45,7 +45,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public PropertyInformation() : base() { InitWithID("PROPERTYINFORMATION", "PROPKEY", "PROPID"); }
-		public PropertyInformation(SerializationInfo info, StreamingContext context) : base(info, context) { InitWithID("PROPERTYINFORMATION", "PROPKEY", "PROPID"); }
 
 		public int PropertyKey { get { return _data.PROPKEY; } set { Write("PROPKEY", ref _data.PROPKEY, value, true); } }
 

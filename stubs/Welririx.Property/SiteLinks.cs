@@ -31,7 +31,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public AddressParcelLink() : base() { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
-		public AddressParcelLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
 
 		public IAddress Address
 		{
@@ -87,7 +86,6 @@ namespace Welririx.Property
 	public partial class AddressParcelLinkCollection : ModuleCollection<AddressParcelLink.AddressParcelLinkData>, IAddressParcelLinkCollection
 	{
 		public AddressParcelLinkCollection() : base() { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
-		public AddressParcelLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ADDRPRCLLINK", "ADDRKEY", "PRCLKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.AddressParcelLink"; } }
 
@@ -127,7 +125,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public PropertyAddressLink() : base() { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
-		public PropertyAddressLink(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
 
 		public IPropertyInformation PropertyKey
 		{
@@ -183,7 +180,6 @@ namespace Welririx.Property
 	public partial class PropertyAddressLinkCollection : ModuleCollection<PropertyAddressLink.PropertyAddressLinkData>, IPropertyAddressLinkCollection
 	{
 		public PropertyAddressLinkCollection() : base() { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
-		public PropertyAddressLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPADDRLINK", "PROPKEY", "ADDRKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.PropertyAddressLink"; } }
 
@@ -223,7 +219,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public Property_Parcel() : base() { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
-		public Property_Parcel(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
 
 		public IPropertyInformation PropertyKey
 		{
@@ -279,7 +274,6 @@ namespace Welririx.Property
 	public partial class Property_ParcelCollection : ModuleCollection<Property_Parcel.Property_ParcelData>, IProperty_ParcelCollection
 	{
 		public Property_ParcelCollection() : base() { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
-		public Property_ParcelCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPPRCL", "PROPKEY", "PRCLKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.Property_Parcel"; } }
 
@@ -319,7 +313,6 @@ namespace Welririx.Property
 		private static SchemaTable m_SchemaTable;
 
 		public PropertyHierarchy() : base() { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
-		public PropertyHierarchy(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
 
 		public IPropertyInformation ParentProperty
 		{
@@ -375,7 +368,6 @@ namespace Welririx.Property
 	public partial class PropertyHierarchyCollection : ModuleCollection<PropertyHierarchy.PropertyHierarchyData>, IPropertyHierarchyCollection
 	{
 		public PropertyHierarchyCollection() : base() { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
-		public PropertyHierarchyCollection(SerializationInfo info, StreamingContext context) : base(info, context) { Init("PROPHIER", "PARENTPROPKEY", "CHILDPROPKEY"); }
 
 		protected override string ChildMoniker { get { return "Welririx.Property.PropertyHierarchy"; } }
 

@@ -47,7 +47,6 @@ namespace Welririx.Resources
 		private static SchemaTable m_SchemaTable;
 
 		public ContactIdentity() : base() { Init("CNTCTIDENTITY", "IDENTKEY"); }
-		public ContactIdentity(SerializationInfo info, StreamingContext context) : base(info, context) { Init("CNTCTIDENTITY", "IDENTKEY"); }
 
 		public int IdentityKey { get { return _data.IDENTKEY; } set { Write("IDENTKEY", ref _data.IDENTKEY, value, true); } }
 		public string FirstName { get { return Read("FIRSTNAME", ref _data.FIRSTNAME); } set { Write("FIRSTNAME", ref _data.FIRSTNAME, value); } }
@@ -102,7 +101,6 @@ namespace Welririx.Resources
 		private static SchemaTable m_SchemaTable;
 
 		public Contact() : base() { Init("CONTACT", "CNTCTKEY"); }
-		public Contact(SerializationInfo info, StreamingContext context) : base(info, context) { Init("CONTACT", "CNTCTKEY"); }
 
 		public int ContactKey { get { return _data.CNTCTKEY; } set { Write("CNTCTKEY", ref _data.CNTCTKEY, value, true); } }
 

@@ -36,7 +36,6 @@ namespace Welririx.Resources
 		private static SchemaTable m_SchemaTable;
 
 		public Employee() : base() { Init("EMPLOYEE", "EMPID"); }
-		public Employee(SerializationInfo info, StreamingContext context) : base(info, context) { Init("EMPLOYEE", "EMPID"); }
 
 		public string EmployeeID { get { return _data.EMPID; } set { Write("EMPID", ref _data.EMPID, value, true); } }
 		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }

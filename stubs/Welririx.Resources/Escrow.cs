@@ -59,7 +59,6 @@ namespace Welririx.Resources
 		private static SchemaTable m_SchemaTable;
 
 		public EscrowAccount() : base() { Init("ESCROWACCT", "ESCROWACCTKEY"); }
-		public EscrowAccount(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ESCROWACCT", "ESCROWACCTKEY"); }
 
 		public int EscrowAccountKey { get { return _data.ESCROWACCTKEY; } set { Write("ESCROWACCTKEY", ref _data.ESCROWACCTKEY, value, true); } }
 		public decimal AccountBalance { get { return Read("ACCTBAL", ref _data.ACCTBAL); } set { Write("ACCTBAL", ref _data.ACCTBAL, value); } }
@@ -110,7 +109,6 @@ namespace Welririx.Resources
 		private static SchemaTable m_SchemaTable;
 
 		public EscrowTransaction() : base() { Init("ESCROWTRN", "TRNNO"); }
-		public EscrowTransaction(SerializationInfo info, StreamingContext context) : base(info, context) { Init("ESCROWTRN", "TRNNO"); }
 
 		public int TransactionNumber { get { return _data.TRNNO; } set { Write("TRNNO", ref _data.TRNNO, value, true); } }
 		public decimal TransactionAmount { get { return Read("TRNAMT", ref _data.TRNAMT); } set { Write("TRNAMT", ref _data.TRNAMT, value); } }

@@ -39,7 +39,6 @@ namespace Welririx.Resources
 		private static SchemaTable m_SchemaTable;
 
 		public TimeSchedule() : base() { Init("TIMESCHEDULE", "TIMESCHEDKEY"); }
-		public TimeSchedule(SerializationInfo info, StreamingContext context) : base(info, context) { Init("TIMESCHEDULE", "TIMESCHEDKEY"); }
 
 		public int TimeScheduleKey { get { return _data.TIMESCHEDKEY; } set { Write("TIMESCHEDKEY", ref _data.TIMESCHEDKEY, value, true); } }
 		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }

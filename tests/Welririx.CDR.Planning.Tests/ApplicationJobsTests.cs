@@ -152,11 +152,12 @@ namespace Welririx.CDR.Planning.Tests
 			return numbers;
 		}
 
-		private void AssociateSite(PlanningApplication application, Welririx.Property.Address address)
+		private void AssociateSite(PlanningApplication application, Welririx.Property.Address address, bool linked = false)
 		{
 			AssociatedProperty site = New<AssociatedProperty>("Welririx.CDR.Planning.AssociatedProperty");
 			site.PlanningApplication = application;
 			site.Address = address;
+			site.isLinkedLocation = linked;
 			Ok(site.Add());
 		}
 
@@ -316,6 +317,23 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication stored = Reload(application);
 			Assert.False(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, site.AddressKey));
 			Assert.True(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, NewAddress("16").AddressKey));
+
+			// A site's address may not become the application's address, nor a site of the other kind.
+			PlanningApplication owner = NewApplication("PL-0002");
+			owner.Address = NewAddress("20");
+			Ok(owner.AddWithoutInitialProcessing());
+			Welririx.Property.Address linkedAddress = NewAddress("22");
+			AssociateSite(owner, site);
+			AssociateSite(owner, linkedAddress, true);
+			PlanningApplication withSites = Reload(owner);
+			AssociatedProperty associated = (AssociatedProperty)Assert.Single(withSites.AssociatedSites);
+			AssociatedProperty linked = (AssociatedProperty)Assert.Single(withSites.LinkedSites);
+			System.Type address = typeof(Welririx.Property.IAddress);
+			Assert.False(associated.CanChange(address, "ADDRKEY", 1, owner.Address.AddressKey));
+			Assert.False(associated.CanChange(address, "ADDRKEY", 1, linkedAddress.AddressKey));
+			Assert.False(linked.CanChange(address, "ADDRKEY", 1, site.AddressKey));
+			Assert.True(associated.CanChange(address, "ADDRKEY", 1, NewAddress("24").AddressKey));
+			Assert.True(associated.CanChange(typeof(Welririx.Property.IParcel), "ADDRKEY", 1, owner.Address.AddressKey));
 		}
 
 		// A4: a checked add of a new primary applicant demotes the old primary; the next state follows the add.

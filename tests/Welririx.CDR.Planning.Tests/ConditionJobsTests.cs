@@ -595,5 +595,26 @@ namespace Welririx.CDR.Planning.Tests
 			stored.ProjectApplicationKey = proj.ProjectApplicationKey;
 			Assert.Equal(new[] { "Drain" }, Titles(stored.PlanningConditions));
 		}
+
+		[Fact]
+		public void C6_ProjectLink_CountsCopiesNoOtherPlanningApplicationSupplies()
+		{
+			IApplicationType type = NewType("SUB");
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionInheritanceRule all = NewInheritance(InheritanceRuleTypeEnum.ALL);
+			PlanningApplication first = NewApp(type, "P-1");
+			PlanningApplication second = NewApp(type, "P-2");
+			Inheritable(first, "Fence", open, all);
+			Inheritable(second, "Fence", open, all);
+			Inheritable(second, "Drain", open, all);
+			Welririx.CDR.Project.ProjectApplication proj = NewProject("J-1");
+			PlanningProjectApplication firstLink, secondLink;
+			Ok(LinkProject(first, proj, out firstLink));
+			Ok(LinkProject(second, proj, out secondLink));
+
+			// "Fence" (copied from the first) is supplied by the second as well; "Drain" only by the second
+			Assert.Equal(0, firstLink.GetInheritedPlanningConditionCount());
+			Assert.Equal(1, secondLink.GetInheritedPlanningConditionCount());
+		}
 	}
 }

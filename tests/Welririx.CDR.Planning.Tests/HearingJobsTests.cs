@@ -231,11 +231,23 @@ namespace Welririx.CDR.Planning.Tests
 			PlanHearing first = Schedule(app, type);
 			PlanHearing second = Schedule(app, type);
 			Assert.True(PlanHearingAttendee.HasAttendees(first));
+			PlanHearingAttendeeCollection attendees = (PlanHearingAttendeeCollection)Stored(first.PlanHearingKey).HearingAttendees;
+			PlanHearingAttendee chair = New<PlanHearingAttendee>("Welririx.CDR.Planning.PlanHearingAttendee");
+			chair.Name = "Chair";
+			chair.Title = "Mayor";
+			Assert.True(attendees.FindAttendee(chair));
+			chair.Title = "Clerk";
+			Assert.False(attendees.FindAttendee(chair));
 
 			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanHearingKey };
 			Ok(first.UpdateMutlipleHearingsWithDetails(ref keys, "Location", "Library"));
 			Assert.Equal("Library", Stored(first.PlanHearingKey).Location);
 			Assert.Equal("Council hall", Stored(second.PlanHearingKey).Location);
+			DateTime moved = Monday.AddDays(2).AddHours(10);
+			keys = new System.Collections.ArrayList { first.PlanHearingKey };
+			Ok(first.UpdateMutlipleHearingsWithDetails(ref keys, "DateTime", moved.ToString()));
+			Assert.Equal(moved, Stored(first.PlanHearingKey).ScheduleDateTime);
+			Assert.Equal(Monday, Stored(second.PlanHearingKey).ScheduleDateTime);
 
 			Ok(first.DeleteMultipleHearings(new System.Collections.ArrayList { first.PlanHearingKey, second.PlanHearingKey, 999 }));
 			Assert.Empty(Reload(app).Hearings);

@@ -54,14 +54,6 @@ namespace Welririx.Core.AccessControl
 			SetDefaultValues();
 		}
 
-		public AccessItem(SerializationInfo info, StreamingContext context)
-			: base(info, context)
-		{
-			m_sTableName = "ACCESSITEMS";
-			KeyColumns.Add(new DBRef(m_sTableName, "ACCESSID"));
-			SetDefaultValues();
-		}
-
 		public virtual int AccessId
 		{
 			get { return _data.ACCESSID; }
@@ -125,14 +117,6 @@ namespace Welririx.Core.AccessControl
 		private AccessUserData _data = new AccessUserData();
 
 		public AccessUser()
-		{
-			m_sTableName = "ZACCUSR";
-			KeyColumns.Add(new DBRef(m_sTableName, "USRKEY"));
-			SetDefaultValues();
-		}
-
-		public AccessUser(SerializationInfo info, StreamingContext context)
-			: base(info, context)
 		{
 			m_sTableName = "ZACCUSR";
 			KeyColumns.Add(new DBRef(m_sTableName, "USRKEY"));

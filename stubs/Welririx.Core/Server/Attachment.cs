@@ -47,14 +47,6 @@ namespace Welririx.Core.Attachments
 			SetDefaultValues();
 		}
 
-		public Attachment(SerializationInfo info, StreamingContext context)
-			: base(info, context)
-		{
-			m_sTableName = "ATTCHMT";
-			KeyColumns.Add(new DBRef(m_sTableName, "ATTCHMTKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int AttachmentKey
 		{
 			get { return _data.ATTCHMTKEY; }

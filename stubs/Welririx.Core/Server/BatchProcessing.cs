@@ -110,14 +110,6 @@ namespace Welririx.Core.BatchProcessing
 			SetDefaultValues();
 		}
 
-		public TaskLog(SerializationInfo info, StreamingContext context)
-			: base(info, context)
-		{
-			m_sTableName = "TASKLOG";
-			KeyColumns.Add(new DBRef(m_sTableName, "TASKLOGKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int TaskLogKey
 		{
 			get { return _data.TASKLOGKEY; }

@@ -66,14 +66,6 @@ namespace Welririx.Core
 			SetDefaultValues();
 		}
 
-		public EventHandler(SerializationInfo info, StreamingContext context)
-			: base(info, context)
-		{
-			m_sTableName = "EVENTHANDLER";
-			KeyColumns.Add(new DBRef(m_sTableName, "HANDLERKEY"));
-			SetDefaultValues();
-		}
-
 		public virtual int HandlerKey
 		{
 			get { return _data.HANDLERKEY; }
