@@ -2,9 +2,6 @@
 // (AssetManagement.Building.BLDG, key COMPKEY) with its address, parcel and dates; BuildingCollection finds the
 // buildings on an address or parcel.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -15,10 +12,6 @@ namespace Welririx.AssetManagement.Building
 	public interface IBuilding : IComponent
 	{
 		int AssetKey { get; set; }
-		int Address { get; set; }
-		int Parcel { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
@@ -40,21 +33,11 @@ namespace Welririx.AssetManagement.Building
 
 		public int AssetKey { get { return _data.COMPKEY; } set { Write("COMPKEY", ref _data.COMPKEY, value, true); } }
 
-		public int Address { get { return Read("ADDRKEY", ref _data.ADDRKEY); } set { Write("ADDRKEY", ref _data.ADDRKEY, value); } }
-
-		public int Parcel { get { return Read("PRCLKEY", ref _data.PRCLKEY); } set { Write("PRCLKEY", ref _data.PRCLKEY, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
-
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
 		{
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
-
-		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -81,8 +64,6 @@ namespace Welririx.AssetManagement.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IBuildingCollection : IComponentCollection
@@ -102,8 +83,6 @@ namespace Welririx.AssetManagement.Building
 		public int Address { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
 
 		public int Parcel { get { return _data.PRCLKEY; } set { Filter("PRCLKEY", ref _data.PRCLKEY, value); } }
-
-		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()
 		{

@@ -1,9 +1,6 @@
 // Stand-in for Welririx.AssetManagement.Building's BuildingFloor and BuildingRoom (other module): floors
 // (BLDGFLOR) and rooms (BLDGROOM) of a building, each keyed by BLDGDTLKEY, with an ID and dates.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -18,10 +15,7 @@ namespace Welririx.AssetManagement.Building
 
 	public interface IBuildingFloor : IBuildingFloorBase
 	{
-		int AssetKey { get; set; }
 		string FloorID { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
@@ -43,21 +37,13 @@ namespace Welririx.AssetManagement.Building
 
 		public int FloorDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
 
-		public int AssetKey { get { return Read("COMPKEY", ref _data.COMPKEY); } set { Write("COMPKEY", ref _data.COMPKEY, value); } }
-
 		public string FloorID { get { return Read("FLOORID", ref _data.FLOORID); } set { Write("FLOORID", ref _data.FLOORID, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
 		{
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
-
-		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -84,8 +70,6 @@ namespace Welririx.AssetManagement.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IBuildingRoomBase : IComponent
@@ -95,10 +79,7 @@ namespace Welririx.AssetManagement.Building
 
 	public interface IBuildingRoom : IBuildingRoomBase
 	{
-		int FloorDetailKey { get; set; }
 		string RoomID { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
@@ -120,21 +101,13 @@ namespace Welririx.AssetManagement.Building
 
 		public int RoomDetailKey { get { return _data.BLDGDTLKEY; } set { Write("BLDGDTLKEY", ref _data.BLDGDTLKEY, value, true); } }
 
-		public int FloorDetailKey { get { return Read("FLOORKEY", ref _data.FLOORKEY); } set { Write("FLOORKEY", ref _data.FLOORKEY, value); } }
-
 		public string RoomID { get { return Read("ROOMID", ref _data.ROOMID); } set { Write("ROOMID", ref _data.ROOMID, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
 		{
 			get { return ModuleSchema.IsInEffect(Read("EFFDATE", ref _data.EFFDATE), Read("EXPDATE", ref _data.EXPDATE)); }
 		}
-
-		public override string SystemLicense { get { return "Asset Building"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -161,7 +134,5 @@ namespace Welririx.AssetManagement.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

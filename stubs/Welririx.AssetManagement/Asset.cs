@@ -2,9 +2,6 @@
 // with its ID, type (AssetManagement.ASSETTYPE), address, parcel and dates; its address and property links are child
 // collections. AssetType.Building is the key of the building asset type.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -43,8 +40,6 @@ namespace Welririx.AssetManagement
 		/// <summary>Key of the building asset type.</summary>
 		public const int Building = 2;
 
-		public override string SystemLicense { get { return "Asset Management"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.ASSETTYPE = NullDefault.IntDefault;
@@ -64,8 +59,6 @@ namespace Welririx.AssetManagement
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAssetBase : IComponent
@@ -75,12 +68,9 @@ namespace Welririx.AssetManagement
 
 	public interface IAsset : IAssetBase
 	{
-		string AssetID { get; set; }
 		IAssetType AssetType { get; set; }
 		Welririx.Property.IAddress Address { get; set; }
 		Welririx.Property.IParcel Parcel { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 		IAssetAddressCollection AssetAddresses { get; }
 		IAssetPropertyCollection AssetProperties { get; }
 		string GetFormattedAssetID();
@@ -128,10 +118,6 @@ namespace Welririx.AssetManagement
 			get { return Child<Welririx.Property.IParcel, int>("Welririx.Property.Parcel", "Parcel", "PRCLKEY", false, ref _data.PRCLKEY, 1, c => c.ParcelKey, (c, k) => c.ParcelKey = k); }
 			set { SetChildKey("Welririx.Property.Parcel", "Parcel", "PRCLKEY", false, ref _data.PRCLKEY, 1, value, c => c.ParcelKey); }
 		}
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 
 		public IAssetAddressCollection AssetAddresses
 		{
@@ -181,8 +167,6 @@ namespace Welririx.AssetManagement
 			object kprclkey = Parcel;
 		}
 
-		public override string SystemLicense { get { return "Asset Management"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.COMPKEY = NullDefault.IntDefault;
@@ -212,7 +196,5 @@ namespace Welririx.AssetManagement
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

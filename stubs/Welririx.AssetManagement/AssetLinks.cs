@@ -1,9 +1,6 @@
 // Stand-in for Welririx.AssetManagement's asset-address (ASSETADDR) and asset-property (ASSETPROP) links (other
 // module), each with its collection filtered by either side.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -50,8 +47,6 @@ namespace Welririx.AssetManagement
 			object kaddrkey = Address;
 		}
 
-		public override string SystemLicense { get { return "Asset Management"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.COMPKEY = NullDefault.IntDefault;
@@ -71,8 +66,6 @@ namespace Welririx.AssetManagement
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAssetAddressCollection : IComponentCollection
@@ -91,8 +84,6 @@ namespace Welririx.AssetManagement
 		public int Asset { get { return _data.COMPKEY; } set { Filter("COMPKEY", ref _data.COMPKEY, value); } }
 
 		public int Address { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
-
-		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -144,8 +135,6 @@ namespace Welririx.AssetManagement
 			object kpropkey = PropertyKey;
 		}
 
-		public override string SystemLicense { get { return "Asset Management"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.COMPKEY = NullDefault.IntDefault;
@@ -165,8 +154,6 @@ namespace Welririx.AssetManagement
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAssetPropertyCollection : IComponentCollection
@@ -185,8 +172,6 @@ namespace Welririx.AssetManagement
 		public int AssetKey { get { return _data.COMPKEY; } set { Filter("COMPKEY", ref _data.COMPKEY, value); } }
 
 		public int PropertyKey { get { return _data.PROPKEY; } set { Filter("PROPKEY", ref _data.PROPKEY, value); } }
-
-		public override string SystemLicense { get { return "Asset Management"; } }
 
 		public override void SetDefaultValues()
 		{

@@ -1,6 +1,5 @@
 // Stand-in for Welririx.Billing's enums and the account search parameters (other module): the billing family of a
 // line item, its type indicator, and the inputs of a search for a contact's active billing account.
-using System;
 
 namespace Welririx.Billing
 {
@@ -8,9 +7,6 @@ namespace Welririx.Billing
 	{
 		NONE = 0,
 		PLNG = 1,
-		BLDG = 2,
-		PROJ = 3,
-		UTIL = 4
 	}
 
 	public enum LineItemSetupTypeIndicator

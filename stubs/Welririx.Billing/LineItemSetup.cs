@@ -2,9 +2,6 @@
 // PenaltyCode it may carry (Billing.PENALTYCODE), bill types (Billing.BILLTYPE) and the bill type / line item link
 // (Billing.BILLTYPELINEITEM).
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -20,7 +17,6 @@ namespace Welririx.Billing
 	public interface IPenaltyCode : IPenaltyCodeBase
 	{
 		string Code { get; set; }
-		string Description { get; set; }
 	}
 
 	[Serializable]
@@ -41,10 +37,6 @@ namespace Welririx.Billing
 		public int PenaltyCodeKey { get { return _data.PENALTYCODEKEY; } set { Write("PENALTYCODEKEY", ref _data.PENALTYCODEKEY, value, true); } }
 
 		public string Code { get { return Read("CODE", ref _data.CODE); } set { Write("CODE", ref _data.CODE, value); } }
-
-		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
-
-		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -67,8 +59,6 @@ namespace Welririx.Billing
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IBillTypeBase : IComponent
@@ -78,7 +68,6 @@ namespace Welririx.Billing
 
 	public interface IBillType : IBillTypeBase
 	{
-		string Description { get; set; }
 	}
 
 	[Serializable]
@@ -96,10 +85,6 @@ namespace Welririx.Billing
 		public BillType() : base() { Init("BILLTYPE", "BILLTYPEKEY"); }
 
 		public int BillTypeKey { get { return _data.BILLTYPEKEY; } set { Write("BILLTYPEKEY", ref _data.BILLTYPEKEY, value, true); } }
-
-		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
-
-		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -120,8 +105,6 @@ namespace Welririx.Billing
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface ILineItemSetupBase : IComponent
@@ -244,8 +227,6 @@ namespace Welririx.Billing
 			object kpenaltycodekey = PenaltyCode;
 		}
 
-		public override string SystemLicense { get { return "CDR Billing"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.LINEITEMSETUPKEY = NullDefault.IntDefault;
@@ -281,8 +262,6 @@ namespace Welririx.Billing
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IBillTypeLineItemSetup : IComponent
@@ -324,8 +303,6 @@ namespace Welririx.Billing
 			object klineitemsetupkey = LineItemSetup;
 		}
 
-		public override string SystemLicense { get { return "CDR Billing"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.BILLTYPEKEY = NullDefault.IntDefault;
@@ -345,7 +322,5 @@ namespace Welririx.Billing
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -2,9 +2,6 @@
 // method, amount, date, escrow account, void date) and a billing account (Billing.ACCOUNT, key ACCTKEY: number,
 // type, contact, balance).
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -19,12 +16,8 @@ namespace Welririx.Billing
 
 	public interface IPayment : IPaymentBase
 	{
-		int Account { get; set; }
 		string Method { get; set; }
-		decimal PaymentAmount { get; set; }
-		DateTime PaymentDateTime { get; set; }
 		Welririx.Resources.IEscrowAccount EscrowAccount { get; set; }
-		DateTime VoidDateTime { get; set; }
 	}
 
 	[Serializable]
@@ -48,21 +41,13 @@ namespace Welririx.Billing
 
 		public int PaymentKey { get { return _data.PAYKEY; } set { Write("PAYKEY", ref _data.PAYKEY, value, true); } }
 
-		public int Account { get { return Read("ACCTKEY", ref _data.ACCTKEY); } set { Write("ACCTKEY", ref _data.ACCTKEY, value); } }
-
 		public string Method { get { return Read("METHOD", ref _data.METHOD); } set { Write("METHOD", ref _data.METHOD, value); } }
-
-		public decimal PaymentAmount { get { return Read("PAYAMT", ref _data.PAYAMT); } set { Write("PAYAMT", ref _data.PAYAMT, value); } }
-
-		public DateTime PaymentDateTime { get { return Read("PAYDTTM", ref _data.PAYDTTM); } set { Write("PAYDTTM", ref _data.PAYDTTM, value); } }
 
 		public Welririx.Resources.IEscrowAccount EscrowAccount
 		{
 			get { return Child<Welririx.Resources.IEscrowAccount, int>("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCTKEY", false, ref _data.ESCROWACCTKEY, 1, c => c.EscrowAccountKey, (c, k) => c.EscrowAccountKey = k); }
 			set { SetChildKey("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCTKEY", false, ref _data.ESCROWACCTKEY, 1, value, c => c.EscrowAccountKey); }
 		}
-
-		public DateTime VoidDateTime { get { return Read("VOIDDTTM", ref _data.VOIDDTTM); } set { Write("VOIDDTTM", ref _data.VOIDDTTM, value); } }
 
 		/// <summary>A payment is in effect until it is voided.</summary>
 		public override bool IsEffective
@@ -75,8 +60,6 @@ namespace Welririx.Billing
 		{
 			object kescrowacctkey = EscrowAccount;
 		}
-
-		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -107,8 +90,6 @@ namespace Welririx.Billing
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAccountBase : IComponent
@@ -119,9 +100,6 @@ namespace Welririx.Billing
 	public interface IAccount : IAccountBase
 	{
 		string Number { get; set; }
-		int AccountType { get; set; }
-		int Contact { get; set; }
-		decimal Balance { get; set; }
 	}
 
 	[Serializable]
@@ -144,14 +122,6 @@ namespace Welririx.Billing
 		public int AccountKey { get { return _data.ACCTKEY; } set { Write("ACCTKEY", ref _data.ACCTKEY, value, true); } }
 
 		public string Number { get { return Read("ACCTNO", ref _data.ACCTNO); } set { Write("ACCTNO", ref _data.ACCTNO, value); } }
-
-		public int AccountType { get { return Read("ACCTTYPE", ref _data.ACCTTYPE); } set { Write("ACCTTYPE", ref _data.ACCTTYPE, value); } }
-
-		public int Contact { get { return Read("CNTCTKEY", ref _data.CNTCTKEY); } set { Write("CNTCTKEY", ref _data.CNTCTKEY, value); } }
-
-		public decimal Balance { get { return Read("BALANCE", ref _data.BALANCE); } set { Write("BALANCE", ref _data.BALANCE, value); } }
-
-		public override string SystemLicense { get { return "CDR Billing"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -178,7 +148,5 @@ namespace Welririx.Billing
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

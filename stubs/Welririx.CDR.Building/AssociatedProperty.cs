@@ -1,9 +1,6 @@
 // Stand-in for Welririx.CDR.Building's AssociatedProperty and BuildingPlanningApplication (other module): the sites
 // of a building application (BLDGASSOCPROP) and the building/planning application links (BLDGPLANAPPL).
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -13,7 +10,6 @@ namespace Welririx.CDR.Building
 {
 	public interface IAssociatedPropertyBase : IComponent
 	{
-		int AssociatedPropertyKey { get; set; }
 	}
 
 	public interface IAssociatedProperty : IAssociatedPropertyBase
@@ -66,8 +62,6 @@ namespace Welririx.CDR.Building
 		private static SchemaTable m_SchemaTable;
 
 		public AssociatedProperty() : base() { InitWithParent("BLDGASSOCPROP", "APBLDGASSOCPROPKEY", "APBLDGKEY", "BLDGAPPL"); }
-
-		public int AssociatedPropertyKey { get { return _data.APBLDGASSOCPROPKEY; } set { Write("APBLDGASSOCPROPKEY", ref _data.APBLDGASSOCPROPKEY, value, true); } }
 
 		public int BuildingApplication { get { return Read("APBLDGKEY", ref _data.APBLDGKEY); } set { Write("APBLDGKEY", ref _data.APBLDGKEY, value); } }
 
@@ -152,8 +146,6 @@ namespace Welririx.CDR.Building
 			object ksitestatus = SiteStatus;
 		}
 
-		public override string SystemLicense { get { return "CDR Building"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.APBLDGASSOCPROPKEY = NullDefault.IntDefault;
@@ -205,8 +197,6 @@ namespace Welririx.CDR.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAssociatedPropertyCollection : IComponentCollection
@@ -223,8 +213,6 @@ namespace Welririx.CDR.Building
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.AssociatedProperty"; } }
 
 		public int BuildingApplication { get { return _data.APBLDGKEY; } set { Filter("APBLDGKEY", ref _data.APBLDGKEY, value); } }
-
-		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -256,7 +244,6 @@ namespace Welririx.CDR.Building
 	public interface IBuildingPlanningApplication : IComponent
 	{
 		IBuildingApplication BuildingApplication { get; set; }
-		int PlanningApplication { get; set; }
 	}
 
 	[Serializable]
@@ -279,15 +266,11 @@ namespace Welririx.CDR.Building
 			set { SetChildKey("Welririx.CDR.Building.BuildingApplication", "BuildingApplication", "APBLDGKEY", true, ref _data.APBLDGKEY, 1, value, c => c.BuildingApplicationKey); }
 		}
 
-		public int PlanningApplication { get { return _data.APPLANKEY; } set { Write("APPLANKEY", ref _data.APPLANKEY, value, true); } }
-
 		/// <summary>Copies the keys of the children into the foreign key columns before a save.</summary>
 		protected override void SyncChildKeys()
 		{
 			object kapbldgkey = BuildingApplication;
 		}
-
-		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -308,14 +291,11 @@ namespace Welririx.CDR.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IBuildingPlanningApplicationCollectionBase : IComponentCollection
 	{
 		int PlanningApplication { get; set; }
-		int BuildingApplication { get; set; }
 	}
 
 	public interface IBuildingPlanningApplicationCollection : IBuildingPlanningApplicationCollectionBase
@@ -332,10 +312,6 @@ namespace Welririx.CDR.Building
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.BuildingPlanningApplication"; } }
 
 		public int PlanningApplication { get { return _data.APPLANKEY; } set { Filter("APPLANKEY", ref _data.APPLANKEY, value); } }
-
-		public int BuildingApplication { get { return _data.APBLDGKEY; } set { Filter("APBLDGKEY", ref _data.APBLDGKEY, value); } }
-
-		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
 		{

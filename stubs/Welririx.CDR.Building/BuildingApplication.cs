@@ -2,11 +2,9 @@
 // key APBLDGKEY) with number, type, process state, primary site, associated sites and the planning conditions it
 // holds; it reports and deletes its inherited planning conditions the way the planning application does.
 // Its number and planning-condition jobs are shared with the other module's copy in ModuleApplication
-// (Welririx.Resources/CDRModuleStandIn.cs).
+// (Welririx.ModuleStandIns/CDRModuleStandIn.cs).
 using System;
 using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -245,8 +243,6 @@ namespace Welririx.CDR.Building
 			object kbldgroom = BuildingRoom;
 		}
 
-		public override string SystemLicense { get { return "CDR Building"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.APBLDGKEY = NullDefault.IntDefault;
@@ -289,7 +285,5 @@ namespace Welririx.CDR.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

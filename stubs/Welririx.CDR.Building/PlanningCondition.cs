@@ -2,9 +2,8 @@
 // application (CDR_Building.BLDGPLCOND, key APBLDGPLCONDKEY), with the same fields the planning module copies
 // (type, status, rules, origin and parent) and its collection.
 // The fields, accessors and rules it shares with the other module's copy are in ModulePlanningCondition
-// (Welririx.Resources/CDRModuleStandIn.cs).
+// (Welririx.ModuleStandIns/CDRModuleStandIn.cs).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,8 +24,6 @@ namespace Welririx.CDR.Building
 	[Serializable]
 	public partial class PlanningCondition : ModulePlanningCondition<PlanningCondition.PlanningConditionData>, IPlanningCondition
 	{
-		public const string ClassName = "Welririx.CDR.Building.PlanningCondition";
-
 		[Serializable]
 		public class PlanningConditionData : ModulePlanningConditionData<PlanningConditionData>
 		{
@@ -53,8 +50,6 @@ namespace Welririx.CDR.Building
 			base.SyncChildKeys();
 		}
 
-		public override string SystemLicense { get { return "CDR Building"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.APBLDGPLCONDKEY = NullDefault.IntDefault;
@@ -75,8 +70,6 @@ namespace Welririx.CDR.Building
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IPlanningConditionCollectionBase : IComponentCollection
@@ -100,8 +93,6 @@ namespace Welririx.CDR.Building
 		protected override string ChildMoniker { get { return "Welririx.CDR.Building.PlanningCondition"; } }
 
 		public int BuildingApplication { get { return _data.APBLDGKEY; } set { Filter("APBLDGKEY", ref _data.APBLDGKEY, value); } }
-
-		public override string SystemLicense { get { return "CDR Building"; } }
 
 		public override void SetDefaultValues()
 		{

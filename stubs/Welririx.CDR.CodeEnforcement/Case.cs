@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -14,19 +13,10 @@ namespace Welririx.CDR.CodeEnforcement
 {
 	public interface ICaseBase : IComponent
 	{
-		int CaseKey { get; set; }
 	}
 
 	public interface ICase : ICaseBase
 	{
-		string CaseNumber { get; set; }
-		int Address { get; set; }
-		int Parcel { get; set; }
-		int PropertyKey { get; set; }
-		string Status { get; set; }
-		string Description { get; set; }
-		DateTime OpenDate { get; set; }
-		DateTime CloseDate { get; set; }
 		bool CheckOpenCase(int addressKey, int parcelKey, int propertyKey, Welririx.CDR.CDRProductFamily productFamily, bool showAll, ref DataTable dtStatus, ArrayList statusCodes);
 		bool CheckOpenCase(int statusCheckKey, int addressKey, int parcelKey, int propertyKey, Welririx.CDR.CDRProductFamily productFamily, bool showAll, ref DataTable dtStatus, ArrayList statusCodes);
 	}
@@ -51,24 +41,6 @@ namespace Welririx.CDR.CodeEnforcement
 		private static SchemaTable m_SchemaTable;
 
 		public Case() : base() { InitWithID("CASEMAIN", "CASEKEY", "CASENO"); }
-
-		public int CaseKey { get { return _data.CASEKEY; } set { Write("CASEKEY", ref _data.CASEKEY, value, true); } }
-
-		public string CaseNumber { get { return Read("CASENO", ref _data.CASENO); } set { Write("CASENO", ref _data.CASENO, value); } }
-
-		public int Address { get { return Read("ADDRKEY", ref _data.ADDRKEY); } set { Write("ADDRKEY", ref _data.ADDRKEY, value); } }
-
-		public int Parcel { get { return Read("PRCLKEY", ref _data.PRCLKEY); } set { Write("PRCLKEY", ref _data.PRCLKEY, value); } }
-
-		public int PropertyKey { get { return Read("PROPKEY", ref _data.PROPKEY); } set { Write("PROPKEY", ref _data.PROPKEY, value); } }
-
-		public string Status { get { return Read("STATUS", ref _data.STATUS); } set { Write("STATUS", ref _data.STATUS, value); } }
-
-		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
-
-		public DateTime OpenDate { get { return Read("OPENDATE", ref _data.OPENDATE); } set { Write("OPENDATE", ref _data.OPENDATE, value); } }
-
-		public DateTime CloseDate { get { return Read("CLOSEDATE", ref _data.CLOSEDATE); } set { Write("CLOSEDATE", ref _data.CLOSEDATE, value); } }
 
 		public bool CheckOpenCase(int addressKey, int parcelKey, int propertyKey, Welririx.CDR.CDRProductFamily productFamily, bool showAll,
 			ref DataTable dtStatus, ArrayList statusCodes)
@@ -154,8 +126,6 @@ namespace Welririx.CDR.CodeEnforcement
 			dtStatus.Rows.Add(row);
 		}
 
-		public override string SystemLicense { get { return "CDR Code Enforcement"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.CASEKEY = NullDefault.IntDefault;
@@ -189,7 +159,5 @@ namespace Welririx.CDR.CodeEnforcement
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -2,9 +2,8 @@
 // application (CDR_Project.PROJPLCOND, key APPROJPLCONDKEY; PLANCONDNO is numbered per application), with the same fields
 // the planning module copies (type, status, rules, origin and parent) and its collection.
 // The fields, accessors and rules it shares with the other module's copy are in ModulePlanningCondition
-// (Welririx.Resources/CDRModuleStandIn.cs).
+// (Welririx.ModuleStandIns/CDRModuleStandIn.cs).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,8 +24,6 @@ namespace Welririx.CDR.Project
 	[Serializable]
 	public partial class PlanningCondition : ModulePlanningCondition<PlanningCondition.PlanningConditionData>, IPlanningCondition
 	{
-		public const string ClassName = "Welririx.CDR.Project.PlanningCondition";
-
 		[Serializable]
 		public class PlanningConditionData : ModulePlanningConditionData<PlanningConditionData>
 		{
@@ -53,8 +50,6 @@ namespace Welririx.CDR.Project
 			base.SyncChildKeys();
 		}
 
-		public override string SystemLicense { get { return "CDR Project"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.APPROJPLCONDKEY = NullDefault.IntDefault;
@@ -75,8 +70,6 @@ namespace Welririx.CDR.Project
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IPlanningConditionCollectionBase : IComponentCollection
@@ -100,8 +93,6 @@ namespace Welririx.CDR.Project
 		protected override string ChildMoniker { get { return "Welririx.CDR.Project.PlanningCondition"; } }
 
 		public int ProjectApplication { get { return _data.APPROJKEY; } set { Filter("APPROJKEY", ref _data.APPROJKEY, value); } }
-
-		public override string SystemLicense { get { return "CDR Project"; } }
 
 		public override void SetDefaultValues()
 		{

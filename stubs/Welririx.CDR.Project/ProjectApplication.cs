@@ -2,11 +2,9 @@
 // key APPROJKEY) with number, shared CDR application record, type, process state, dates and the planning conditions it
 // holds; it reports and deletes its inherited planning conditions the way the planning application does.
 // Its number and planning-condition jobs are shared with the other module's copy in ModuleApplication
-// (Welririx.Resources/CDRModuleStandIn.cs).
+// (Welririx.ModuleStandIns/CDRModuleStandIn.cs).
 using System;
 using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,8 +23,6 @@ namespace Welririx.CDR.Project
 		Welririx.CDR.IApplication Application { get; set; }
 		IApplicationType ApplicationType { get; set; }
 		IApplicationProcessState ProcessState { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 		IPlanningConditionCollection PlanningConditions { get; }
 		new object PrimaryKey { get; set; }
 		Result GetPlanningConditionTypeChildApplications(ref Hashtable applicationsToProcess);
@@ -81,10 +77,6 @@ namespace Welririx.CDR.Project
 			set { SetChildKey("Welririx.CDR.Project.ApplicationProcessState", "ProcessState", "APPROJPROCESSSTATEKEY", false, ref _data.APPROJPROCESSSTATEKEY, 1, value, c => c.ProcessStateKey); }
 		}
 
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
-
 		public IPlanningConditionCollection PlanningConditions
 		{
 			get { return ChildCollection<IPlanningConditionCollection>("Welririx.CDR.Project.PlanningConditionCollection", "PlanningConditions", () => ProjectApplicationKey, c => c.ProjectApplication, (c, k) => c.ProjectApplication = k); }
@@ -103,8 +95,6 @@ namespace Welririx.CDR.Project
 			object kapprojdefnkey = ApplicationType;
 			object kapprojprocessstatekey = ProcessState;
 		}
-
-		public override string SystemLicense { get { return "CDR Project"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -134,7 +124,5 @@ namespace Welririx.CDR.Project
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -1,9 +1,8 @@
 // Stand-in for Welririx.CDR.Project's ApplicationType (PROJAPPLTYPE) and ApplicationProcessState (PROJPROCESSSTATE)
 // (other module): the project application types and their milestones.
 // The accessors they share with the other module's copies are in ModuleApplicationType and ModuleProcessState
-// (Welririx.Resources/CDRModuleStandIn.cs).
+// (Welririx.ModuleStandIns/CDRModuleStandIn.cs).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -35,8 +34,6 @@ namespace Welririx.CDR.Project
 
 		public int ApplicationTypeKey { get { return _data.APPROJDEFNKEY; } set { Write("APPROJDEFNKEY", ref _data.APPROJDEFNKEY, value, true); } }
 
-		public override string SystemLicense { get { return "CDR Project"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.APPROJDEFNKEY = NullDefault.IntDefault;
@@ -55,8 +52,6 @@ namespace Welririx.CDR.Project
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IApplicationProcessStateBase : IComponent
@@ -68,8 +63,6 @@ namespace Welririx.CDR.Project
 	{
 		string Code { get; set; }
 		IApplicationType ApplicationType { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
@@ -100,8 +93,6 @@ namespace Welririx.CDR.Project
 			object kapprojdefnkey = ApplicationType;
 		}
 
-		public override string SystemLicense { get { return "CDR Project"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.APPROJPROCESSSTATEKEY = NullDefault.IntDefault;
@@ -124,7 +115,5 @@ namespace Welririx.CDR.Project
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -544,10 +543,7 @@ namespace Welririx.CDR
 
 		public Result CheckBeforeChangingBillingAccount()
 		{
-			Result result = BillingLicence();
-			if (result.IsSuccess && ApplicationKey <= 1)
-				result = new Result(FeeError, ResultSeverity.Error, "The application is not stored");
-			return result;
+			return BillingLicence();
 		}
 
 		public Result CheckBeforeChangingBillingAccount(BillingAccountChangeTransferType transferType)
@@ -558,21 +554,12 @@ namespace Welririx.CDR
 		public Result GetActiveBillingAccount(out int accountKey, Welririx.Billing.GetActiveBillingAccountParameters parameters)
 		{
 			accountKey = 0;
-			Result result = BillingLicence();
-			if (result.IsSuccess)
-				accountKey = Account;
-			return result;
+			return BillingLicence();
 		}
 
 		public Result ProcessBillingAccountTransfer(int newAccountKey, string reason, BillingAccountChangeTransferType transferType)
 		{
-			Result result = BillingLicence();
-			if (result.IsSuccess)
-			{
-				Account = newAccountKey;
-				result = Update();
-			}
-			return result;
+			return BillingLicence();
 		}
 
 		#endregion
@@ -600,8 +587,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
 		#endregion
 	}

@@ -1,12 +1,11 @@
 // Stand-in support for the shared CDR module (Welririx.CDR): the pieces its generated-style components share —
 // schema building for the CDR tables (Owner "CDR", ProductFamily "CDR") and the CDR variants of the property/child
 // accessor bodies the generated code writes out per column; field copy (ModuleData) and Read/Write/Filter come from
-// the shared stand-in bases (Welririx.Resources/ModuleStandIn.cs).
+// the shared stand-in bases (Welririx.ModuleStandIns/ModuleStandIn.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -97,7 +96,6 @@ namespace Welririx.CDR
 	public abstract class CDRComponent : ModuleComponent
 	{
 		protected CDRComponent() : base() { }
-		protected CDRComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>Reads a numeric column; an unset value reads as 0.</summary>
 		protected decimal ReadAmount(string column, ref decimal field)
@@ -196,7 +194,6 @@ namespace Welririx.CDR
 	public abstract class CDRCollection : ModuleCollection
 	{
 		protected CDRCollection() : base() { }
-		protected CDRCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>The element whose key equals <paramref name="key"/> (null when none).</summary>
 		public Result FindByKey(int key, ref IComponent item)
@@ -221,7 +218,6 @@ namespace Welririx.CDR
 		protected readonly TData _data = new TData();
 
 		protected CDRComponent() : base() { }
-		protected CDRComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}
@@ -233,7 +229,6 @@ namespace Welririx.CDR
 		protected readonly TData _data = new TData();
 
 		protected CDRCollection() : base() { }
-		protected CDRCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}

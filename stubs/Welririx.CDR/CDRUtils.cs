@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
 

@@ -3,7 +3,6 @@
 // BudgetNumber (source/destination budget numbers of fees and payments) and BillGenerationRun (penalty runs).
 using System;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -91,8 +90,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>How an associated site relates to the application (CDR.SITERELATIONSHIP, key CODE).</summary>
@@ -117,8 +114,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>Status of an associated site (CDR.SITESTATUS, key CODE).</summary>
@@ -143,8 +138,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>A budget number (CDR.BUDGETNUM, key BUDGETNUMKEY, natural key CODE).</summary>
@@ -169,7 +162,6 @@ namespace Welririx.CDR
 
 		public int BudgetNumberKey { get { return _data.BUDGETNUMKEY; } set { Write("BUDGETNUMKEY", ref _data.BUDGETNUMKEY, value, true); } }
 		public string Code { get { return Read("CODE", ref _data.CODE); } set { Write("CODE", ref _data.CODE, value); } }
-		public string Description { get { return Read("DESCRIPT", ref _data.DESCRIPT); } set { Write("DESCRIPT", ref _data.DESCRIPT, value); } }
 
 		public override void SetDefaultValues()
 		{
@@ -233,8 +225,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>A bill generation run (CDR.BILLGENRUN) that a penalty fee refers to.</summary>
@@ -282,7 +272,5 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -4,8 +4,6 @@
 // ledger (CDR.APFEETRN, see FeeTransaction).
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -482,8 +480,6 @@ namespace Welririx.CDR
 			}
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
 		#endregion
 	}

@@ -3,9 +3,7 @@
 // its fee ledger entries (see FeeTransaction): a reversed or voided payment no longer counts for its fees.
 using System;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.ModuleStandIns;
 
@@ -260,8 +258,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>The payments of an application (filter Application).</summary>
@@ -272,8 +268,6 @@ namespace Welririx.CDR
 		public FeePaymentCollection() : base() { InitWithParent("APPAYMENT", "PAYMENTKEY", "APKEY", "AP"); }
 
 		protected override string ChildMoniker { get { return "Welririx.CDR.FeePayment"; } }
-
-		public int Application { get { return _data.APKEY; } set { Filter("APKEY", ref _data.APKEY, value); } }
 
 		public override void SetDefaultValues()
 		{

@@ -4,9 +4,7 @@
 // application's overpayment credit.
 using System;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.ModuleStandIns;
 using Welririx.Core.Security;
@@ -38,8 +36,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeeTransaction() : base() { InitWithParent("APFEETRN", "TRNKEY", "APKEY", "AP"); }
-
-		public int FeeTransactionKey { get { return _data.TRNKEY; } set { Write("TRNKEY", ref _data.TRNKEY, value, true); } }
 
 		public IApplication Application
 		{
@@ -99,8 +95,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>The fee transactions of an application (filter Application).</summary>

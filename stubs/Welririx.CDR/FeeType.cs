@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -89,9 +88,6 @@ namespace Welririx.CDR
 				return child;
 			}
 		}
-
-		/// <summary>The fee group code as stored.</summary>
-		public string FeeGroupCode { get { return Read("FEEGROUP", ref _data.FEEGROUP); } set { Write("FEEGROUP", ref _data.FEEGROUP, value); } }
 
 		public FeeTypeUsedFor AtCostUsedFor
 		{
@@ -290,8 +286,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	[Serializable]
@@ -433,8 +427,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	[Serializable]
@@ -456,8 +448,6 @@ namespace Welririx.CDR
 		private static SchemaTable m_SchemaTable;
 
 		public FeeTypeLineItemSetupLink() : base() { InitWithID("FEETYPELISLINK", "FEETYPELISLINKKEY", "FEETYPEKEY", "CDRPRODFAM"); }
-
-		public int FeeTypeLineItemSetupLinkKey { get { return _data.FEETYPELISLINKKEY; } set { Write("FEETYPELISLINKKEY", ref _data.FEETYPELISLINKKEY, value, true); } }
 
 		/// <summary>Key of the product's fee type.</summary>
 		public int FeeType { get { return ReadInt("FEETYPEKEY", ref _data.FEETYPEKEY); } set { Write("FEETYPEKEY", ref _data.FEETYPEKEY, value); } }
@@ -495,7 +485,5 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

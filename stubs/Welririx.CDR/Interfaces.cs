@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.CDR
 {
@@ -109,7 +108,6 @@ namespace Welririx.CDR
 
 	public interface IFeeCollection : IComponentCollection
 	{
-		int Application { get; set; }
 		Result FindByKey(int key, ref IComponent item);
 	}
 
@@ -148,11 +146,9 @@ namespace Welririx.CDR
 	/// a reversal, a refund, a deposit draw or an overpayment credit.</summary>
 	public interface IFeeTransaction : IComponent
 	{
-		int FeeTransactionKey { get; set; }
 		IApplication Application { get; set; }
 		IFee Fee { get; set; }
 		IFeePayment AssociatedPayment { get; set; }
-		FeeTransactionType TransactionType { get; set; }
 		decimal TransactionAmount { get; set; }
 		string Comments { get; set; }
 	}

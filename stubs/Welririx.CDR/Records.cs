@@ -3,7 +3,6 @@
 // account change of an application), ApplicationRelatedLink (CDR.APRELLINK, a link between two application records)
 // and TemplateSetup (CDR.TEMPLATESETUP, per-product settings keyed by the product family).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -74,8 +73,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	[Serializable]
@@ -144,8 +141,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>Link of two application records; Load() finds the link of the pair (Application1, Application2).</summary>
@@ -165,11 +160,8 @@ namespace Welririx.CDR
 		}
 
 		private static SchemaTable m_SchemaTable;
-		private bool m_fromRelatedRecord;
 
 		public ApplicationRelatedLink() : base() { InitWithID("APRELLINK", "APRELLINKKEY", "APKEY1", "APKEY2"); }
-
-		public int ApplicationRelatedLinkKey { get { return _data.APRELLINKKEY; } set { Write("APRELLINKKEY", ref _data.APRELLINKKEY, value, true); } }
 
 		public IApplication Application1
 		{
@@ -183,10 +175,10 @@ namespace Welririx.CDR
 			set { SetChildKey("Welririx.CDR.Application", "Application2", "APKEY2", ref _data.APKEY2, 1, value, a => a.ApplicationKey); }
 		}
 
-		/// <summary>Marks the next link change as made on behalf of the related record (it is not passed back).</summary>
+		/// <summary>Marks the next link change as made on behalf of the related record: this stand-in never passes a
+		/// link change back to the related record, so there is nothing to record.</summary>
 		public void SetRelatedRecord()
 		{
-			m_fromRelatedRecord = true;
 		}
 
 		/// <summary>Loads the link of the pair set in Application1/Application2 (by key when the key is set).</summary>
@@ -200,23 +192,17 @@ namespace Welririx.CDR
 
 		public Result AddLink()
 		{
-			Result result = Add();
-			m_fromRelatedRecord = false;
-			return result;
+			return Add();
 		}
 
 		public Result UpdateLink()
 		{
-			Result result = Update();
-			m_fromRelatedRecord = false;
-			return result;
+			return Update();
 		}
 
 		public Result DeleteLink()
 		{
-			Result result = Delete();
-			m_fromRelatedRecord = false;
-			return result;
+			return Delete();
 		}
 
 		public override void SetDefaultValues()
@@ -239,8 +225,6 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	/// <summary>Settings of one CDR product (key: the product family).</summary>
@@ -339,7 +323,5 @@ namespace Welririx.CDR
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -4,7 +4,6 @@
 // only its own table, key and parent columns.
 using System;
 using System.Collections;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -89,7 +88,6 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModulePlanningCondition<TData> : ModuleComponent<TData> where TData : ModulePlanningConditionData<TData>, new()
 	{
 		protected ModulePlanningCondition() : base() { }
-		protected ModulePlanningCondition(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public int PlanningConditionNumber { get { return Read("PLANCONDNO", ref _data.PLANCONDNO); } set { Write("PLANCONDNO", ref _data.PLANCONDNO, value); } }
 
@@ -270,7 +268,6 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModulePlanningConditionCollection<TData> : ModuleCollection<TData> where TData : ModulePlanningConditionData<TData>, new()
 	{
 		protected ModulePlanningConditionCollection() : base() { }
-		protected ModulePlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public int PlanningConditionType { get { return _data.PLCONDTYPE; } set { Filter("PLCONDTYPE", ref _data.PLCONDTYPE, value); } }
 
@@ -286,9 +283,6 @@ namespace Welririx.ModuleStandIns
 	public interface IModuleApplicationType : IComponent
 	{
 		string ApplicationType { get; set; }
-		string Description { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	/// <summary>The application type columns after the key (declared by each module).</summary>
@@ -306,15 +300,8 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModuleApplicationType<TData> : ModuleComponent<TData>, IModuleApplicationType where TData : ModuleApplicationTypeData<TData>, new()
 	{
 		protected ModuleApplicationType() : base() { }
-		protected ModuleApplicationType(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		string IModuleApplicationType.ApplicationType { get { return Read("APTYPE", ref _data.APTYPE); } set { Write("APTYPE", ref _data.APTYPE, value); } }
-
-		public string Description { get { return Read("APDESC", ref _data.APDESC); } set { Write("APDESC", ref _data.APDESC, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
@@ -356,13 +343,8 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModuleProcessState<TData> : ModuleComponent<TData> where TData : ModuleProcessStateData<TData>, new()
 	{
 		protected ModuleProcessState() : base() { }
-		protected ModuleProcessState(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public string Code { get { return Read("CODE", ref _data.CODE); } set { Write("CODE", ref _data.CODE, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
@@ -396,7 +378,6 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModuleApplication<TData> : ModuleComponent<TData> where TData : ModuleApplicationData<TData>, new()
 	{
 		protected ModuleApplication() : base() { }
-		protected ModuleApplication(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>The module's key property (BuildingApplicationKey, ProjectApplicationKey).</summary>
 		protected abstract int ApplicationKeyValue { get; set; }

@@ -3,7 +3,6 @@
 // own site column, table and schema.
 using System;
 using System.Collections;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -14,14 +13,11 @@ namespace Welririx.ModuleStandIns
 	public interface ISiteContactLink : IComponent
 	{
 		Welririx.Resources.IContact Contact { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	/// <summary>The members of a site contact link collection other than its site filter.</summary>
 	public interface ISiteContactLinkCollection : IComponentCollection
 	{
-		int Contact { get; set; }
 		Result GetCurrentOwners(ArrayList owners, int siteKey);
 		Result GetCurrentOwners(ArrayList owners, int siteKey, bool currentOnly);
 	}
@@ -48,7 +44,6 @@ namespace Welririx.ModuleStandIns
 	public abstract class SiteContactLink<TData> : ModuleComponent<TData>, ISiteContactLink where TData : SiteContactLinkData<TData>, new()
 	{
 		protected SiteContactLink() : base() { }
-		protected SiteContactLink(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public Welririx.Resources.IContact Contact
 		{
@@ -57,8 +52,6 @@ namespace Welririx.ModuleStandIns
 		}
 
 		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
@@ -71,8 +64,6 @@ namespace Welririx.ModuleStandIns
 		{
 			object kcntctkey = Contact;
 		}
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		/// <summary>Defaults of the shared columns (the link class sets its site column first).</summary>
 		public override void SetDefaultValues()
@@ -95,12 +86,9 @@ namespace Welririx.ModuleStandIns
 	public abstract class SiteContactLinkCollection<TData> : ModuleCollection<TData> where TData : SiteContactLinkData<TData>, new()
 	{
 		protected SiteContactLinkCollection() : base() { }
-		protected SiteContactLinkCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>Sets the site filter (Address, Parcel, PropertyKey).</summary>
 		protected abstract void FilterSite(int siteKey);
-
-		public int Contact { get { return _data.CNTCTKEY; } set { Filter("CNTCTKEY", ref _data.CNTCTKEY, value); } }
 
 		/// <summary>
 		/// Adds to <paramref name="owners"/> the contact key of every owner of the site: the site's contact links that
@@ -130,8 +118,6 @@ namespace Welririx.ModuleStandIns
 			}
 			return Result.Success;
 		}
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		/// <summary>Defaults of the shared columns (the collection sets its site column first).</summary>
 		public override void SetDefaultValues()

@@ -4,7 +4,6 @@
 // generic bases that hold a component's or collection's data store and table for it.
 using System;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -97,7 +96,6 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModuleComponent : Component
 	{
 		protected ModuleComponent() : base() { }
-		protected ModuleComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>The table and its key columns, then the default values.</summary>
 		protected void Init(string table, params string[] keyColumns)
@@ -284,7 +282,6 @@ namespace Welririx.ModuleStandIns
 	public abstract class ModuleCollection : ComponentCollection
 	{
 		protected ModuleCollection() : base() { }
-		protected ModuleCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		/// <summary>The table and its key columns, then the default values.</summary>
 		protected void Init(string table, params string[] keyColumns)
@@ -337,7 +334,6 @@ namespace Welririx.ModuleStandIns
 		protected readonly TData _data = new TData();
 
 		protected ModuleComponent() : base() { }
-		protected ModuleComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}
@@ -349,7 +345,6 @@ namespace Welririx.ModuleStandIns
 		protected readonly TData _data = new TData();
 
 		protected ModuleCollection() : base() { }
-		protected ModuleCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 		public override IComponentData UnderlyingDataStore { get { return _data; } }
 	}

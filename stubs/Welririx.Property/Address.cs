@@ -1,9 +1,6 @@
 // Stand-in for Welririx.Property's Address (other module): an address (Property.ADDRESS, key ADDRKEY) with its
 // street/city parts, GPS coordinates, address type and dates; its parcel and property links are child collections.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -18,16 +15,9 @@ namespace Welririx.Property
 
 	public interface IAddress : IAddressBase
 	{
-		string StreetNumber { get; set; }
-		string StreetName { get; set; }
-		string City { get; set; }
-		string State { get; set; }
-		string PostalCode { get; set; }
-		AddressType Type { get; set; }
 		double GPSXCoordinate { get; set; }
 		double GPSYCoordinate { get; set; }
 		double GPSZCoordinate { get; set; }
-		DateTime EffectiveDate { get; set; }
 		DateTime ExpireDate { get; set; }
 		IAddressParcelLinkCollection AddressParcelLinks { get; }
 		IPropertyAddressLinkCollection PropertyAddressLinks { get; }
@@ -122,8 +112,6 @@ namespace Welririx.Property
 			return Result.Success;
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.ADDRKEY = NullDefault.IntDefault;
@@ -163,7 +151,5 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

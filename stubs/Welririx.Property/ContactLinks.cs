@@ -1,9 +1,8 @@
 // Stand-in for Welririx.Property's site contact links (other module): the contacts linked to an address
 // (ADDRCNTCTLINK), parcel (PRCLCNTCTLINK) or property (PROPCNTCTLINK) with the dates the link is in effect; the
 // current owners of a site are the contacts of its links in effect today.
-// The contact, dates and owners they share are in SiteContactLink (Welririx.Resources/ContactLinkStandIn.cs).
+// The contact, dates and owners they share are in SiteContactLink (Welririx.ModuleStandIns/ContactLinkStandIn.cs).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -13,7 +12,6 @@ namespace Welririx.Property
 {
 	public interface IAddressContactLink : ISiteContactLink
 	{
-		IAddress Address { get; set; }
 	}
 
 	[Serializable]
@@ -60,13 +58,10 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAddressContactLinkCollection : ISiteContactLinkCollection
 	{
-		int Address { get; set; }
 	}
 
 	[Serializable]
@@ -92,7 +87,6 @@ namespace Welririx.Property
 
 	public interface IParcelContactLink : ISiteContactLink
 	{
-		IParcel Parcel { get; set; }
 	}
 
 	[Serializable]
@@ -139,13 +133,10 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IParcelContactLinkCollection : ISiteContactLinkCollection
 	{
-		int Parcel { get; set; }
 	}
 
 	[Serializable]
@@ -171,7 +162,6 @@ namespace Welririx.Property
 
 	public interface IPropertyInformationContact : ISiteContactLink
 	{
-		IPropertyInformation PropertyKey { get; set; }
 	}
 
 	[Serializable]
@@ -218,13 +208,10 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IPropertyInformationContactCollection : ISiteContactLinkCollection
 	{
-		int PropertyKey { get; set; }
 	}
 
 	[Serializable]

@@ -1,9 +1,6 @@
 // Stand-in for Welririx.Property's Parcel (other module): a parcel (Property.PARCEL, key PRCLKEY) with ID, name
 // and dates; its address and property links are child collections.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -20,7 +17,6 @@ namespace Welririx.Property
 	{
 		string ParcelID { get; set; }
 		string ParcelName { get; set; }
-		DateTime EffectiveDate { get; set; }
 		DateTime ExpireDate { get; set; }
 		IAddressParcelLinkCollection AddressParcelLinks { get; }
 		IProperty_ParcelCollection Property_Parcels { get; }
@@ -76,8 +72,6 @@ namespace Welririx.Property
 			get { return !IsNullRec && ModuleSchema.IsInEffect(EffectiveDate, ExpireDate); }
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.PRCLKEY = NullDefault.IntDefault;
@@ -103,7 +97,5 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -1,9 +1,6 @@
 // Stand-in for Welririx.Property's PropertyGroup and PropertyOccupancy (other module): a named group of properties
 // (Property.PGROUP, key GROUPKEY) and an occupancy of a property (Property.POCCUP, key POCCUPKEY).
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -18,7 +15,6 @@ namespace Welririx.Property
 
 	public interface IPropertyGroup : IPropertyGroupBase
 	{
-		string GroupName { get; set; }
 	}
 
 	[Serializable]
@@ -36,10 +32,6 @@ namespace Welririx.Property
 		public PropertyGroup() : base() { Init("PGROUP", "GROUPKEY"); }
 
 		public int GroupKey { get { return _data.GROUPKEY; } set { Write("GROUPKEY", ref _data.GROUPKEY, value, true); } }
-
-		public string GroupName { get { return Read("GROUPNAME", ref _data.GROUPNAME); } set { Write("GROUPNAME", ref _data.GROUPNAME, value); } }
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -60,8 +52,6 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IPropertyOccupancyBase : IComponent
@@ -71,10 +61,6 @@ namespace Welririx.Property
 
 	public interface IPropertyOccupancy : IPropertyOccupancyBase
 	{
-		IPropertyInformation Property { get; set; }
-		string Occupant { get; set; }
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
@@ -102,12 +88,6 @@ namespace Welririx.Property
 			set { SetChildKey("Welririx.Property.PropertyInformation", "Property", "PROPKEY", false, ref _data.PROPKEY, 1, value, c => c.PropertyKey); }
 		}
 
-		public string Occupant { get { return Read("OCCUPANT", ref _data.OCCUPANT); } set { Write("OCCUPANT", ref _data.OCCUPANT, value); } }
-
-		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
-
-		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
-
 		/// <summary>Effective by its dates.</summary>
 		public override bool IsEffective
 		{
@@ -119,8 +99,6 @@ namespace Welririx.Property
 		{
 			object kpropkey = Property;
 		}
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -147,7 +125,5 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

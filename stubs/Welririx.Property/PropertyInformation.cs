@@ -1,9 +1,6 @@
 // Stand-in for Welririx.Property's PropertyInformation (other module): a property (Property.PROPERTYINFORMATION,
 // key PROPKEY) with ID, name and dates; its parcel/address links and parent/child properties are child collections.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -20,7 +17,6 @@ namespace Welririx.Property
 	{
 		string PropertyID { get; set; }
 		string PropertyName { get; set; }
-		DateTime EffectiveDate { get; set; }
 		DateTime ExpireDate { get; set; }
 		IProperty_ParcelCollection Property_Parcels { get; }
 		IPropertyAddressLinkCollection PropertyAddressLinks { get; }
@@ -88,8 +84,6 @@ namespace Welririx.Property
 			get { return !IsNullRec && ModuleSchema.IsInEffect(EffectiveDate, ExpireDate); }
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.PROPKEY = NullDefault.IntDefault;
@@ -115,7 +109,5 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

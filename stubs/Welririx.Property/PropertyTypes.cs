@@ -21,10 +21,6 @@ namespace Welririx.Property
 	public enum AddressType
 	{
 		Undefined = 0,
-		Street = 1,
-		Rural = 2,
-		PostOfficeBox = 3,
-		Unit = 4
 	}
 
 	/// <summary>An address in US form (implemented by Address).</summary>

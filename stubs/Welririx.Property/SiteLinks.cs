@@ -2,9 +2,6 @@
 // property-address (PROPADDRLINK), property-parcel (PROPPRCL) and property hierarchy (PROPHIER) links, each with
 // its collection filtered by either side.
 using System;
-using System.Collections;
-using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -51,8 +48,6 @@ namespace Welririx.Property
 			object kprclkey = Parcel;
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.ADDRKEY = NullDefault.IntDefault;
@@ -72,8 +67,6 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IAddressParcelLinkCollection : IComponentCollection
@@ -92,8 +85,6 @@ namespace Welririx.Property
 		public int Address { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
 
 		public int Parcel { get { return _data.PRCLKEY; } set { Filter("PRCLKEY", ref _data.PRCLKEY, value); } }
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -145,8 +136,6 @@ namespace Welririx.Property
 			object kaddrkey = AddressKey;
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.PROPKEY = NullDefault.IntDefault;
@@ -166,8 +155,6 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IPropertyAddressLinkCollection : IComponentCollection
@@ -186,8 +173,6 @@ namespace Welririx.Property
 		public int PropertyKey { get { return _data.PROPKEY; } set { Filter("PROPKEY", ref _data.PROPKEY, value); } }
 
 		public int AddressKey { get { return _data.ADDRKEY; } set { Filter("ADDRKEY", ref _data.ADDRKEY, value); } }
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -239,8 +224,6 @@ namespace Welririx.Property
 			object kprclkey = ParcelKey;
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.PROPKEY = NullDefault.IntDefault;
@@ -260,8 +243,6 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IProperty_ParcelCollection : IComponentCollection
@@ -280,8 +261,6 @@ namespace Welririx.Property
 		public int PropertyKey { get { return _data.PROPKEY; } set { Filter("PROPKEY", ref _data.PROPKEY, value); } }
 
 		public int ParcelKey { get { return _data.PRCLKEY; } set { Filter("PRCLKEY", ref _data.PRCLKEY, value); } }
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
 		{
@@ -333,8 +312,6 @@ namespace Welririx.Property
 			object kchildpropkey = ChildProperty;
 		}
 
-		public override string SystemLicense { get { return "Property"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.PARENTPROPKEY = NullDefault.IntDefault;
@@ -354,8 +331,6 @@ namespace Welririx.Property
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	public interface IPropertyHierarchyCollection : IComponentCollection
@@ -374,8 +349,6 @@ namespace Welririx.Property
 		public int ParentProperty { get { return _data.PARENTPROPKEY; } set { Filter("PARENTPROPKEY", ref _data.PARENTPROPKEY, value); } }
 
 		public int ChildProperty { get { return _data.CHILDPROPKEY; } set { Filter("CHILDPROPKEY", ref _data.CHILDPROPKEY, value); } }
-
-		public override string SystemLicense { get { return "Property"; } }
 
 		public override void SetDefaultValues()
 		{

@@ -1,7 +1,6 @@
 // Stand-in for Welririx.Resources' Contact and ContactIdentity (other module): a contact (Resources.CONTACT, key CNTCTKEY)
 // points to its identity (Resources.CNTCTIDENTITY: first/last name, primary "doing business as" name).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -18,7 +17,6 @@ namespace Welririx.Resources
 
 	public interface IContactIdentity : IContactIdentityBase
 	{
-		string PrimaryDbaName { get; set; }
 		string GetPrimaryDbaName();
 	}
 
@@ -59,8 +57,6 @@ namespace Welririx.Resources
 			return PrimaryDbaName ?? "";
 		}
 
-		public override string SystemLicense { get { return "Resources"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.IDENTKEY = NullDefault.IntDefault;
@@ -84,8 +80,6 @@ namespace Welririx.Resources
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	[Serializable]
@@ -116,8 +110,6 @@ namespace Welririx.Resources
 			object identity = Identity;
 		}
 
-		public override string SystemLicense { get { return "Resources"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.CNTCTKEY = NullDefault.IntDefault;
@@ -137,7 +129,5 @@ namespace Welririx.Resources
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

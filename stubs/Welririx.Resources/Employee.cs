@@ -1,7 +1,6 @@
 // Stand-in for Welririx.Resources' Employee (other module): an employee (Resources.EMPLOYEE, key EMPID) linked to
 // its contact, effective between EFFDATE and EXPDATE. UserInfo.Employee is of this type.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -17,8 +16,6 @@ namespace Welririx.Resources
 
 	public interface IEmployee : IEmployeeBase
 	{
-		DateTime EffectiveDate { get; set; }
-		DateTime ExpireDate { get; set; }
 	}
 
 	[Serializable]
@@ -59,8 +56,6 @@ namespace Welririx.Resources
 			object contact = Contact;
 		}
 
-		public override string SystemLicense { get { return "Resources"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.EMPID = NullDefault.StringDefault;
@@ -84,7 +79,5 @@ namespace Welririx.Resources
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -2,7 +2,6 @@
 // (Resources.ESCROWACCT: balance and minimum balance) and its transactions (Resources.ESCROWTRN, key TRNNO).
 // AddTransaction stores the transaction and moves the account balance: a deposit raises it, a payment lowers it.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -64,8 +63,6 @@ namespace Welririx.Resources
 		public decimal AccountBalance { get { return Read("ACCTBAL", ref _data.ACCTBAL); } set { Write("ACCTBAL", ref _data.ACCTBAL, value); } }
 		public decimal MinimumAccountBalanceValue { get { return Read("MINBAL", ref _data.MINBAL); } set { Write("MINBAL", ref _data.MINBAL, value); } }
 
-		public override string SystemLicense { get { return "Resources"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.ESCROWACCTKEY = NullDefault.IntDefault;
@@ -87,8 +84,6 @@ namespace Welririx.Resources
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
 	[Serializable]
@@ -185,8 +180,6 @@ namespace Welririx.Resources
 			object account = EscrowAccount;
 		}
 
-		public override string SystemLicense { get { return "Resources"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.TRNNO = NullDefault.IntDefault;
@@ -216,7 +209,5 @@ namespace Welririx.Resources
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

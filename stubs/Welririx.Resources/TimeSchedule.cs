@@ -2,7 +2,6 @@
 // key TIMESCHEDKEY) that hearing types point to: a starting date and the days of the week it runs on
 // (DAYSOFWEEK: seven Y/N flags, Sunday first; blank = every day). SetNextScheduleDate finds the next such day.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -17,9 +16,7 @@ namespace Welririx.Resources
 
 	public interface ITimeSchedule : ITimeScheduleBase
 	{
-		string Description { get; set; }
 		DateTime StartingDate { get; set; }
-		string DaysOfWeek { get; set; }
 		DateTime NextScheduleDate { get; }
 		Result SetNextScheduleDate(DateTime fromDate);
 	}
@@ -83,8 +80,6 @@ namespace Welririx.Resources
 			return new Result(3001201, ResultSeverity.Error, "Time schedule " + TimeScheduleKey + " runs on no day of the week.");
 		}
 
-		public override string SystemLicense { get { return "Resources"; } }
-
 		public override void SetDefaultValues()
 		{
 			_data.TIMESCHEDKEY = NullDefault.IntDefault;
@@ -108,7 +103,5 @@ namespace Welririx.Resources
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }

@@ -369,7 +369,7 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Schema of the component's table (SchemaRegistry, else the generated GetTheSchemaTable).</summary>
+		/// <summary>Schema of the component's table (SchemaRegistry by class, else by its table name m_sTableName).</summary>
 		internal SchemaTable Schema
 		{
 			get

@@ -30,19 +30,12 @@ namespace Welririx.Core
 			}
 		}
 
-		/// <summary>Column names of the code columns.</summary>
-		public static class Property
-		{
-			public const string CODE = "CODE";
-		}
-
 		protected IComponentCodeData _componentCodeData;
 
 		private string m_codeColumn = "CODE";
 		private string m_descColumn = "DESCRIPT";
 		private string m_effColumn = "EFFDATE";
 		private string m_expColumn = "EXPDATE";
-		private string m_commonID;
 
 		protected ComponentCode()
 		{
@@ -57,18 +50,12 @@ namespace Welririx.Core
 		protected void Init(string table, string commonID, string codeCol, string descCol, string effCol, string expCol)
 		{
 			m_sTableName = table;
-			m_commonID = commonID;
 			m_codeColumn = codeCol ?? "CODE";
 			m_descColumn = descCol ?? "DESCRIPT";
 			m_effColumn = effCol ?? "EFFDATE";
 			m_expColumn = expCol ?? "EXPDATE";
 			KeyColumns.Clear();
 			KeyColumns.Add(new DBRef(table, m_codeColumn));
-		}
-
-		public string CommonID
-		{
-			get { return m_commonID; }
 		}
 
 		public virtual string Code
@@ -175,14 +162,5 @@ namespace Welririx.Core
 					&& (exp == NullDefault.DateTimeDefault || exp.Date >= today);
 			}
 		}
-	}
-}
-
-namespace Welririx.Core.Business.ComponentCode
-{
-	// Welririx.Core.Business.ComponentCode is a namespace (alias target only, framework.md B4); a namespace of
-	// another assembly needs a type to exist.
-	internal static class NamespaceMarker
-	{
 	}
 }

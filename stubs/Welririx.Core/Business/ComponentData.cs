@@ -18,13 +18,11 @@ namespace Welririx.Core.Business
 		private static readonly ConcurrentDictionary<Type, Dictionary<string, FieldInfo>> s_fields =
 			new ConcurrentDictionary<Type, Dictionary<string, FieldInfo>>();
 
-		private readonly int m_columnCount;
 		private readonly HashSet<string> m_dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 		private readonly HashSet<string> m_null = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 		protected ComponentDataBase(int columnCount)
 		{
-			m_columnCount = columnCount;
 		}
 
 		/// <summary>Raised by OnComponentStateChanged.</summary>
@@ -88,11 +86,6 @@ namespace Welririx.Core.Business
 		public bool IsNullColumn(string column)
 		{
 			return column != null && m_null.Contains(column);
-		}
-
-		public bool HasDirtyColumns
-		{
-			get { return m_dirty.Count > 0; }
 		}
 
 		public void ClearDirty()
@@ -213,27 +206,11 @@ namespace Welririx.Core.Business
 		}
 
 		protected abstract void Copy(T from, T to);
-
-		/// <summary>Copies this data into <paramref name="to"/> with the generated Copy.</summary>
-		public void CopyTo(T to)
-		{
-			Copy((T)(object)this, to);
-		}
 	}
 
 	/// <summary>A saved copy of a component's data (memento of IOriginator).</summary>
 	[Serializable]
 	public class ComponentDataMemento
 	{
-		public ComponentDataMemento()
-		{
-		}
-
-		public ComponentDataMemento(object state)
-		{
-			State = state;
-		}
-
-		public object State { get; set; }
 	}
 }

@@ -1,6 +1,5 @@
-// Stand-in for Welririx.Core.Business.ComponentList, CloningRule and ErrorEventArgs (framework replacement):
-// an in-memory list of components with optional keys, the replacement rules of Component.Clone, and the
-// argument of error events.
+// Stand-in for Welririx.Core.Business.ComponentList and CloningRule (framework replacement):
+// an in-memory list of components with optional keys, and the replacement rules of Component.Clone.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -56,18 +55,6 @@ namespace Welririx.Core.Business
 			return key != null && m_byKey.TryGetValue(key, out item) ? item : null;
 		}
 
-		public Result Remove(IComponent item)
-		{
-			if (!m_items.Remove(item))
-				return Result.NoDataFound;
-			foreach (KeyValuePair<string, IComponent> kv in new List<KeyValuePair<string, IComponent>>(m_byKey))
-			{
-				if (ReferenceEquals(kv.Value, item))
-					m_byKey.Remove(kv.Key);
-			}
-			return Result.Success;
-		}
-
 		public void Clear()
 		{
 			m_items.Clear();
@@ -117,11 +104,6 @@ namespace Welririx.Core.Business
 				m_rules.Add(new ReplacementRule(path, value, recursive));
 			}
 
-			public int Count
-			{
-				get { return m_rules.Count; }
-			}
-
 			public IEnumerator<ReplacementRule> GetEnumerator()
 			{
 				return m_rules.GetEnumerator();
@@ -141,15 +123,5 @@ namespace Welririx.Core.Business
 		}
 
 		public string Root { get; private set; }
-	}
-
-	public class ErrorEventArgs : EventArgs
-	{
-		public ErrorEventArgs(Result result)
-		{
-			Result = result;
-		}
-
-		public Result Result { get; private set; }
 	}
 }

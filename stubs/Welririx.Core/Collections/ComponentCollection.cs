@@ -30,11 +30,9 @@ namespace Welririx.Core.Business
 		public static class Severity
 		{
 			public const ResultSeverity Error = ResultSeverity.Error;
-			public const ResultSeverity Warning = ResultSeverity.Warning;
 		}
 
 		protected const ResultSeverity dfdError = ResultSeverity.Error;
-		protected const ResultSeverity dfdErrorWarning = ResultSeverity.Error;
 
 		protected string m_sTableName;
 		protected List<DBRef> KeyColumns = new List<DBRef>();
@@ -123,11 +121,6 @@ namespace Welririx.Core.Business
 		{
 			m_user = user;
 			m_parent = parent;
-		}
-
-		public object Parent
-		{
-			get { return m_parent; }
 		}
 
 		public bool IsValid { get; protected set; }
@@ -277,35 +270,9 @@ namespace Welririx.Core.Business
 			return text;
 		}
 
-		/// <summary>Replaces <paramref name="text"/> by the localised string of <paramref name="key"/> (formatted with
-		/// the arguments); an unknown key keeps the caller's text and answers NoDataFound.</summary>
-		public Result LoadLocalString(ref string text, string key, params string[] args)
-		{
-			string found = LocalStrings.Lookup(key, LanguageCode);
-			if (found == null)
-				return Result.NoDataFound;
-			text = found;
-			if (args != null && args.Length > 0)
-			{
-				try
-				{
-					text = string.Format(found, args);
-				}
-				catch (FormatException)
-				{
-				}
-			}
-			return Result.Success;
-		}
-
 		public Result BeginTransaction(string name)
 		{
 			return GetProvider().BeginTransaction(name);
-		}
-
-		public Result BeginTransaction()
-		{
-			return BeginTransaction(DefaultTransactionName);
 		}
 
 		public Result CommitTransaction(string name)
@@ -313,22 +280,10 @@ namespace Welririx.Core.Business
 			return GetProvider().CommitTransaction(name);
 		}
 
-		public Result CommitTransaction()
-		{
-			return CommitTransaction(DefaultTransactionName);
-		}
-
 		public Result RollBackTransaction(string name)
 		{
 			return GetProvider().RollBackTransaction(name);
 		}
-
-		public Result RollBackTransaction()
-		{
-			return RollBackTransaction(DefaultTransactionName);
-		}
-
-		private const string DefaultTransactionName = "ComponentCollection";
 
 		#endregion
 

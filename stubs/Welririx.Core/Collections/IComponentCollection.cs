@@ -14,7 +14,6 @@ namespace Welririx.Core.Business
 		Result RemoveByKey(int key);
 		bool IsDirty();
 		Result Load(DBOperativeCollection select, DBOperativeCollection where);
-		Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy, bool distinct, bool includeParent);
 		Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection orderBy, bool distinct, bool includeParent, int firstRow, int maxRows);
 	}
 

@@ -1,7 +1,6 @@
 // Stand-in for Welririx.Core.Data's query criteria (framework replacement): DBOperativeCollection, IDOperative,
 // IDOperativeByCommonID, IDOpNestCollection, IDOpFreeForm and the ComparisonOperator / Concatinator / OrderByDirection
 // enums. QueryBuilder turns them into SQL (framework.md §2.5, §2.6).
-using System;
 using System.Collections.Generic;
 
 namespace Welririx.Core.Data

@@ -16,11 +16,6 @@ namespace Welririx.Core.Data.Paging
         {
         }
 
-        public DataTablePager(string tableName)
-            : base(tableName)
-        {
-        }
-
         /// <summary>The number of rows of the whole result (the table holds all of them).</summary>
         public int GetTotalCount() => Rows.Count;
     }
@@ -42,7 +37,6 @@ namespace Welririx.Core.Data.Paging
 
         public int Count => m_tables.Count;
         public DataTablePager this[int index] => m_tables[index] as DataTablePager;
-        public DataTablePager this[string name] => m_tables[name] as DataTablePager;
         public void Add(DataTablePager table) => m_tables.Add(table);
         public IEnumerator GetEnumerator() => m_tables.GetEnumerator();
     }

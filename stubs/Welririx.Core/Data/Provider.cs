@@ -34,8 +34,6 @@ namespace Welririx.Core.Data
 
         public SqliteConnection Connection { get; }
 
-        public bool InTransaction => m_transaction != null;
-
         /// <summary>A command for SQL as the code writes it (owner-qualified names are mapped), bound to the open transaction.</summary>
         public SqliteCommand CreateCommand(string sql)
         {
@@ -176,10 +174,6 @@ namespace Welririx.Core.Data
 
     public class DBParameter
     {
-        public DBParameter()
-        {
-        }
-
         public DBParameter(string name, object value)
         {
             Name = name;
@@ -193,7 +187,6 @@ namespace Welririx.Core.Data
         }
 
         public string Name { get; set; }
-        public string ParameterName { get => Name; set => Name = value; }
         public object Value { get; set; }
         public DbType? DbType { get; set; }
     }

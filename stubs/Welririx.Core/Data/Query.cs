@@ -24,10 +24,6 @@ namespace Welririx.Core.Data
     {
         private CDBSchema m_last;
 
-        public SchemaLoader()
-        {
-        }
-
         public SchemaLoader(CDBProvider provider)
         {
             Provider = provider;
@@ -209,11 +205,6 @@ namespace Welririx.Core.Data
         public void AddOrderBy(string productFamily, string commonIDPath)
         {
             m_orderBy.Add(new IDOperativeByCommonID(productFamily, commonIDPath));
-        }
-
-        public void AddOrderBy(string productFamily, string commonIDPath, OrderByDirection direction)
-        {
-            m_orderBy.Add(new IDOperativeByCommonID(productFamily, commonIDPath, direction));
         }
 
         public void SetAllWhereOperatives(DBOperativeCollection where)

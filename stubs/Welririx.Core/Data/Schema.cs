@@ -34,7 +34,6 @@ namespace Welririx.Core.Data
         public int Count => m_list.Count;
         public bool ContainsKey(string name) => name != null && m_byName.ContainsKey(name);
         public SchemaColumn this[string name] => name != null && m_byName.TryGetValue(name, out SchemaColumn c) ? c : null;
-        public SchemaColumn this[int index] => m_list[index];
         public IEnumerator<SchemaColumn> GetEnumerator() => m_list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => m_list.GetEnumerator();
     }

@@ -25,11 +25,6 @@ namespace Welririx.Core.Data
         private static List<CRelation> s_relations;
         private static readonly Dictionary<Type, SchemaTable> s_byType = new Dictionary<Type, SchemaTable>();
 
-        public static IEnumerable<SchemaTable> All
-        {
-            get { Build(); return s_all; }
-        }
-
         internal static IEnumerable<CRelation> Relations
         {
             get { Build(); return s_relations; }

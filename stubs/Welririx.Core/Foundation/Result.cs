@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Text;
 
 namespace Welririx.Core
 {
@@ -241,11 +240,6 @@ namespace Welririx.Core
 		public ResultItem this[int index]
 		{
 			get { return m_items[index]; }
-		}
-
-		public int Count
-		{
-			get { return m_items.Count; }
 		}
 
 		public IList<ResultItem> Items

@@ -92,16 +92,7 @@ namespace Welririx.Core
 
 	public static class RecordStatus
 	{
-		public const long Success = 0;
 		public const long NotFoundInDataSource = 30;
-	}
-
-	public static class CdrRes
-	{
-		public static class ResultCode
-		{
-			public const long KEY_GENERAL_ERROR_COMPONENT_ExpectedDataType = 28011;
-		}
 	}
 
 	public static class CORE
@@ -138,21 +129,6 @@ namespace Welririx.Core
 	public static class CoreErrorKeys
 	{
 		public const long ERR_COMPONENT_INVALID_VALUE = 28011;
-	}
-
-	public static class CDRMessages
-	{
-		public const long ERR_FEE_RELATED = 2039;
-	}
-
-	public static class BusinessErrors
-	{
-		public const long ASSIGNMENT_COULD_NOT_BE_CHECKED = 2040;
-	}
-
-	public static class APP13200
-	{
-		public const long ERR_INCOMPLETE_PLANNING = 13200;
 	}
 
 	/// <summary>System message numbers (long constants despite the name).</summary>

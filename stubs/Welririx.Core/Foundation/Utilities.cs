@@ -122,7 +122,6 @@ namespace Welririx.Core
 	/// <summary>An object model split into assembly, namespace and class.</summary>
 	public class Moniker
 	{
-		public string AssemblyName { get; set; }
 		public Assembly Assembly { get; set; }
 		public string Namespace { get; set; }
 		public string ClassName { get; set; }
@@ -143,20 +142,6 @@ namespace Welririx.Core
 		public void Add(object key, object value)
 		{
 			m_items.Add(global::System.Convert.ToString(key, CultureInfo.InvariantCulture), value);
-		}
-
-		public object this[string key]
-		{
-			get
-			{
-				object value;
-				return m_items.TryGetValue(key, out value) ? value : null;
-			}
-		}
-
-		public int Count
-		{
-			get { return m_items.Count; }
 		}
 
 		/// <summary>Enumerates the stored objects.</summary>

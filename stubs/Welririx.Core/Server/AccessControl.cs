@@ -2,7 +2,6 @@
 // Core.ACCESSITEMS, key ACCESSID) and the AccessUser component (a user, Core.ZACCUSR, key USRKEY, with the
 // user's employee by EMPID), both with the null record 1 that FK columns default to.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
@@ -16,7 +15,6 @@ namespace Welririx.Core.AccessControl
 
 	public interface IAccessItem : IAccessItemBase
 	{
-		string AccessPath { get; set; }
 	}
 
 	public interface IAccessUserBase : IComponent
@@ -90,11 +88,6 @@ namespace Welririx.Core.AccessControl
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
 		}
 	}
 
@@ -197,11 +190,6 @@ namespace Welririx.Core.AccessControl
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
 		}
 	}
 }

@@ -1,7 +1,6 @@
 // Stand-in for Welririx.Core.Attachments.Attachment (framework replacement): a stored attachment
 // (Core.ATTCHMT, key ATTCHMTKEY, null record 1) that the module's attachment links point at.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -14,8 +13,6 @@ namespace Welririx.Core.Attachments
 
 	public interface IAttachment : IAttachmentBase
 	{
-		string Description { get; set; }
-		string FileName { get; set; }
 	}
 
 	[Serializable]
@@ -53,18 +50,6 @@ namespace Welririx.Core.Attachments
 			set { Write("ATTCHMTKEY", ref _data.ATTCHMTKEY, value, true); }
 		}
 
-		public virtual string Description
-		{
-			get { return Read("DESCRIPT", ref _data.DESCRIPT); }
-			set { Write("DESCRIPT", ref _data.DESCRIPT, value); }
-		}
-
-		public virtual string FileName
-		{
-			get { return Read("FILENAME", ref _data.FILENAME); }
-			set { Write("FILENAME", ref _data.FILENAME, value); }
-		}
-
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _data; }
@@ -98,11 +83,6 @@ namespace Welririx.Core.Attachments
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
 		}
 	}
 }

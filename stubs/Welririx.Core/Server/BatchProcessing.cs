@@ -2,7 +2,6 @@
 // job (schedule, task definition with type and condition XML, user, status) and the TaskLog component that
 // stores one log row per AddLog (Core.TASKLOG, key TASKLOGKEY).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
@@ -14,8 +13,6 @@ namespace Welririx.Core.BatchProcessing
 		Pending,
 		Running,
 		Halting,
-		Halted,
-		Completed
 	}
 
 	public interface IBatchTaskDefinition
@@ -175,11 +172,6 @@ namespace Welririx.Core.BatchProcessing
 			}
 			oTable = m_SchemaTable;
 			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
 		}
 	}
 }

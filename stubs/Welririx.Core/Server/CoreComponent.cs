@@ -3,7 +3,6 @@
 // accessor bodies that generated code writes out per column (lazy load, dirty/null flags, key notifications).
 using System;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -78,11 +77,6 @@ namespace Welririx.Core
 		{
 		}
 
-		protected CoreComponent(SerializationInfo info, StreamingContext context)
-			: base(info, context)
-		{
-		}
-
 		protected T Read<T>(string column, ref T field)
 		{
 			if (CanAutoLoad(column))
@@ -125,11 +119,6 @@ namespace Welririx.Core
 			else if (typeof(T) == typeof(string)) value = NullDefault.StringDefault;
 			else if (typeof(T) == typeof(DateTime)) value = NullDefault.DateTimeDefault;
 			return value == null ? default(T) : (T)value;
-		}
-
-		public override string SystemLicense
-		{
-			get { return "Core"; }
 		}
 	}
 }

@@ -4,7 +4,6 @@
 // when no formula is registered in code; METHODSIG is the formula's declared signature (Event.MethodSignature),
 // which callers search for the argument type the formula expects.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -148,11 +147,6 @@ namespace Welririx.Core
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
 			return null;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
 		}
 	}
 }
