@@ -11,6 +11,6 @@ namespace Welririx.CDR.Planning
 		/// <summary>
 		/// Get/Set the single 'Welririx.CDR.Project.ApplicationType' child.
 		/// </summary>
-		IApplicationType ApplicationType { get; set; }
+		Welririx.CDR.Project.IApplicationType ApplicationType { get; set; }
 	}
 }

@@ -314,11 +314,11 @@ namespace Welririx.CDR.Planning
 				rs = GetChild("Welririx.CDR.Building.ApplicationType", "ApplicationType", out oComponent, true);
 				if (rs[0].Code == ResultCode.Success.ToString()) 
 				{
-					((IApplicationTypeBase) (Welririx.CDR.Building.IApplicationType) oComponent).ApplicationTypeKey = _planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY;
+					((Welririx.CDR.Building.IApplicationTypeBase) (Welririx.CDR.Building.IApplicationType) oComponent).ApplicationTypeKey = _planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY;
 				}
 				else if (oComponent != null)
 				{
-					_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY = ((IApplicationTypeBase) (Welririx.CDR.Building.IApplicationType) oComponent).ApplicationTypeKey;
+					_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY = ((Welririx.CDR.Building.IApplicationTypeBase) (Welririx.CDR.Building.IApplicationType) oComponent).ApplicationTypeKey;
 					InternalOnPropertyChanged("APBLDGDEFNKEY", _planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY);
 				}
 
@@ -331,13 +331,13 @@ namespace Welririx.CDR.Planning
 
 				bool bFireEvent = false;
 				if (((value == null) && (_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY != Welririx.Core.Business.NullDefault.IntDefault)) ||
-					((value != null) && (_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY != ((IApplicationTypeBase) value).ApplicationTypeKey)))
+					((value != null) && (_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY != ((Welririx.CDR.Building.IApplicationTypeBase) value).ApplicationTypeKey)))
 				{
 					_planningConditionInheritanceBuildingApplTypeBaseData.SetDirty("APBLDGDEFNKEY");
 					bFireEvent = true;
 				}
 
-				if (value == null || ((IApplicationTypeBase) value).ApplicationTypeKey == 0)
+				if (value == null || ((Welririx.CDR.Building.IApplicationTypeBase) value).ApplicationTypeKey == 0)
 				{
 					this.RemoveChild("Welririx.CDR.Building.ApplicationType", "ApplicationType");
 					_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY = 1;
@@ -345,7 +345,7 @@ namespace Welririx.CDR.Planning
 				else // value != null
 				{
 					this.SetChild("Welririx.CDR.Building.ApplicationType", "ApplicationType", value);
-					_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY = ((IApplicationTypeBase) value).ApplicationTypeKey;
+					_planningConditionInheritanceBuildingApplTypeBaseData.APBLDGDEFNKEY = ((Welririx.CDR.Building.IApplicationTypeBase) value).ApplicationTypeKey;
 				}
 
 				_planningConditionInheritanceBuildingApplTypeBaseData.SetNotNull("APBLDGDEFNKEY");

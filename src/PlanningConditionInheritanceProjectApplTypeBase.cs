@@ -66,7 +66,7 @@ namespace Welririx.CDR.Planning
 		/// <summary>
 		/// Get/Set the single 'Welririx.CDR.Project.ApplicationType' child.
 		/// </summary>
-		public virtual IApplicationType ApplicationType
+		public virtual Welririx.CDR.Project.IApplicationType ApplicationType
 		{
 			get
 			{
@@ -85,14 +85,14 @@ namespace Welririx.CDR.Planning
 				oResult = this.GetChild("Welririx.CDR.Project.ApplicationType", "ApplicationType", ref oChild, true);
 				if( oResult[0].Code == 30)
 				{	// record not found
-					((IApplicationTypeBase)oChild).ApplicationTypeKey = _planningConditionInheritanceProjectApplTypeBaseData.APPROJDEFNKEY;
+					((Welririx.CDR.Project.IApplicationTypeBase)oChild).ApplicationTypeKey = _planningConditionInheritanceProjectApplTypeBaseData.APPROJDEFNKEY;
 				}
 				else if( oChild != null) 
 				{
-					_planningConditionInheritanceProjectApplTypeBaseData.APPROJDEFNKEY = ((IApplicationTypeBase) oChild).ApplicationTypeKey;
+					_planningConditionInheritanceProjectApplTypeBaseData.APPROJDEFNKEY = ((Welririx.CDR.Project.IApplicationTypeBase) oChild).ApplicationTypeKey;
 					this.InternalOnPropertyChanged ("APPROJDEFNKEY", _planningConditionInheritanceProjectApplTypeBaseData.APPROJDEFNKEY);
 				}
-				return (IApplicationType) oChild;
+				return (Welririx.CDR.Project.IApplicationType) oChild;
 			}
 			set
 			{
