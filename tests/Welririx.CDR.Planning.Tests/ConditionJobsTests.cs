@@ -506,6 +506,48 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
+		public void C4_C5_ApplicationRule_BuildingAndProjectTypeLists()
+		{
+			PlanningConditionInheritanceRule rule = NewInheritance(InheritanceRuleTypeEnum.APPLICATION);
+			Welririx.CDR.Building.ApplicationType newBuild = New<Welririx.CDR.Building.ApplicationType>("Welririx.CDR.Building.ApplicationType");
+			Welririx.CDR.Building.ApplicationType demolish = New<Welririx.CDR.Building.ApplicationType>("Welririx.CDR.Building.ApplicationType");
+			Welririx.CDR.Project.ApplicationType roads = New<Welririx.CDR.Project.ApplicationType>("Welririx.CDR.Project.ApplicationType");
+			Welririx.CDR.Project.ApplicationType parks = New<Welririx.CDR.Project.ApplicationType>("Welririx.CDR.Project.ApplicationType");
+			foreach (IComponent t in new IComponent[] { newBuild, demolish, roads, parks })
+				Ok(t.Add());
+			PlanningConditionInheritanceBuildingApplType bldgLink = New<PlanningConditionInheritanceBuildingApplType>("Welririx.CDR.Planning.PlanningConditionInheritanceBuildingApplType");
+			bldgLink.PlanningConditionInheritanceRule = rule;
+			bldgLink.ApplicationType = newBuild;
+			Ok(bldgLink.Add());
+			PlanningConditionInheritanceProjectApplType projLink = New<PlanningConditionInheritanceProjectApplType>("Welririx.CDR.Planning.PlanningConditionInheritanceProjectApplType");
+			projLink.PlanningConditionInheritance = rule;
+			projLink.ApplicationType = roads;
+			Ok(projLink.Add());
+			PlanningApplication app = NewApp(NewType("SUB"), "P-1");
+			PlanningCondition fence = Inheritable(app, "Fence", NewStatus("OPEN", false), rule);
+			Welririx.CDR.Building.BuildingApplication listedBldg = NewBuildingApp("B-1");
+			listedBldg.ApplicationType = newBuild;
+			Ok(listedBldg.Update());
+			Welririx.CDR.Building.BuildingApplication otherBldg = NewBuildingApp("B-2");
+			otherBldg.ApplicationType = demolish;
+			Ok(otherBldg.Update());
+			Welririx.CDR.Project.ProjectApplication listedProj = NewProject("J-1");
+			listedProj.ApplicationType = roads;
+			Ok(listedProj.Update());
+			Welririx.CDR.Project.ProjectApplication otherProj = NewProject("J-2");
+			otherProj.ApplicationType = parks;
+			Ok(otherProj.Update());
+
+			// the building module asks the planning condition whether it carries over to its application
+			Assert.True(fence.CheckInheritance(Welririx.CDR.CDRProductFamily.Building, listedBldg.BuildingApplicationKey));
+			Assert.False(fence.CheckInheritance(Welririx.CDR.CDRProductFamily.Building, otherBldg.BuildingApplicationKey));
+			Ok(LinkProject(app, listedProj));
+			Ok(LinkProject(app, otherProj));
+			Assert.Equal(new[] { "Fence" }, Titles(listedProj.PlanningConditions));
+			Assert.Empty(otherProj.PlanningConditions);
+		}
+
+		[Fact]
 		public void C6_RemovingLink_CountsAndDeletesInheritedConditions()
 		{
 			IApplicationType type = NewType("SUB");
