@@ -33,7 +33,8 @@ namespace Welririx.CDR.Planning
 			{
 				DBOperativeCollection dbOpCollect = new DBOperativeCollection();
 				// Each block below loads the one constraint configured for this control type at
-				// the current stage. If no row is configured, IsNoDataFound skips that check.
+				// the current stage. If no row is configured, nothing is loaded and that check is
+				// skipped.
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.ConstraintControlType",  
 					ComparisonOperator.Equal, 
@@ -71,7 +72,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -109,7 +110,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -130,7 +131,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -152,7 +153,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -173,7 +174,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -194,7 +195,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -215,7 +216,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -236,7 +237,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -257,7 +258,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{
@@ -279,7 +280,7 @@ namespace Welririx.CDR.Planning
 				dbOpCollect.Add(new IDOperativeByCommonID("CDR.Planning", 
 					"Constraint.Milestone.ProcessStateKey",ComparisonOperator.Equal,processStateKey));
 				res += oConstraint.Load(dbOpCollect);
-				if (res.IsSuccess && !res.IsNoDataFound)
+				if (res.IsSuccess && oConstraint.IsLoaded)
 				{
 					if (oConstraint.Setting == CDRConstraintsEnum.Required)
 					{

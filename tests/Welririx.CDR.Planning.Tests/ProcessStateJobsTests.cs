@@ -275,6 +275,16 @@ namespace Welririx.CDR.Planning.Tests
 			site.Setting = CDRConstraintsEnum.Default;
 			Ok(site.Update());
 			Assert.False(app.CheckApplicationStatus(new ArrayList()));
+
+			// a constraint of a later control type counts although the ones before it are not configured
+			Ok(site.Delete());
+			IConstraint valuation = New<IConstraint>("Welririx.CDR.Planning.Constraint");
+			valuation.Milestone = m_initial;
+			valuation.ConstraintControlType = CDRConstraintControlEnum.RequireDeclaredValuation;
+			valuation.ConstraintName = "A valuation";
+			valuation.Setting = CDRConstraintsEnum.Required;
+			Ok(valuation.Add());
+			Assert.True(app.CheckApplicationStatus(new ArrayList()));
 		}
 
 		[Fact]
