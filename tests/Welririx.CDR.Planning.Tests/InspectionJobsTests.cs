@@ -180,7 +180,8 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		// E1 user request: a requested inspection of a valid type is stored as scheduled by the user, numbered after
-		// the relevant one of its location and type (which is demoted); an unknown type is refused (4730003).
+		// the relevant one of its location and type (which is demoted); an unknown type is refused (4730003), and so is a
+		// type of another application type (4730999).
 		[Fact]
 		public void E1_RequestedInspection_ValidatesTypeAndSchedules()
 		{
@@ -204,6 +205,14 @@ namespace Welririx.CDR.Planning.Tests
 			Inspection wrong = New<Inspection>("Welririx.CDR.Planning.Inspection");
 			wrong.InspectionType.Code = "NOPE";
 			Assert.Equal(4730003, plan.AddInspection(wrong).Code);
+			Assert.Equal(2, Inspections(plan).Length);
+
+			// a type of another application type is refused on save (4730999)
+			Inspection foreign = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			foreign.PlanningApplication = plan;
+			foreign.InspectionType = NewInspectionType(NewType("VAR"), "ROOF");
+			Result refused = foreign.Add();
+			Assert.Contains(refused.Items, item => item.Code == 4730999L);
 			Assert.Equal(2, Inspections(plan).Length);
 		}
 

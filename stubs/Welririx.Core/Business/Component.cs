@@ -1098,12 +1098,23 @@ namespace Welririx.Core.Business
 		/// <summary>Success when the record this component stands for exists (the null record always counts).</summary>
 		public Result CheckInDatabase()
 		{
-			if (IsNullRec || IsLoaded)
+			if (IsNullRec)
+				return Result.Success;
+			// once an ID column is set anew, the record is the one its ID columns name
+			Dictionary<string, object> match = KeyValues();
+			ComponentDataBase data = Data;
+			if (data != null && IDColumns.Exists(r => data.IsDirtyColumn(r.Column)))
+			{
+				match = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+				foreach (DBRef r in IDColumns)
+					match[r.Column] = DbValue(data, r.Column);
+			}
+			else if (IsLoaded)
 				return Result.Success;
 			SchemaTable t = Schema;
 			if (t == null)
 				return new Result(InvalidRecordCode, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			DataTable table = Rows.Select(GetProvider(), t, KeyValues());
+			DataTable table = Rows.Select(GetProvider(), t, match);
 			if (table.Rows.Count > 0)
 				return Result.Success;
 			return new Result(InvalidRecordCode, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", KeyText()));
