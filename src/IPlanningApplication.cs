@@ -233,12 +233,6 @@ namespace Welririx.CDR.Planning
 		Result FindAllPlanningConditions(ref Hashtable conds, ref Hashtable processedApplications);
 
 		/// <summary>
-		/// The planning conditions of this application, keyed "&lt;key&gt;PLAN"; with bIncludeParents also those of
-		/// its parent applications (as FindAllPlanningConditions(conds, processed)).
-		/// </summary>
-		Result FindAllPlanningConditions(ref Hashtable conds, ref Hashtable processedApplications, bool bIncludeParents);
-
-		/// <summary>
 		/// This method is used to automatically assign inspectors to planning inspections based on the assignment group
 		/// formula on the inspection type.  When the assignment group formula has a HandlerKey greater than 1, the
 		/// event will be invoked to determine if the inspector self assigns, constructs an assignment group name, or

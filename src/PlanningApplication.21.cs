@@ -407,27 +407,6 @@ namespace Welririx.CDR.Planning
 		}
 
 		/// <summary>
-		/// The planning conditions of this application, keyed "&lt;key&gt;PLAN"; with bIncludeParents also those of
-		/// its parent applications (as FindAllPlanningConditions(conds, processed)).
-		/// </summary>
-		public Result FindAllPlanningConditions(ref Hashtable conds, ref Hashtable processedApplications, bool bIncludeParents)
-		{
-			if (bIncludeParents)
-			{
-				return FindAllPlanningConditions(ref conds, ref processedApplications);
-			}
-			foreach (IPlanningCondition oCond in this.PlanningConditions)
-			{
-				string sCheck = oCond.PlanningConditionKey.ToString() + "PLAN";
-				if (!conds.ContainsKey(sCheck))
-				{
-					conds.Add(sCheck, conds.Count + 1);
-				}
-			}
-			return Result.Success;
-		}
-
-		/// <summary>
 		/// The planning condition types (type key + title) of this application; with bIncludeParents also those of
 		/// the applications it inherits from (as FindAllPlanningConditionTypes(types, processed)).
 		/// </summary>
