@@ -1,5 +1,3 @@
-using System;
-
 namespace Welririx.CDR.Planning
 {
 	/// <summary>Result codes of the planning condition processing (payment step).</summary>

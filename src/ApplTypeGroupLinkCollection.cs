@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -14,16 +13,6 @@ namespace Welririx.CDR.Planning {
         private ApplTypeGroupLinkBase.ApplTypeGroupLinkBaseData _data = new ApplTypeGroupLinkBase.ApplTypeGroupLinkBaseData();
         
         public ApplTypeGroupLinkCollection() {
-            m_sTableName = "PLANAPPLTYPEGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "APPLTYPEKEY"));
-            KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("APPLTYPEKEY", "APPLANDEFNKEY", "PLANAPPLTYPE"));
-            ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            SetDefaultValues();
-        }
-        
-        public ApplTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANAPPLTYPEGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "APPLTYPEKEY"));
             KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -68,16 +67,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public ApplWorkGroupLink() {
-            m_sTableName = "PLANAPPLWORKGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "APPLWORKGRP"));
-            KeyColumns.Add(new DBRef(m_sTableName, "WORKOCCGRP"));
-            ParentLinkages.Add(new DBParentLinkage("APPLWORKGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("WORKOCCGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            SetDefaultValues();
-        }
-        
-        public ApplWorkGroupLink(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANAPPLWORKGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "APPLWORKGRP"));
             KeyColumns.Add(new DBRef(m_sTableName, "WORKOCCGRP"));

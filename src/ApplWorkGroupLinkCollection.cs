@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -14,16 +13,6 @@ namespace Welririx.CDR.Planning {
         private ApplWorkGroupLink.ApplWorkGroupLinkData _data = new ApplWorkGroupLink.ApplWorkGroupLinkData();
         
         public ApplWorkGroupLinkCollection() {
-            m_sTableName = "PLANAPPLWORKGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "APPLWORKGRP"));
-            KeyColumns.Add(new DBRef(m_sTableName, "WORKOCCGRP"));
-            ParentLinkages.Add(new DBParentLinkage("APPLWORKGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("WORKOCCGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            SetDefaultValues();
-        }
-        
-        public ApplWorkGroupLinkCollection(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANAPPLWORKGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "APPLWORKGRP"));
             KeyColumns.Add(new DBRef(m_sTableName, "WORKOCCGRP"));

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 
 namespace Welririx.CDR.Planning
@@ -12,10 +11,6 @@ namespace Welririx.CDR.Planning
 	public class ApplicantCollection : ApplicantCollectionBase, IApplicantCollection
 	{
 		public ApplicantCollection()
-		{
-		}
-
-		public ApplicantCollection(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 

@@ -1,5 +1,3 @@
-using System;
-
 namespace Welririx.CDR.Planning
 {
 	/// <summary>Result codes of the application detail operations.</summary>

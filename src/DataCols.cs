@@ -1,5 +1,3 @@
-using System;
-
 namespace Welririx.CDR.Planning
 {
 	/// <summary>Column names of the review detail table (PLANREVIEWDETAIL) used by ReviewDetailBase.</summary>

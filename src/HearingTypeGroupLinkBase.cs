@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -68,16 +67,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public HearingTypeGroupLinkBase() {
-            m_sTableName = "PLANHEARTYPEGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
-            KeyColumns.Add(new DBRef(m_sTableName, "HEARTYPE"));
-            ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("HEARTYPE", "HEARINGTYPEKEY", "PLANHEARINGTYPE"));
-            SetDefaultValues();
-        }
-        
-        public HearingTypeGroupLinkBase(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANHEARTYPEGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
             KeyColumns.Add(new DBRef(m_sTableName, "HEARTYPE"));

@@ -10,8 +10,6 @@ namespace Welririx.CDR.Planning
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public partial interface IInspection : IInspectionBase
 	{
-		Result AddReInspection(IPlanningApplication oPlan, IInspection oSrcInsp);
-
 		Result AddReInspection(IPlanningApplication oPlan, IInspection oSrcInsp, Boolean bTransferOpenCode);
 
 		/// <summary>Gets or sets the AssignedTo referenced by column ASSIGNTO.</summary>

@@ -123,11 +123,5 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		/// <returns></returns>
 		Result ValidateInspectionType();
-
-		/// <summary>
-		/// Overloaded method to verify Inspection Type Entry against table PROJINSPTYPE for
-		/// a given Process State
-		/// </summary>
-		Result ValidateInspectionType(int nProcessStateKey);
 	}
 }

@@ -442,8 +442,6 @@ namespace Welririx.CDR.Planning
 
 		Result UpdateApplication();
 
-		Result UpdateApplicationStatus(IStatusCode ApplStatus);
-
 		/// <summary>
 		/// Sets the status and writes a status log entry in one transaction. The log is added only
 		/// after the status update succeeds.

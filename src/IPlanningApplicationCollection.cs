@@ -11,10 +11,5 @@ namespace Welririx.CDR.Planning
 	public partial interface IPlanningApplicationCollection : IPlanningApplicationCollectionBase
 	{
 		Result Load(DBOperativeCollection select, DBOperativeCollection where);
-
-		/// <summary>
-		/// OK to access database
-		/// </summary>
-		Result Load(DBOperativeCollection select, DBOperativeCollection where, CDBSchema schema, CDBProvider Provider);
 	}
 }

@@ -11,8 +11,6 @@ namespace Welririx.CDR.Planning
 	{
 		double ActualTime { get; set; }
 
-		Result AddReReview(IPlanningApplication oPlan, IReview oSrcReview);
-
 		Result AddReReview(IPlanningApplication oPlan, IReview oSrcReview, bool bTransferOpenCode);
 
 		Welririx.Resources.IEmployee AssignedTo { get; set; }

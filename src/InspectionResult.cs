@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -17,11 +16,10 @@ namespace Welririx.CDR.Planning {
         public class InspectionResultData : ComponentCodeData<InspectionResultData>, IComponentCodeData {
             public string AUTOCOMPSTATUS;
             public string CHKPARTIAL;
-            public string COMMENTS;
             public int RESULTACTION;
             
             public InspectionResultData() : 
-                    base(12) {
+                    base(11) {
             }
             
             public override int GetColumnIndex(string name) {
@@ -42,26 +40,23 @@ namespace Welririx.CDR.Planning {
                     case "CODE":
                         offset = 4;
                         break;
-                    case "COMMENTS":
+                    case "DESCRIPT":
                         offset = 5;
                         break;
-                    case "DESCRIPT":
+                    case "EFFDATE":
                         offset = 6;
                         break;
-                    case "EFFDATE":
+                    case "EXPDATE":
                         offset = 7;
                         break;
-                    case "EXPDATE":
+                    case "MODBY":
                         offset = 8;
                         break;
-                    case "MODBY":
+                    case "MODDTTM":
                         offset = 9;
                         break;
-                    case "MODDTTM":
-                        offset = 10;
-                        break;
                     case "RESULTACTION":
-                        offset = 11;
+                        offset = 10;
                         break;
                 };
                 return offset;
@@ -73,7 +68,6 @@ namespace Welririx.CDR.Planning {
                 to.AUTOCOMPSTATUS = from.AUTOCOMPSTATUS;
                 to.CHKPARTIAL = from.CHKPARTIAL;
                 to.CODE = from.CODE;
-                to.COMMENTS = from.COMMENTS;
                 to.DESCRIPT = from.DESCRIPT;
                 to.EFFDATE = from.EFFDATE;
                 to.EXPDATE = from.EXPDATE;
@@ -99,13 +93,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public InspectionResult() {
-            Init("PLANINSPRESULT", "InspectionResult", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _inspectionResultData;
-            SetDefaultValues();
-        }
-        
-        public InspectionResult(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             Init("PLANINSPRESULT", "InspectionResult", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
             _componentCodeData = _inspectionResultData;
             SetDefaultValues();
@@ -173,33 +160,6 @@ namespace Welririx.CDR.Planning {
                 _inspectionResultData.CHKPARTIAL = value ? "Y" : "N";
                 if (changed) {
                     InternalOnPropertyChanged("CHKPARTIAL", _inspectionResultData.CHKPARTIAL);
-                }
-            }
-        }
-        
-        /// <summary>Gets or sets the value of column COMMENTS.</summary>
-        public virtual string Comments {
-            get {
-                if (CanAutoLoad("COMMENTS")) LoadByKey();
-                return _inspectionResultData.COMMENTS;
-            }
-            set {
-                if (CanAutoLoad("COMMENTS")) LoadByKey();
-                bool changed = false;
-                if ((_inspectionResultData.COMMENTS != value)) {
-                    _inspectionResultData.SetDirty("COMMENTS");
-                    changed = true;
-                };
-                if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
-                    _inspectionResultData.SetNull("COMMENTS");
-                    _inspectionResultData.COMMENTS = NullDefault.StringDefault;
-                }
-                else {
-                    _inspectionResultData.SetNotNull("COMMENTS");
-                    _inspectionResultData.COMMENTS = value;
-                };
-                if (changed) {
-                    InternalOnPropertyChanged("COMMENTS", _inspectionResultData.COMMENTS);
                 }
             }
         }
@@ -309,10 +269,6 @@ namespace Welririx.CDR.Planning {
                 case "CODE":
                     result = _inspectionResultData.CODE;
                     break;
-                case "COMMENTS":
-                    if (CanAutoLoad(name)) LoadByKey();
-                    result = _inspectionResultData.COMMENTS;
-                    break;
                 case "DESCRIPT":
                     if (CanAutoLoad(name)) LoadByKey();
                     result = _inspectionResultData.DESCRIPT;
@@ -409,18 +365,6 @@ namespace Welririx.CDR.Planning {
                     }
                     else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
                     break;
-                case "COMMENTS":
-                    if (CanAutoLoad(name)) LoadByKey();
-                    if (value is string) {
-                        if ((((string)(value)) != _inspectionResultData.COMMENTS)) {
-                            _inspectionResultData.SetDirty("COMMENTS");
-                            _inspectionResultData.COMMENTS = ((string)(value));
-                            InternalOnPropertyChanged("COMMENTS", _inspectionResultData.COMMENTS);
-                        };
-                        if (IsEmptyValue(value)) _inspectionResultData.SetNull("COMMENTS"); else _inspectionResultData.SetNotNull("COMMENTS");
-                    }
-                    else result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
-                    break;
                 case "DESCRIPT":
                     if (CanAutoLoad(name)) LoadByKey();
                     if (value is string) {
@@ -506,7 +450,6 @@ namespace Welririx.CDR.Planning {
             _inspectionResultData.AUTOCOMPSTATUS = NullDefault.StringDefault;
             _inspectionResultData.CHKPARTIAL = "N";
             _inspectionResultData.CODE = NullDefault.StringDefault;
-            _inspectionResultData.COMMENTS = NullDefault.StringDefault;
             _inspectionResultData.DESCRIPT = NullDefault.StringDefault;
             _inspectionResultData.EFFDATE = NullDefault.DateTimeDefault;
             _inspectionResultData.EXPDATE = NullDefault.DateTimeDefault;
@@ -595,17 +538,6 @@ namespace Welririx.CDR.Planning {
                         column.Key = "PRIMARY";
                         oTable.PrimaryKeyColl.Add("CODE");
                         oTable.Columns.Add("CODE", column);
-                        column = new SchemaColumn();
-                        column.Name = "COMMENTS";
-                        column.CommonID = "Comments";
-                        column.DataType = "L";
-                        column.ParentObject = oTable;
-                        column.Length = 0;
-                        column.UseSearchOrder = 0;
-                        column.ShowSearchOrder = 0;
-                        column.DefaultValue = "";
-                        column.HasCheckConstraint = false;
-                        oTable.Columns.Add("COMMENTS", column);
                         column = new SchemaColumn();
                         column.Name = "DESCRIPT";
                         column.CommonID = "Description";

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -14,16 +13,6 @@ namespace Welririx.CDR.Planning {
         private OccupancyTypeGroupLinkBase.OccupancyTypeGroupLinkBaseData _data = new OccupancyTypeGroupLinkBase.OccupancyTypeGroupLinkBaseData();
         
         public OccupancyTypeGroupLinkCollection() {
-            m_sTableName = "PLANOCCTYPEGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
-            KeyColumns.Add(new DBRef(m_sTableName, "OCCTYPE"));
-            ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("OCCTYPE", "CODE", "PLANOCCUPANCYTYPE"));
-            SetDefaultValues();
-        }
-        
-        public OccupancyTypeGroupLinkCollection(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANOCCTYPEGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
             KeyColumns.Add(new DBRef(m_sTableName, "OCCTYPE"));

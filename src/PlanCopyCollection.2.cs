@@ -1,4 +1,3 @@
-using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -84,13 +83,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public PlanCopyLocation() {
-            Init("PLANCOPYLOC", "PlanCopyLocation", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _planCopyLocationData;
-            SetDefaultValues();
-        }
-        
-        public PlanCopyLocation(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             Init("PLANCOPYLOC", "PlanCopyLocation", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
             _componentCodeData = _planCopyLocationData;
             SetDefaultValues();

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Planning
 {
@@ -8,10 +7,6 @@ namespace Welririx.CDR.Planning
 	public class PlanCopyType : PlanCopyTypeBase, IPlanCopyType
 	{
 		public PlanCopyType()
-		{
-		}
-
-		public PlanCopyType(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

@@ -1,4 +1,3 @@
-using System;
 using Welririx.Core;
 
 namespace Welririx.CDR.Planning

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -79,13 +78,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public PlanHearingResult() {
-            Init("PLANHEARRESULT", "PlanHearingResult", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _planHearingResultData;
-            SetDefaultValues();
-        }
-        
-        public PlanHearingResult(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             Init("PLANHEARRESULT", "PlanHearingResult", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
             _componentCodeData = _planHearingResultData;
             SetDefaultValues();

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Planning
 {
@@ -11,10 +10,6 @@ namespace Welririx.CDR.Planning
 		public const string ClassName = "Welririx.CDR.Planning.PlanningConditionCollection";
 
 		public PlanningConditionCollection()
-		{
-		}
-
-		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

@@ -1,5 +1,3 @@
-using System;
-
 namespace Welririx.CDR.Planning
 {
 	public partial class PlanningConditionLog

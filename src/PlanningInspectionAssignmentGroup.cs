@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -88,14 +87,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public PlanningInspectionAssignmentGroup() {
-            m_sTableName = "PLANINSPASSGNGROUP";
-            KeyColumns.Add(new DBRef(m_sTableName, "ASSGNGRPKEY"));
-            IDColumns.Add(new DBRef(m_sTableName, "ASSGNGROUP"));
-            SetDefaultValues();
-        }
-        
-        public PlanningInspectionAssignmentGroup(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANINSPASSGNGROUP";
             KeyColumns.Add(new DBRef(m_sTableName, "ASSGNGRPKEY"));
             IDColumns.Add(new DBRef(m_sTableName, "ASSGNGROUP"));

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -68,16 +67,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public ReviewResultGroupLink() {
-            m_sTableName = "PLANREVRESGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
-            KeyColumns.Add(new DBRef(m_sTableName, "REVRES"));
-            ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("REVRES", "CODE", "PLANREVIEWRESULT"));
-            SetDefaultValues();
-        }
-        
-        public ReviewResultGroupLink(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANREVRESGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
             KeyColumns.Add(new DBRef(m_sTableName, "REVRES"));

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -68,16 +67,6 @@ namespace Welririx.CDR.Planning {
         protected static SchemaTable m_SchemaTable;
         
         public WorkTypeGroupLinkBase() {
-            m_sTableName = "PLANWORKTYPEGRPLINK";
-            KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
-            KeyColumns.Add(new DBRef(m_sTableName, "WORKTYPE"));
-            ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "PLANFILTERGRPKEY", "PLANFILTERGRP"));
-            ParentLinkages.Add(new DBParentLinkage("WORKTYPE", "CODE", "PLANWORKTYPE"));
-            SetDefaultValues();
-        }
-        
-        public WorkTypeGroupLinkBase(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
             m_sTableName = "PLANWORKTYPEGRPLINK";
             KeyColumns.Add(new DBRef(m_sTableName, "FILTERGRP"));
             KeyColumns.Add(new DBRef(m_sTableName, "WORKTYPE"));
