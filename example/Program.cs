@@ -13,11 +13,9 @@ namespace Welririx.CDR.Planning.Example
 	{
 		public static int Main()
 		{
-			// A fresh database file in the working directory (with the owners' sidecar files).
+			// A fresh database file in the working directory.
 			string file = Path.Combine(Directory.GetCurrentDirectory(), "planning-example.db");
 			File.Delete(file);
-			foreach (string sidecar in Directory.GetFiles(Directory.GetCurrentDirectory(), "planning-example.db.*.db"))
-				File.Delete(sidecar);
 			ServerApplication.DatabaseFile = file;
 			UserInfo user = new UserInfo("CLERK");
 			UserInfo.Current = user;
