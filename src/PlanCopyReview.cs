@@ -62,11 +62,15 @@ namespace Welririx.CDR.Planning
       	
       	public Result ReassignReviewer()
       	{
-         	// The reviewer change on the plan copy is not saved here; only this link row is
-         	// updated, through Update's own transaction.
+         	// This link row is updated through Update's own transaction, then the plan copy is
+         	// saved with its new reviewer, as in AssignReview.
          	Result oResult = Result.Success;
          	this.PlanCopy.Reviewer =   this.Review.AssignedTo;
          	oResult= Update();
+         	if( oResult.IsSuccess )
+         	{
+         	   oResult += this.PlanCopy.Update();
+         	}
          	return oResult;
       	}
       	

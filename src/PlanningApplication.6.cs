@@ -149,13 +149,13 @@ namespace Welririx.CDR.Planning
                 oReviewType.ApplicationType = this.ApplicationType;
                 oResult = oReviewType.LoadByID();
             }
-            if ((oResult.IsSuccess) && (oReviewType != null))
+            if ((oResult.IsSuccess) && (oResult.Code != Result.NoDataFound.Code) && (oReviewType != null))
             {
                 DateTime dtEffectiveDate = oReviewType.EffectiveDate;
 
                 //Insert only review types which are not effective or which are effective and inside the range
-                if ((dtEffectiveDate.Year < 1) ||
-                    (oReviewType.EffectiveDate < ServerApplication.GetDateNow() && (oReviewType.ExpireDate.Year < 1 ||
+                if ((dtEffectiveDate.Year <= 1) ||
+                    (oReviewType.EffectiveDate < ServerApplication.GetDateNow() && (oReviewType.ExpireDate.Year <= 1 ||
                     oReviewType.ExpireDate > ServerApplication.GetDateNow())))
                 {
                     IReview oReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Planning.Review", null, this.UserInfo);

@@ -73,9 +73,9 @@ namespace Welririx.CDR.Planning
 
                if (oResult.IsSuccess)
                {
-                  // Commit replaces the accumulated result, so informational entries gathered
-                  // before a successful commit are dropped.
-                  oResult = CommitTransaction( "D_1033_3811" );
+                  // Commit is appended, so informational entries gathered before a successful
+                  // commit (such as 3811999) reach the caller.
+                  oResult += CommitTransaction( "D_1033_3811" );
                }
                else
                {

@@ -996,11 +996,11 @@ namespace Welririx.CDR.Planning
             }
 
             // These partial updates touch single columns of one PLANREVIEW row, keyed by
-            // APPLANACTKEY. They open no transaction of their own, so they join whatever
+            // APPLANREVIEWKEY. They open no transaction of their own, so they join whatever
             // transaction the data source already has.
             string strSql = "UPDATE [DBTOWNER].PLANREVIEW SET ASSIGNED = @ASSIGNED"
                 + ", " + "MODBY = @MODBY , " + "MODDTTM = @MODDTTM" +
-                " WHERE APPLANACTKEY = @APPLANACTKEY";
+                " WHERE APPLANREVIEWKEY = @APPLANACTKEY";
 
             // Build Parameter Collection
             DBParameterCollection colDBParameters = new DBParameterCollection();
@@ -1031,7 +1031,7 @@ namespace Welririx.CDR.Planning
 
             string strSql = "UPDATE [DBTOWNER].PLANREVIEW SET STARTED = @STARTED"
                 + ", " + "MODBY = @MODBY , " + "MODDTTM = @MODDTTM" +
-                " WHERE APPLANACTKEY = @APPLANACTKEY";
+                " WHERE APPLANREVIEWKEY = @APPLANACTKEY";
 
             // Build Parameter Collection
             DBParameterCollection colDBParameters = new DBParameterCollection();
@@ -1051,7 +1051,7 @@ namespace Welririx.CDR.Planning
             Result result = Result.Success;
             string strSql = "UPDATE [DBTOWNER].PLANREVIEW SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM" +
                     ", " + "MODBY = @MODBY , " + "MODDTTM = @MODDTTM" +
-                    " WHERE APPLANACTKEY = @APPLANACTKEY";
+                    " WHERE APPLANREVIEWKEY = @APPLANACTKEY";
 
             // Build Parameter Collection
             DBParameterCollection colDBParameters = new DBParameterCollection();

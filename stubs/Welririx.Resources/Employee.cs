@@ -34,7 +34,8 @@ namespace Welririx.Resources
 
 		public Employee() : base() { Init("EMPLOYEE", "EMPID"); }
 
-		public string EmployeeID { get { return _data.EMPID; } set { Write("EMPID", ref _data.EMPID, value, true); } }
+		/// <summary>An unset employee (no ID, or the blank " " the module stores for none) reads "".</summary>
+		public string EmployeeID { get { return string.IsNullOrWhiteSpace(_data.EMPID) ? "" : _data.EMPID; } set { Write("EMPID", ref _data.EMPID, value, true); } }
 		public DateTime EffectiveDate { get { return Read("EFFDATE", ref _data.EFFDATE); } set { Write("EFFDATE", ref _data.EFFDATE, value); } }
 		public DateTime ExpireDate { get { return Read("EXPDATE", ref _data.EXPDATE); } set { Write("EXPDATE", ref _data.EXPDATE, value); } }
 

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	/// <summary>Jobs D1-D6: reviews, review types, reviewer assignment.</summary>
+	/// <summary>Jobs D1-D6: reviews, review types, reviewer assignment (and I1's reviewer of a review's plan copy).</summary>
 	public class ReviewJobsTests : PlanningTest
 	{
 		private static Func<object[], object> s_beforeAssign;
@@ -145,9 +145,29 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(LoadReview(first.ReviewKey).IsRelevantReview);
 		}
 
-		// D1 branches: an unknown type adds nothing; no assignment row leaves the review unassigned; an expired
-		// reviewer is not assigned and an auto-assign failure log (fixed type "IRAAsnFail") is written instead;
-		// a group property the application does not have is the formula error 3487998.
+		// D1 by code: a type in effect with no expiry date, or with no dates at all, is added; an unknown code adds
+		// nothing and stores nothing.
+		[Fact]
+		public void D1_AddReview_OpenDatesAndUnknownCode()
+		{
+			ApplicationType type = NewType("SUB");
+			NewReviewType(type, "ENG", t => t.ExpireDate = NullDefault.DateTimeDefault);
+			NewReviewType(type, "FIRE", t => { t.EffectiveDate = NullDefault.DateTimeDefault; t.ExpireDate = NullDefault.DateTimeDefault; });
+			PlanningApplication plan = NewPlan(type);
+
+			Ok(plan.AddReview("ENG"));
+			Ok(plan.AddReview("FIRE"));
+			plan.AddReview("NOPE");
+			Assert.Equal(2, plan.Reviews.Count);
+			plan.ProcessCollectionsRecursively = true;
+			Ok(plan.Update());
+
+			Assert.Equal(new[] { "ENG", "FIRE" }, Reload(plan).Reviews.Cast<Review>().Select(r => r.ReviewType.Code).OrderBy(c => c).ToArray());
+		}
+
+		// D1 branches: no assignment row leaves the review unassigned; an expired reviewer is not assigned and an
+		// auto-assign failure log (fixed type "IRAAsnFail") is written instead; a group property the application
+		// does not have is the formula error 3487998.
 		[Fact]
 		public void D1_AssignmentBranches()
 		{
@@ -161,10 +181,6 @@ namespace Welririx.CDR.Planning.Tests
 			gone.ExpireDate = new DateTime(2001, 1, 1);
 			Ok(gone.Update());
 			PlanningApplication plan = NewPlan(type);
-
-			int before = plan.Reviews.Count;
-			plan.AddReview("NOPE");
-			Assert.Equal(before, plan.Reviews.Count);
 
 			Review fire = AddSavedReview(plan, "FIRE");
 			Assert.False(fire.IsAssigned);
@@ -297,6 +313,27 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), Reload(plan).LastActivityDateTime);
 		}
 
+		// D3: the single-column updates store the assigned and started flags and the result (by the user, dated now).
+		[Fact]
+		public void D3_AssignStartCompleteReview_Stored()
+		{
+			ApplicationType type = NewType("SUB");
+			NewReviewType(type, "ENG");
+			Review review = AddSavedReview(NewPlan(type), "ENG");
+			review.StartDateTime = new DateTime(2026, 12, 14);
+			ServerApplication.ClockOverride = new DateTime(2026, 12, 14, 9, 30, 0);
+
+			Ok(review.AssignReview());
+			Ok(review.StartReview());
+			Ok(review.CompleteReview());
+
+			Review stored = LoadReview(review.ReviewKey);
+			Assert.True(stored.IsAssigned);
+			Assert.True(stored.IsReviewStarted);
+			Assert.Equal(User.UserName, stored.ResultBy.EmployeeID);
+			Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), stored.ResultDateTime);
+		}
+
 		// D3 branches: a failing Before hook vetoes the assignment, and a department is assigned.
 		[Fact]
 		public void D3_VetoAssignAndDepartment()
@@ -424,7 +461,7 @@ namespace Welririx.CDR.Planning.Tests
 			ProblemResolution transfer = New<ProblemResolution>("Welririx.CDR.Planning.ProblemResolution");
 			transfer.Code = "Transfer";
 			Ok(transfer.LoadByKey());
-			Ok(transfer.Delete());
+			Assert.Equal(3811999, transfer.Delete().Code);
 			transfer = New<ProblemResolution>("Welririx.CDR.Planning.ProblemResolution");
 			transfer.Code = "Transfer";
 			Assert.False(transfer.LoadByKey().IsNoDataFound);
@@ -465,6 +502,35 @@ namespace Welririx.CDR.Planning.Tests
 			bool used;
 			Ok(worker.CheckAssignmentGroupInUsed(g.AssignmentGroupKey, out used));
 			Assert.False(used);
+		}
+
+		// I1: reassigning the reviewer of a review's plan copy stores the review's new reviewer on the copy.
+		[Fact]
+		public void I1_PlanCopyReview_ReassignReviewer_StoresCopy()
+		{
+			ApplicationType type = NewType("SUB");
+			ReviewType rt = NewReviewType(type, "ENG", t => t.PlanCopyNumber = 1);
+			PlanningApplication plan = NewPlan(type);
+			PlanCopy copy = New<PlanCopy>("Welririx.CDR.Planning.PlanCopy");
+			copy.PlanningApplication = plan;
+			copy.CopyNumber = 1;
+			copy.CopyId = "C1";
+			Ok(copy.Add());
+			Review review = New<Review>("Welririx.CDR.Planning.Review");
+			review.PlanningApplication = plan;
+			review.ReviewType = rt;
+			Ok(review.Add());
+			Ok(review.AssignReview(NewEmployee("REV2")));
+
+			PlanCopyReviewCollection links = New<PlanCopyReviewCollection>("Welririx.CDR.Planning.PlanCopyReviewCollection");
+			links.Review = review.ReviewKey;
+			Ok(links.Load());
+			Ok(links.Cast<PlanCopyReview>().Single().ReassignReviewer());
+
+			PlanCopy stored = New<PlanCopy>("Welririx.CDR.Planning.PlanCopy");
+			stored.PlanCopyKey = copy.PlanCopyKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal("REV2", stored.Reviewer.EmployeeID);
 		}
 
 		// D6 checks: a duplicate area for the same type and group is found (but not against the row itself); a group
