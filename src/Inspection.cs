@@ -150,7 +150,7 @@ namespace Welririx.CDR.Planning
             // allowed, and a NoDataFound from the handler is turned into success.
             if ((oRet != null) && (oRet.GetType() == typeof(Boolean)) && (Boolean)oRet != true)
             {
-              oResult = new Result(4748992L, ResultSeverity.Error,
+              oResult = new Result(4730992L, ResultSeverity.Error,
                 this.InspectionType.Code + " cannont be scheduled.");
             }
           }

@@ -352,13 +352,13 @@ namespace Welririx.CDR.Planning
 				oResult = oInspectionTypeBusObj.LoadByID();
 			}
 
-			if (oResult.IsSuccess && oInspectionTypeBusObj != null)
+			if (oResult.IsSuccess && oResult.Code != Result.NoDataFound.Code && oInspectionTypeBusObj != null)
 			{
 
 				// create a new inspection and add it to the component collection
-				if (oInspectionTypeBusObj.EffectiveDate.Year < 1
+				if (oInspectionTypeBusObj.EffectiveDate.Year <= 1
 					|| (oInspectionTypeBusObj.EffectiveDate < ServerApplication.GetDateNow()
-						&& (oInspectionTypeBusObj.ExpireDate.Year < 1
+						&& (oInspectionTypeBusObj.ExpireDate.Year <= 1
 							|| oInspectionTypeBusObj.ExpireDate > ServerApplication.GetDateNow())))
 				{
 					IInspection oPlanInspection = (IInspection)ServerApplication.NewComponent("Welririx.CDR.Planning.Inspection", null, this.UserInfo);

@@ -179,6 +179,24 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
 		}
 
+		// E1 by code: a type in effect with no expiry date is added; an unknown code adds nothing and stores nothing.
+		[Fact]
+		public void E1_AddInspectionByCode_NoExpiryAndUnknownCode()
+		{
+			ApplicationType type = NewType("SUB");
+			NewInspectionType(type, "FOOT", t => t.ExpireDate = DateTime.MinValue);
+			PlanningApplication plan = NewPlan(type);
+
+			Assert.Equal("FOOT", AddSavedInspection(plan, "FOOT").InspectionType.Code);
+
+			plan = Reload(plan);
+			Ok(plan.AddInspection("NOPE"));
+			Assert.Single(plan.Inspections);
+			plan.ProcessCollectionsRecursively = true;
+			Ok(plan.Update());
+			Assert.Single(Inspections(plan));
+		}
+
 		// E1 user request: a requested inspection of a valid type is stored as scheduled by the user, numbered after
 		// the relevant one of its location and type (which is demoted); an unknown type is refused (4730003), and so is a
 		// type of another application type (4730999).
@@ -331,7 +349,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		// E3 branches: a failing Before hook vetoes scheduling; a schedule-condition formula that says false blocks
-		// (4748992); the call date records who took the call; a MinValue date unschedules.
+		// (4730992); the call date records who took the call; a MinValue date unschedules.
 		[Fact]
 		public void E3_VetoConditionCallDateAndUnschedule()
 		{
@@ -346,7 +364,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(LoadInspection(inspection.InspectionKey).IsScheduled);
 			s_hooks.Clear();
 
-			Assert.Equal(4748992, inspection.CheckScheduleCondition().Code);
+			Assert.Equal(4730992, inspection.CheckScheduleCondition().Code);
 
 			Ok(inspection.SetCallDate(new DateTime(2026, 12, 14, 11, 0, 0)));
 			Ok(inspection.SetComments("Gate code 1234"));
@@ -393,6 +411,29 @@ namespace Welririx.CDR.Planning.Tests
 			fees.Application = plan.Application.ApplicationKey;
 			Ok(fees.Load());
 			Assert.Equal(extra.FeeTypeKey, fees.Cast<Welririx.CDR.IFee>().Single().FeeType);
+		}
+
+		// E4 schedule check: a re-inspection whose date the schedule formula refuses is stored unscheduled, without a
+		// date; the refusal (4730992) is still reported to the caller.
+		[Fact]
+		public void E4_ReInspection_RefusedDateIsCleared()
+		{
+			ApplicationType type = NewType("SUB");
+			int no = Formula(a => false).HandlerKey;
+			NewInspectionType(type, "FOOT", t => t.ScheduleConditionFormula.HandlerKey = no);
+			NewResult("FAIL", PlanningInspectionResultAction.Reinspection);
+			PlanningApplication plan = NewPlan(type);
+			Inspection source = LoadInspection(AddSavedInspection(plan, "FOOT").InspectionKey);
+			source.InspectionResult.Code = "FAIL";
+
+			Inspection re = New<Inspection>("Welririx.CDR.Planning.Inspection");
+			re.ScheduledDateTime = new DateTime(2026, 12, 21, 8, 0, 0);
+			Assert.Equal(4730992, re.AddReInspection(plan, source).Code);
+
+			Inspection stored = LoadInspection(re.InspectionKey);
+			Assert.False(stored.IsScheduled);
+			Assert.Equal(DateTime.MinValue, stored.ScheduledDateTime);
+			Assert.Equal(2, Inspections(plan).Length);
 		}
 
 		// E4 rules of a result entered directly: Reinspection needs the re-inspection (4730994) unless the result is
@@ -451,7 +492,8 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		// E5 checks: a second violation with the same code and location is not unique (another location is); a
-		// status without a status date fails validation (4732995); a bulk add with an unknown code rolls back.
+		// status without a status date fails validation (4732995), and so does a status date without a status
+		// (4732996); a bulk add with an unknown code rolls back.
 		[Fact]
 		public void E5_UniquenessValidationAndBulkRollback()
 		{
@@ -472,6 +514,9 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(4732995, v.DataValidation().Code);
 			v.StatusDateTime = new DateTime(2026, 12, 14);
 			Ok(v.DataValidation());
+			v = NewViolation(inspection, "V1", "Garage");
+			v.StatusDateTime = new DateTime(2026, 12, 14);
+			Assert.Equal(4732996, v.DataValidation().Code);
 
 			InspectionCodeViolationCollection bulk = New<InspectionCodeViolationCollection>("Welririx.CDR.Planning.InspectionCodeViolationCollection");
 			bulk.Add(NewViolation(inspection, "V1", "Attic"));
