@@ -362,7 +362,7 @@ namespace Welririx.CDR.Planning
 				    }
                     //link fees
 				    if(o.IsSuccess)
-                        o = LinkFeesToDepositAccount();
+                        o += LinkFeesToDepositAccount();
                 }
                 else
                 {

@@ -685,11 +685,7 @@ namespace Welririx.CDR.Planning
 								if ( !rslt.IsSuccess )
 									break;
 								string sCheckConditionKey = cond.PlanningConditionType.PlanningConditionTypeKey.ToString() + cond.ConditionTitle;
-								// Once one condition has been deleted in this application, the
-								// check on nDeletedCount stops any further deletes. At most one
-								// inherited condition is removed per application in each call.
-								if ( PlanCondTypesToDelete.ContainsKey( sCheckConditionKey ) &&
-									 nDeletedCount == 0 ) //don't recurse, if it has already happened at a lower level, don't do it again
+								if ( PlanCondTypesToDelete.ContainsKey( sCheckConditionKey ) )
 								{
 									//is unique in top app?
 									if ( (int)tblParentCounts[ sCheckConditionKey ] == 1  )

@@ -143,12 +143,14 @@ namespace Welririx.CDR.Planning
 
 						foreach (IApplicant oAppl in oAppls)
 						{
-							// Loaded applicants are stored and must be deleted; unsaved ones are
-							// only removed from the collection. Only the last delete result is
+							// Loaded applicants are stored and must be deleted, then leave the
+							// collection as unsaved ones do. Only the last delete result is
 							// returned.
 							if (((IReadOnlyComponent)oAppl).IsLoaded == true)
 							{
 								returnResult = oAppl.Delete();
+								if (returnResult.IsSuccess)
+									Applicants.Remove(oAppl);
 							}
 							else
 							{
@@ -662,8 +664,8 @@ namespace Welririx.CDR.Planning
                 oResult = oPermitCond.LoadByID();
             }
             // A failed load leaves the result unsuccessful and nothing is added; a load with no
-            // data found may still reach the date check.
-            if (oResult.IsSuccess && oPermitCond != null)
+            // data found adds nothing either.
+            if (oResult.IsSuccess && oResult.Code != Result.NoDataFound.Code && oPermitCond != null)
             {
                 // Check to ensure the Conditiontype is still effective, before applying it.
                 ICondition oCond;

@@ -395,7 +395,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		// A5 branches: an address without owners falls back to its parcels' owners; moving to another site removes
-		// the owners filled from the previous one.
+		// the owners filled from the previous one, and the new site's first owner becomes the primary applicant.
 		[Fact]
 		public void FillPrimarySiteCurrentOwners_ParcelFallbackAndSiteChange()
 		{
@@ -422,7 +422,7 @@ namespace Welririx.CDR.Planning.Tests
 			application.Address = second;
 			Ok(application.FillPrimarySiteCurrentOwners(Welririx.Property.ApplicationSiteOption.Address, first.AddressKey));
 			Ok(application.Update());
-			Assert.Equal(new[] { "Hale" }, StoredApplicants(application.PlanningApplicationKey));
+			Assert.Equal(new[] { "Hale*" }, StoredApplicants(application.PlanningApplicationKey));
 		}
 
 		// A6: the parcel and property linked to the primary address become linked sites, stored with the application.

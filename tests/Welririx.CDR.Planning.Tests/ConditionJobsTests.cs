@@ -201,7 +201,9 @@ namespace Welririx.CDR.Planning.Tests
 		public void C1_AddConditionByType_OnlyWhileTypeIsEffective()
 		{
 			IApplicationType type = NewType("SUB");
-			NewConditionType(type, "FIRE");
+			ConditionType fire = NewConditionType(type, "FIRE");
+			fire.EffectiveDate = DateTime.Now.AddYears(-1);
+			Ok(fire.Update());
 			ConditionType old = NewConditionType(type, "OLD");
 			old.EffectiveDate = DateTime.Now.AddYears(-2);
 			old.ExpireDate = DateTime.Now.AddYears(-1);
@@ -210,6 +212,8 @@ namespace Welririx.CDR.Planning.Tests
 
 			Ok(app.AddCondition("FIRE"));
 			Ok(app.AddCondition("OLD"));
+			// an unknown code adds nothing
+			Ok(app.AddCondition("NOPE"));
 			app.ProcessCollectionsRecursively = true;
 			Ok(app.Update());
 
@@ -553,16 +557,19 @@ namespace Welririx.CDR.Planning.Tests
 			IApplicationType type = NewType("SUB");
 			PlanningApplication parent = NewApp(type, "P-1");
 			PlanningApplication child = NewApp(type, "P-2");
-			Inheritable(parent, "Fence", NewStatus("OPEN", false), NewInheritance(InheritanceRuleTypeEnum.ALL));
+			IPlanningConditionStatus open = NewStatus("OPEN", false);
+			IPlanningConditionInheritanceRule all = NewInheritance(InheritanceRuleTypeEnum.ALL);
+			Inheritable(parent, "Fence", open, all);
+			Inheritable(parent, "Drain", open, all);
 			ParentChildRelationship link;
 			Ok(Link(parent, child, out link));
 
-			Assert.Equal(1, link.GetInheritedPlanningConditionCount());
+			Assert.Equal(2, link.GetInheritedPlanningConditionCount());
 			Ok(link.Delete());
 
 			Assert.Empty(Reload(child).PlanningConditions);
 			Assert.Empty(Reload(child).ParentRelationships);
-			Assert.Single(Reload(parent).PlanningConditions);
+			Assert.Equal(new[] { "Drain", "Fence" }, Titles(Reload(parent).PlanningConditions));
 		}
 
 		[Fact]

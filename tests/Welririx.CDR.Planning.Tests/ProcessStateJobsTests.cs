@@ -81,7 +81,9 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("NEXT", Reload(pending).ProcessState.Code);
 
 			PlanningApplication done = NewApp("P-2", m_completed);
-			Ok(done.ProcessNextState());
+			Result atEnd = done.ProcessNextState();
+			Ok(atEnd);
+			Assert.Contains(atEnd.Items, i => i.Code == 3951901L);
 			Assert.Equal("DONE", Reload(done).ProcessState.Code);
 			Assert.Empty(Reload(done).StatusLog);
 
