@@ -11,7 +11,7 @@ namespace Welririx.CDR.Planning
 	///
 	/// Inspection Type Configuration Assistant
 	///
-	/// Used to store Inspection Type data from the PROJINSPTYPE table
+	/// Used to store Inspection Type data from the PLANINSPTYPE table
 	///
 	/// </summary>
 	[Serializable]
@@ -42,8 +42,8 @@ namespace Welririx.CDR.Planning
 			Result lRet	=	Result.Success;
 			dsRet		=	null;
 			string		sSql;
-			sSql		=	"SELECT DISTINCT I.INSPTYPE, I.EFFDATE, I.EXPDATE, I.DESCRIPT, I.APPROJINSPTYPEKEY";
-			sSql		+=	" FROM CDR_Planning.PROJINSPTYPE I";
+			sSql		=	"SELECT DISTINCT I.INSPTYPE, I.EFFDATE, I.EXPDATE, I.DESCRIPT, I.APPLANINSPTYPEKEY";
+			sSql		+=	" FROM CDR_Planning.PLANINSPTYPE I";
 			sSql		+=	" WHERE (I.EFFDATE < GETDATE()";
 			sSql		+=	" OR I.EFFDATE IS NULL)";
 			sSql		+=	" AND (I.EXPDATE > GETDATE()";
@@ -56,7 +56,7 @@ namespace Welririx.CDR.Planning
 
 			if (ProcessStateKey > 1)
 			{
-				sSql	+=	" AND I.APPROJPROCESSSTATEKEY = " + ProcessStateKey.ToString();
+				sSql	+=	" AND I.APPLANPROCESSSTATEKEY = " + ProcessStateKey.ToString();
 			}
 
 			sSql		+=	" ORDER BY I.INSPTYPE";
@@ -72,7 +72,7 @@ namespace Welririx.CDR.Planning
 		}
 
 		/// <summary>
-		/// Overloaded method to verify Inspection Type Entry against table PROJINSPTYPE
+		/// Overloaded method to verify Inspection Type Entry against table PLANINSPTYPE
 		/// </summary>
 		/// <returns></returns>
 		public Result ValidateInspectionType()
@@ -161,15 +161,15 @@ namespace Welririx.CDR.Planning
 		}
 
 		/// <summary>
-		/// Overloaded method to verify Inspection Type Entry against table PROJINSPTYPE for 
+		/// Overloaded method to verify Inspection Type Entry against table PLANINSPTYPE for 
 		/// a given Process State
 		/// </summary>
 		public Result ValidateInspectionType(int nProcessStateKey)
 		{
 			Result			lRet = Result.Success;
 			string			sSql;
-			sSql			=	"SELECT DISTINCT I.APPROJINSPTYPEKEY";
-			sSql			+=	" FROM CDR_Planning.PROJINSPTYPE I";
+			sSql			=	"SELECT DISTINCT I.APPLANINSPTYPEKEY";
+			sSql			+=	" FROM CDR_Planning.PLANINSPTYPE I";
 			sSql			+=	" WHERE (I.EFFDATE < GETDATE()";
 			sSql			+=	" OR I.EFFDATE IS NULL)";
 			sSql			+=	" AND (I.EXPDATE > GETDATE()";
@@ -182,10 +182,10 @@ namespace Welririx.CDR.Planning
 
 			if (nProcessStateKey > 1)
 			{
-				sSql		+=	" AND I.APPROJPROCESSSTATEKEY = " + nProcessStateKey.ToString();
+				sSql		+=	" AND I.APPLANPROCESSSTATEKEY = " + nProcessStateKey.ToString();
 			}
 
-			sSql			+=	" ORDER BY I.APPROJINSPTYPEKEY";
+			sSql			+=	" ORDER BY I.APPLANINSPTYPEKEY";
 
 			DataSet			dsNew = null;
 

@@ -780,8 +780,36 @@ namespace Welririx.CDR.Planning
 			{
 				try
 				{
+					// Delete the attendees, the details (each after its logs) and the hearing logs
+					// first, in the same transaction; the first failure stops the delete.
+					foreach(IPlanHearingAttendee oAttendee in this.HearingAttendees)
+					{
+						if (functionReturn.IsSuccess)
+							functionReturn = oAttendee.Delete();
+					}
+					foreach(IHearingDetail oDetail in this.Details)
+					{
+						IHearingDetailLogCollection oDetailLogs = (IHearingDetailLogCollection) ServerApplication.NewComponent("Welririx.CDR.Planning.HearingDetailLogCollection", null, this.UserInfo);
+						oDetailLogs.HearingDetail = oDetail.HearingDetailKey;
+						if (functionReturn.IsSuccess)
+							functionReturn = oDetailLogs.Load();
+						foreach(IHearingDetailLog oDetailLog in oDetailLogs)
+						{
+							if (functionReturn.IsSuccess)
+								functionReturn = oDetailLog.Delete();
+						}
+						if (functionReturn.IsSuccess)
+							functionReturn = oDetail.Delete();
+					}
+					foreach(IPlanHearingLog oLog in this.HearingLogs)
+					{
+						if (functionReturn.IsSuccess)
+							functionReturn = oLog.Delete();
+					}
+
 					// Delete master record in T_PROP_PLAN_HEARING.
-					functionReturn = this.DeleteInternal();
+					if (functionReturn.IsSuccess)
+						functionReturn = this.DeleteInternal();
 
 					if( functionReturn.IsSuccess)
 					{

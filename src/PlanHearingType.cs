@@ -140,13 +140,13 @@ namespace Welririx.CDR.Planning
 			
 			try
 			{
-				IPlanHearingType oPlanHearingType = (IPlanHearingType) ServerApplication.NewComponent("Welririx.CDR.Planning.PlanHearingType",null, this.UserInfo);
+				IPlanHearingType oPlanHearingType = this;
 				if ( oPlanHearingType != null )
 				{
 					oPlanHearingType.HearingTypeKey = nKey;
 					oPlanHearingType.ApplicationType = oPlanType;
 					
-					oPlanHearingType.Load();
+					oResult = oPlanHearingType.Load();
 				}
 			}
 			catch (Exception oEx)

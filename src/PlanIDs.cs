@@ -4,7 +4,7 @@ namespace Welririx.CDR.Planning
 {
 	/// <summary>
 	/// Status check kinds as compared by number with ProcessStateStatusCheck.CheckType
-	/// (same numbers as PlanningProcessStateCheckType); Formula is a check decided by its formula.
+	/// (same numbers as PlanningProcessStateCheckType); Formula is the open-case check, whose case status checks go with it.
 	/// </summary>
 	[Serializable]
 	public enum PlanIDs
@@ -15,6 +15,6 @@ namespace Welririx.CDR.Planning
 		INSPECTION = PlanningProcessStateCheckType.Inspections,
 		REVIEW = PlanningProcessStateCheckType.Reviews,
 		HEARING = PlanningProcessStateCheckType.Hearings,
-		Formula = 8
+		Formula = PlanningProcessStateCheckType.OpenCases
 	}
 }

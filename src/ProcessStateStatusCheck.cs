@@ -94,8 +94,8 @@ namespace Welririx.CDR.Planning
       {
         try
         {
-          // Only formula checks delete their linked case status checks first; other check types go
-          // straight to DeleteInternal, which runs inside the same transaction.
+          // Only open-case checks (PlanIDs.Formula) delete their linked case status checks first;
+          // other check types go straight to DeleteInternal, which runs inside the same transaction.
           if ((int) this.CheckType == (int) PlanIDs.Formula)
           {
             // The case checks are copied into a separate list before any are deleted, because
@@ -131,10 +131,10 @@ namespace Welririx.CDR.Planning
             }
           }
 
-          // This assignment overwrites myResult, so a case check failure reported just above is
-          // lost: the parent row is still deleted and the transaction is committed if
-          // DeleteInternal succeeds.
-          myResult = this.DeleteInternal();
+          // The parent row is deleted only after its case checks went; a case check failure
+          // rolls the whole delete back.
+          if (myResult.IsSuccess)
+            myResult = this.DeleteInternal();
           if (myResult.IsSuccess)
           {
             myResult = this.CommitTransaction("DeleteProcStateSC");

@@ -272,14 +272,18 @@ namespace Welririx.CDR.Planning.Tests
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState state = NewState(type, "INIT", initial: true);
-			ProcessStateStatusCheck formula = NewCheck(state, (PlanningProcessStateCheckType)PlanIDs.Formula);
+			ProcessStateStatusCheck openCases = NewCheck(state, PlanningProcessStateCheckType.OpenCases);
 			ProcessStateCaseStatusCheck caseCheck = New<ProcessStateCaseStatusCheck>("Welririx.CDR.Planning.ProcessStateCaseStatusCheck");
-			caseCheck.ProcessStateStatusCheckKey = formula;
+			caseCheck.ProcessStateStatusCheckKey = openCases;
 			caseCheck.CaseInfoStatus = "OPEN";
 			Ok(caseCheck.Add());
 
-			Ok(formula.Delete());
+			Ok(openCases.Delete());
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANPROCSTATECHKCASE WHERE PLANPROCSTATECHKCASEKEY > 1"));
+			ProcessStateStatusCheck kept = NewCheck(state, PlanningProcessStateCheckType.OpenCases);
+			kept.ProcessStateCaseStatusChecks.Add(New<ProcessStateCaseStatusCheck>("Welririx.CDR.Planning.ProcessStateCaseStatusCheck"));
+			Assert.Equal(3570997, (int)kept.Delete().Code);
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM CDR_Planning.PLANPROCSTATECHECK WHERE APPLANPROCSTATECHKKEY > 1"));
 
 			ProcessStateStatusCheck reviews = NewCheck(state, PlanningProcessStateCheckType.Reviews);
 			Assert.Equal("", reviews.CheckTypeResults);
@@ -356,11 +360,15 @@ namespace Welririx.CDR.Planning.Tests
 			ApplicationProcessState init = NewState(type, "INIT", initial: true);
 			ReviewType plan = NewReviewType(type, "PLAN", init);
 			NewReviewType(type, "SITEPLANX", null);
-			InspectionType frame = NewInspectionType(type, "FRAME");
+			InspectionType frame = NewInspectionType(type, "FRAME", init);
+			NewInspectionType(type, "REFRAME", init);
+			NewInspectionType(type, "OLDFRAME", init, DateTime.Now.AddDays(-1));
 
 			DataSet ds;
 			Ok(plan.GetDistinctReviewTypes(out ds, "PLAN", 0));
 			Assert.Equal(1, ds.Tables[0].Rows.Count);
+			Ok(frame.GetDistinctInspectionTypes(out ds, "FRAME", init.ProcessStateKey));
+			Assert.Equal(2, ds.Tables[0].Rows.Count);
 			ReviewType probe = New<ReviewType>("Welririx.CDR.Planning.ReviewType");
 			probe.Code = "plan";
 			Ok(probe.ValidateReviewType(init.ProcessStateKey));
@@ -370,6 +378,14 @@ namespace Welririx.CDR.Planning.Tests
 			inspProbe.Code = "FRAME";
 			Ok(inspProbe.ValidateInspectionType());
 			Assert.Equal(frame.InspectionTypeKey, inspProbe.InspectionTypeKey);
+			InspectionType byState = New<InspectionType>("Welririx.CDR.Planning.InspectionType");
+			byState.Code = "frame";
+			Ok(byState.ValidateInspectionType(init.ProcessStateKey));
+			Assert.Equal(frame.InspectionTypeKey, byState.InspectionTypeKey);
+			byState = New<InspectionType>("Welririx.CDR.Planning.InspectionType");
+			byState.Code = "NONE";
+			Ok(byState.ValidateInspectionType(init.ProcessStateKey));
+			Assert.True(byState.InspectionTypeKey <= 1);
 
 			Assert.Equal("", plan.CheckCollectionConstraints());
 			Assert.Equal("", frame.CheckCollectionConstraints());
@@ -495,12 +511,16 @@ namespace Welririx.CDR.Planning.Tests
 			return rt;
 		}
 
-		private InspectionType NewInspectionType(IApplicationType type, string code)
+		private InspectionType NewInspectionType(IApplicationType type, string code, IApplicationProcessState state = null, DateTime expires = default(DateTime))
 		{
 			InspectionType it = New<InspectionType>("Welririx.CDR.Planning.InspectionType");
 			it.ApplicationType = type;
+			if (state != null)
+				it.AddOnProcessState = state;
 			it.Code = code;
 			it.Description = code + " inspection";
+			if (expires != DateTime.MinValue)
+				it.ExpireDate = expires;
 			Ok(it.Add());
 			return it;
 		}

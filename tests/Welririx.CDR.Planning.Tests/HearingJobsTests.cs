@@ -254,6 +254,30 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
+		public void G2_DeleteHearingTakesItsAttendeesDetailsAndLogs()
+		{
+			IApplicationType appType = NewType("SUB");
+			PlanHearing hearing = Schedule(NewApp(appType, "P-1"), NewHearingType(appType, "PUB", 0));
+			PlanHearingLogType moved = New<PlanHearingLogType>("Welririx.CDR.Planning.PlanHearingLogType");
+			moved.Code = "MOVED";
+			Ok(moved.Add());
+			PlanHearingLog log = New<PlanHearingLog>("Welririx.CDR.Planning.PlanHearingLog");
+			log.PlanHearing = hearing;
+			log.LogType = moved;
+			Ok(log.Add());
+
+			Ok(Stored(hearing.PlanHearingKey).Delete());
+
+			foreach (string rows in new[] { "PLANHEARATTND WHERE PLANHRATTKEY", "PLANHEARDETAIL WHERE PLANHEARDTLKEY",
+				"PLANHEARDETAILLOG WHERE PLANHEARDETAILLOGKEY", "PLANHEARLOG WHERE PLANHRLOGKEY", "PLANHEARING WHERE PLANHEARKEY" })
+			{
+				System.Data.DataSet ds;
+				Ok(DataServices.ExecSQL(User.UsersDefaultProvider, "SELECT COUNT(*) FROM CDR_Planning." + rows + " > 1", null, out ds));
+				Assert.True(Convert.ToInt32(ds.Tables[0].Rows[0][0]) == 0, rows);
+			}
+		}
+
+		[Fact]
 		public void G3_MaintainHearingTypeWithAttendees()
 		{
 			IApplicationType appType = NewType("SUB");
@@ -316,6 +340,11 @@ namespace Welririx.CDR.Planning.Tests
 
 			Assert.Equal(4047994L, second.ValidateHearingStatusCheck(check));
 			second.HearingType = old;
+			Assert.Equal(4047996L, second.ValidateHearingStatusCheck(check));
+			PlanHearingType unknown = New<PlanHearingType>("Welririx.CDR.Planning.PlanHearingType");
+			unknown.ApplicationType = appType;
+			unknown.HearingType = "NONE";
+			second.HearingType = unknown;
 			Assert.Equal(4047996L, second.ValidateHearingStatusCheck(check));
 			second.HearingType = type;
 			second.HearingResult.Code = "NOPE";
