@@ -780,7 +780,7 @@ namespace Welririx.CDR.Planning
 			{
 				try
 				{
-					// Delete the attendees, the details (each after its logs) and the hearing logs
+					// Delete the attendees, the details (with their logs) and the hearing logs
 					// first, in the same transaction; the first failure stops the delete.
 					foreach(IPlanHearingAttendee oAttendee in this.HearingAttendees)
 					{
@@ -789,17 +789,8 @@ namespace Welririx.CDR.Planning
 					}
 					foreach(IHearingDetail oDetail in this.Details)
 					{
-						IHearingDetailLogCollection oDetailLogs = (IHearingDetailLogCollection) ServerApplication.NewComponent("Welririx.CDR.Planning.HearingDetailLogCollection", null, this.UserInfo);
-						oDetailLogs.HearingDetail = oDetail.HearingDetailKey;
 						if (functionReturn.IsSuccess)
-							functionReturn = oDetailLogs.Load();
-						foreach(IHearingDetailLog oDetailLog in oDetailLogs)
-						{
-							if (functionReturn.IsSuccess)
-								functionReturn = oDetailLog.Delete();
-						}
-						if (functionReturn.IsSuccess)
-							functionReturn = oDetail.Delete();
+							functionReturn = ((HearingDetail)oDetail).DeleteHearingDetail();
 					}
 					foreach(IPlanHearingLog oLog in this.HearingLogs)
 					{
