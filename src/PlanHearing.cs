@@ -780,8 +780,27 @@ namespace Welririx.CDR.Planning
 			{
 				try
 				{
+					// Delete the attendees, the details (with their logs) and the hearing logs
+					// first, in the same transaction; the first failure stops the delete.
+					foreach(IPlanHearingAttendee oAttendee in this.HearingAttendees)
+					{
+						if (functionReturn.IsSuccess)
+							functionReturn = oAttendee.Delete();
+					}
+					foreach(IHearingDetail oDetail in this.Details)
+					{
+						if (functionReturn.IsSuccess)
+							functionReturn = ((HearingDetail)oDetail).DeleteHearingDetail();
+					}
+					foreach(IPlanHearingLog oLog in this.HearingLogs)
+					{
+						if (functionReturn.IsSuccess)
+							functionReturn = oLog.Delete();
+					}
+
 					// Delete master record in T_PROP_PLAN_HEARING.
-					functionReturn = this.DeleteInternal();
+					if (functionReturn.IsSuccess)
+						functionReturn = this.DeleteInternal();
 
 					if( functionReturn.IsSuccess)
 					{
