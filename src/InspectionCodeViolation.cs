@@ -96,11 +96,12 @@ namespace Welririx.CDR.Planning
             // Status and status date must be set together. NullDefault.DateTimeDefault stands for
             // "no date", so a status with no date, or a date with no status, fails with a Fatal
             // result. When both are set, or neither is, the result stays Success.
-            if ((ViolationStatus.Code.Length > 0 && ViolationStatus.Code.CompareTo(" ") != 0) && (StatusDateTime == NullDefault.DateTimeDefault))
+            bool bHasStatus = ViolationStatus.Code.Length > 0 && ViolationStatus.Code.CompareTo(" ") != 0;
+            if (bHasStatus && (StatusDateTime == NullDefault.DateTimeDefault))
             {
                 result = result.Add(4732995, ResultSeverity.Fatal, "Status Date is required if Status is entered");
             }
-            else if (!(ViolationStatus.Code.Length > 0 && ViolationStatus.Code.CompareTo(" ") != 0) && (StatusDateTime != NullDefault.DateTimeDefault))
+            else if (!bHasStatus && (StatusDateTime != NullDefault.DateTimeDefault))
             {
                 result = result.Add(4732996, ResultSeverity.Fatal, "Status is required if Status Date is entered");
             }

@@ -140,14 +140,10 @@ namespace Welririx.CDR.Planning
 			
 			try
 			{
-				IPlanHearingType oPlanHearingType = this;
-				if ( oPlanHearingType != null )
-				{
-					oPlanHearingType.HearingTypeKey = nKey;
-					oPlanHearingType.ApplicationType = oPlanType;
-					
-					oResult = oPlanHearingType.Load();
-				}
+				this.HearingTypeKey = nKey;
+				this.ApplicationType = oPlanType;
+				
+				oResult = this.Load();
 			}
 			catch (Exception oEx)
 			{
