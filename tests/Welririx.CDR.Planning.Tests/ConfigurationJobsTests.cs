@@ -27,13 +27,6 @@ namespace Welririx.CDR.Planning.Tests
 			return link;
 		}
 
-		private int Count(string sql)
-		{
-			DataSet ds;
-			Ok(DataServices.ExecSQL(User.UsersDefaultProvider, sql, null, out ds));
-			return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
-		}
-
 		[Fact]
 		public void J1_SetUpApplicationTypeWithDefaultsAndDeleteIt()
 		{

@@ -270,11 +270,7 @@ namespace Welririx.CDR.Planning.Tests
 
 			foreach (string rows in new[] { "PLANHEARATTND WHERE PLANHRATTKEY", "PLANHEARDETAIL WHERE PLANHEARDTLKEY",
 				"PLANHEARDETAILLOG WHERE PLANHEARDETAILLOGKEY", "PLANHEARLOG WHERE PLANHRLOGKEY", "PLANHEARING WHERE PLANHEARKEY" })
-			{
-				System.Data.DataSet ds;
-				Ok(DataServices.ExecSQL(User.UsersDefaultProvider, "SELECT COUNT(*) FROM CDR_Planning." + rows + " > 1", null, out ds));
-				Assert.True(Convert.ToInt32(ds.Tables[0].Rows[0][0]) == 0, rows);
-			}
+				Assert.True(Count("SELECT COUNT(*) FROM CDR_Planning." + rows + " > 1") == 0, rows);
 		}
 
 		[Fact]

@@ -43,6 +43,14 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(r.IsSuccess, r.ToString());
 		}
 
+		/// <summary>The single number a SELECT COUNT(*) gives.</summary>
+		protected int Count(string sql)
+		{
+			System.Data.DataSet ds;
+			Ok(DataServices.ExecSQL(User.UsersDefaultProvider, sql, null, out ds));
+			return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+		}
+
 		protected ApplicationType NewType(string code)
 		{
 			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
