@@ -498,7 +498,7 @@ namespace Welririx.CDR.Planning
       {
         oChildResult = ((IComponent)PlanningApplication).CheckRequiredIDs();
       }
-      if (((IComponent)PlanningApplication).IsNullRec || IsNull("APPLANKEY") || oChildResult.IsSuccess == false)
+      if (PlanningApplication == null || ((IComponent)PlanningApplication).IsNullRec || IsNull("APPLANKEY") || oChildResult.IsSuccess == false)
       {
         oResult = oResult.Add(oChildResult);
         oResult = oResult.Add(new Result(3491001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PlanningApplication", "Applicant")));
