@@ -182,6 +182,8 @@ namespace Welririx.CDR.Planning
 			// The result of BeginTransaction is not checked here, so the steps below run even if
 			// no transaction was opened.
 			BeginTransaction("Delete Detail");
+			try
+			{
 
 			//Get all page extensions for parent (ApplicationDetail) 
 			//Take first Child Ext. Component and load for parent
@@ -259,6 +261,11 @@ namespace Welririx.CDR.Planning
 
 			if(oResult.IsSuccess)
 				oResult = DeleteInternal();
+			}
+			catch(System.Exception e)
+			{
+				oResult = new Result((long)CDRPlanningErrors.ERR_DELETE_APPLDTL,ResultSeverity.Error,e);
+			}
 
 			if(oResult.IsSuccess){
 				oResult += CommitTransaction("Delete Detail");}
