@@ -52,11 +52,13 @@ namespace Welririx.CDR.Planning
 
 			// Clear the list and make new items.
 			if(res.IsSuccess) 
+			{
 				res = Clear();
 
-			res += MakeItemList(oDataSetPager.Tables[0]);
+				res += MakeItemList(oDataSetPager.Tables[0]);
 
-			IsLoaded = true;
+				IsLoaded = true;
+			}
 
 			return res;
 		}
