@@ -735,7 +735,7 @@ namespace Welririx.CDR.Planning
       if (PlanningApplication != null)
         propertyResult = PlanningApplication.CheckRequiredIDs();
 
-      if (PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !propertyResult.IsSuccess)
+      if (PlanningApplication == null || PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !propertyResult.IsSuccess)
       {
         result = result.Add(propertyResult);
         result = result.Add(new Result(3475002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "PlanningApplication", "Condition" })));
