@@ -151,14 +151,14 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public bool IsEscrowMethod
 		{
-			// Reads and writes the debit-method flag of the fee library type.
+			// Reads and writes the escrow-method flag of the fee library type.
 			get
 			{
-				return FeeLibraryType.IsDebitMethodAllowed;			
+				return FeeLibraryType.IsEscrowMethodAllowed;			
 			}
 			set
 			{
-				FeeLibraryType.IsDebitMethodAllowed = value;
+				FeeLibraryType.IsEscrowMethodAllowed = value;
 			}
 		}
 

@@ -45,6 +45,7 @@ namespace Welririx.CDR
 			public string CHECKALLOWED;
 			public string CREDITALLOWED;
 			public string DEBITALLOWED;
+			public string ESCROWALLOWED;
 			public string ADDBY;
 			public DateTime ADDDTTM;
 			public string MODBY;
@@ -143,6 +144,7 @@ namespace Welririx.CDR
 		public bool IsCheckMethodAllowed { get { return ReadFlag("CHECKALLOWED", ref _data.CHECKALLOWED); } set { WriteFlag("CHECKALLOWED", ref _data.CHECKALLOWED, value); } }
 		public bool IsCreditMethodAllowed { get { return ReadFlag("CREDITALLOWED", ref _data.CREDITALLOWED); } set { WriteFlag("CREDITALLOWED", ref _data.CREDITALLOWED, value); } }
 		public bool IsDebitMethodAllowed { get { return ReadFlag("DEBITALLOWED", ref _data.DEBITALLOWED); } set { WriteFlag("DEBITALLOWED", ref _data.DEBITALLOWED, value); } }
+		public bool IsEscrowMethodAllowed { get { return ReadFlag("ESCROWALLOWED", ref _data.ESCROWALLOWED); } set { WriteFlag("ESCROWALLOWED", ref _data.ESCROWALLOWED, value); } }
 
 		public override bool IsEffective
 		{
@@ -280,6 +282,7 @@ namespace Welririx.CDR
 				CDRSchema.Col(t, "CHECKALLOWED", "IsCheckMethodAllowed", "V");
 				CDRSchema.Col(t, "CREDITALLOWED", "IsCreditMethodAllowed", "V");
 				CDRSchema.Col(t, "DEBITALLOWED", "IsDebitMethodAllowed", "V");
+				CDRSchema.Col(t, "ESCROWALLOWED", "IsEscrowMethodAllowed", "V");
 				CDRSchema.Audit(t);
 				m_SchemaTable = t;
 			}

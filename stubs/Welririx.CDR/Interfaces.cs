@@ -194,6 +194,7 @@ namespace Welririx.CDR
 		bool IsCheckMethodAllowed { get; set; }
 		bool IsCreditMethodAllowed { get; set; }
 		bool IsDebitMethodAllowed { get; set; }
+		bool IsEscrowMethodAllowed { get; set; }
 	}
 
 	public interface IFeeTypeVersionBase : IComponent
