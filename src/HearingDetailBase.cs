@@ -482,7 +482,7 @@ namespace Welririx.CDR.Planning
             {
                 CSRes = this.PlanHearing.CheckRequiredIDs();
             }
-            if (this.PlanHearing.IsNullRec == true || IsNull("PLANHEARKEY") || !CSRes.IsSuccess)
+            if (this.PlanHearing == null || this.PlanHearing.IsNullRec == true || IsNull("PLANHEARKEY") || !CSRes.IsSuccess)
             {
                 oRes = oRes.Add(CSRes);
                 oRes = oRes.Add(new Welririx.Core.Result(4070002, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] { "PlanHearing", LoadLocalString("HearingDetail_Alias") })));
