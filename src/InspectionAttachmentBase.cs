@@ -553,8 +553,8 @@ namespace Welririx.CDR.Planning
 						_t.ProductFamily = @"CDR.Planning";
 						_t.HasNullRec = false;
 						_t.Moniker = @"Welririx.CDR.Planning.InspectionAttachment";
-						// The table is flagged as both a link table and read-only.
-						_t.TableType = TableType.Link | TableType.Readonly;
+						// The table is flagged as a link table.
+						_t.TableType = TableType.Link;
 						SchemaColumn _c;
 						_c = new SchemaColumn();
 						_c.Name = @"ADDBY";
