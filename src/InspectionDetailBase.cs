@@ -380,7 +380,7 @@ namespace Welririx.CDR.Planning
 			if(this.Inspection != null)	
 				subResult = ((Welririx.Core.Business.IComponent)this.Inspection).CheckRequiredIDs();
 		
-			if(((Welririx.Core.Business.IComponent)this.Inspection).IsNullRec || IsNull("APPLANINSPKEY") || !subResult.IsSuccess)
+			if(this.Inspection == null || ((Welririx.Core.Business.IComponent)this.Inspection).IsNullRec || IsNull("APPLANINSPKEY") || !subResult.IsSuccess)
 			{
 				result = result.Add(subResult);
 				result = result.Add(new Result(4733001L, ResultSeverity.Critical,
