@@ -711,7 +711,7 @@ namespace Welririx.CDR.Planning
 				relation.CommonID = "AddOnConditionFormula";
 				oFKRelationships.Add("FK_PLANINSPDETAILTYPE_36277_11", relation);
 			}
-			if(!oFKRelationships.ContainsKey("FK_PLANINSPDETAILTYPE_11"))
+			if(!oFKRelationships.ContainsKey("FK_PLANINSPDETAILTYPE_1"))
 			{
 				CRelation relation = new CRelation();
 				relation.Name = "FK_PLANINSPDETAILTYPE_1";
