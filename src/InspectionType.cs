@@ -175,7 +175,7 @@ namespace Welririx.CDR.Planning
 			sSql			+=	" AND (I.EXPDATE > GETDATE()";
 			sSql			+=	" OR I.EXPDATE IS NULL)";
 
-			if (Code.Length > 0 && (Code.CompareTo(" ") != 0))
+			if (Code != null && Code.Length > 0 && (Code.CompareTo(" ") != 0))
 			{
 				sSql		+=	" AND I.INSPTYPE = '" + Code.ToUpper().Replace("'", "''") + "'";
 			}
@@ -318,6 +318,11 @@ namespace Welririx.CDR.Planning
 				}
 
 				sMessage	+=	".";
+			}
+
+			if (!lRet.IsSuccess)
+			{
+				sMessage	=	"Unable to delete Inspection Type. Associated records could not be verified.";
 			}
 
 			return sMessage;
