@@ -311,7 +311,7 @@ namespace Welririx.CDR.Planning
                     // The parent type recorded here tells the inherited copy which source family
                     // and application it came from. DeleteInheritedPlanningConditions matches on
                     // the parent family and key.
-                    nCondition.ParentCDRType = CDRProductFamily.Environmental;
+                    nCondition.ParentCDRType = CDRProductFamily.Building;
                     nCondition.ParentApplicationKey = bCondition.BuildingApplication.BuildingApplicationKey;
 
                     int iKeyType = bCondition.PlanningConditionType.PlanningConditionTypeKey;
