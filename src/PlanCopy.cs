@@ -235,6 +235,8 @@ namespace Welririx.CDR.Planning
 			{
 				try
 				{
+					CopyStatus previousStatus = this.CopyStatus;
+
 					// This test is always true because of the check above. The real guard is the
 					// BeginTransaction result.
 					if (result.IsSuccess)
@@ -257,10 +259,9 @@ namespace Welririx.CDR.Planning
 							log.Comments = LogComments;
 							log.LogDateTime = CopyStatusDateTime;
 
-                            // CopyStatus was set to CheckedIn a few lines earlier, so none of
-                            // these cases match here and the log's CheckedInOutToType and Reviewer
-                            // are left unset.
-                            switch (this.CopyStatus)
+                            // The status from before the check-in decides the log's
+                            // CheckedInOutToType and Reviewer.
+                            switch (previousStatus)
                             {
                                 case CopyStatus.Applicant:
                                     log.CheckedInOutToType = CheckOutType.Applicant;

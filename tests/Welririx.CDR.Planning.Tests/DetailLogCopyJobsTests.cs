@@ -315,6 +315,8 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(CheckOutType.Reviewer, logs[1].CheckedInOutToType);
 			Assert.Equal("RV1", logs[1].Reviewer.EmployeeID);
 			Assert.Equal("to engineering", logs[1].Comments);
+			Assert.Equal(CheckOutType.Reviewer, logs[2].CheckedInOutToType);
+			Assert.Equal("RV1", logs[2].Reviewer.EmployeeID);
 			Assert.All(logs, l => Assert.Equal("DESK", l.Location.Code));
 		}
 
