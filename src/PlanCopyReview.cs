@@ -37,6 +37,8 @@ namespace Welririx.CDR.Planning
          	oResult = BeginTransaction("A_1033_6541");
          	if(oResult.IsSuccess)
          	{
+            	try
+            	{
             	// The link row and the plan copy's reviewer are written in one transaction; a
             	// failure in either rolls both back.
             	oResult += AddInternal();
@@ -45,7 +47,7 @@ namespace Welririx.CDR.Planning
 	               oResult += this.PlanCopy.Update();
 	               if( oResult.IsSuccess )
 	               {
-	                   CommitTransaction("A_1033_6541");
+	                   oResult += CommitTransaction("A_1033_6541");
 	               } 
 	               else
 	               {
@@ -56,6 +58,12 @@ namespace Welririx.CDR.Planning
 	            {
 	               RollBackTransaction("A_1033_6541");
 	            }
+            	}
+            	catch
+            	{
+            		RollBackTransaction("A_1033_6541");
+            		throw;
+            	}
          	}
          	return oResult;
       	}
@@ -87,6 +95,8 @@ namespace Welririx.CDR.Planning
 			Result oResult = Result.Success;
 			oResult = BeginTransaction("ReassignReviewPlanCopy");
 			if(oResult.IsSuccess)
+			{
+			try
 			{
 				if ( oldPlanCopy != null && newPlanCopy != null )
 			    {
@@ -141,12 +151,18 @@ namespace Welririx.CDR.Planning
 			    // copies and the link change together or none do.
 			    if(oResult.IsSuccess)
 				{
-					CommitTransaction("ReassignReviewPlanCopy");
+					oResult += CommitTransaction("ReassignReviewPlanCopy");
 				}
 				else
 				{
 					RollBackTransaction("ReassignReviewPlanCopy");
 				}
+			}
+			catch
+			{
+				RollBackTransaction("ReassignReviewPlanCopy");
+				throw;
+			}
 			}
 		   return oResult;
 		}
