@@ -485,6 +485,7 @@ namespace Welririx.CDR.Planning
 					}
 					else
 					{
+						this.HearingLogs.Clear();
 						foreach(IPlanHearingLog  oItem in oHearingLogs)
 						{
 							// On failure the staged logs are put back into HearingLogs before

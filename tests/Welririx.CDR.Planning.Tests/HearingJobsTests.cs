@@ -167,6 +167,29 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
+		public void G1_RefusedHearing_KeepsItsLogsOnce()
+		{
+			IApplicationType appType = NewType("SUB");
+			PlanHearingType type = NewHearingType(appType, "PUB", 0);
+			PlanHearingLogType noted = New<PlanHearingLogType>("Welririx.CDR.Planning.PlanHearingLogType");
+			noted.Code = "NOTED";
+			Ok(noted.Add());
+			PlanHearing hearing = New<PlanHearing>("Welririx.CDR.Planning.PlanHearing");
+			Ok(hearing.PopulateHearingfromType(type, DateTime.Now));
+			PlanHearingLog log = New<PlanHearingLog>("Welririx.CDR.Planning.PlanHearingLog");
+			log.LogType = noted;
+			hearing.HearingLogs.Add(log);
+
+			// refused for want of an application, then added once the application is given
+			Assert.False(hearing.Add().IsSuccess);
+			Assert.Single(hearing.HearingLogs);
+			hearing.Application = NewApp(appType, "P-1");
+			Ok(hearing.Add());
+
+			Assert.Single(Stored(hearing.PlanHearingKey).HearingLogs);
+		}
+
+		[Fact]
 		public void G2_RecordResultOnSeveralHearings()
 		{
 			IApplicationType appType = NewType("SUB");
