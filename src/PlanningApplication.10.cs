@@ -365,6 +365,8 @@ namespace Welririx.CDR.Planning
                     // but leaves applications already paid committed. Applications with no fees or
                     // no payments are skipped without changing the result.
                     result = GetFeesAndPayments(oPaymentList, dtFeeInfo, (int)oAppKey, out AssociatedPayments, out oFees);
+                    if (result.HasFailed)
+                        break;
 
                     if (result.IsSuccess && AssociatedPayments != null && oFees != null 
                         && AssociatedPayments.Count > 0 && oFees.Count > 0)
@@ -505,14 +507,15 @@ namespace Welririx.CDR.Planning
                     if ((int)dr[3] > 0)
                     {
                         oPayment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, this.UserInfo);
-                        // The payment starts as a copy of the matching entry in the caller's list,
-                        // and the amounts of this application's rows are added to it. The caller's
+                        // The payment starts as a copy of the matching entry in the caller's list with
+                        // its amount cleared, and the amounts of this application's rows are added to it. The caller's
                         // list itself is not changed, so one payment spread over several
                         // applications gets a separate amount for each.
                         oCurrPayment = oPaymentList.GetByID(dr[3].ToString());
                         if (oCurrPayment != null)
                         {
                             oPayment.CopyFrom(oCurrPayment);
+                            oPayment.PaymentAmount = 0;
                         }
                         // Rows that share a payment key add to the one copy already held for this
                         // application, so the payment amount is the sum of those rows.

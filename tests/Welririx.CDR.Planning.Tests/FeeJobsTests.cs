@@ -367,6 +367,16 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(first.ApplySourceBudgetPayments(NewApplicant(first), budgets, ListOf(Stored(fundedFee), Stored(a))));
 			Assert.Equal(FeeStatus.Closed, Stored(fundedFee).FeeStatus);
 			Assert.Equal(10m, Stored(a).TotalUnpaidAmount);
+
+			// A cashiering payment that carries the amount taken pays only its rows: nothing is left over as credit.
+			IFeePayment taken = New<IFeePayment>("Welririx.CDR.FeePayment");
+			taken.PaymentAmount = 10m;
+			payments.Add(taken, "8");
+			info.Rows.Clear();
+			info.Rows.Add(a.ApplicationFeeKey, 10m, "CDR.Planning", 8, first.PlanningApplicationKey);
+			Ok(New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication").PayCDRPlanningFees(payments, info, payer.ContactKey));
+			Assert.Equal(FeeStatus.Closed, Stored(a).FeeStatus);
+			Assert.Equal(0m, Credit(first));
 		}
 
 		[Fact]
