@@ -147,7 +147,8 @@ namespace Welririx.CDR.Planning
         {
             Result o = Result.Success;
             o = CheckBalanceForAllDeposits();
-            o = ProcessNextState((string)null, true, false);
+            if (o.IsSuccess)
+                o = ProcessNextState((string)null, true, false);
             return o;
         }
 
@@ -323,7 +324,7 @@ namespace Welririx.CDR.Planning
                                                 && procState.PlanApplicationStatus.Code.Trim().Length > 0
                                                 && procState.PlanApplicationStatus != null)
                                                 o = this.UpdateApplicationStatusAndProcessState(procState.PlanApplicationStatus, procState);
-                                            else
+                                            else if (o.IsSuccess)
                                                 o = UpdateProcessState(procState);
 
                                             if (o.IsSuccess)
@@ -335,7 +336,7 @@ namespace Welririx.CDR.Planning
                                             {
                                                 // The rollback result is not kept. o still carries
                                                 // the failure that caused the rollback.
-                                                if (bSeparateTransaction)
+                                                if (bTurnedOn)
                                                     RollBackTransaction("ProcessNextState");
                                                 bContinue = false;
                                             }
