@@ -21,6 +21,7 @@ namespace Welririx.CDR.Planning
 				string sState = "";
 				bool bPassed = false;
 				bool bStatus = false;
+				bool bAnyPending = false;
 				Result oResult = Result.Success;
 				// Application Properties
 				ArrayList oProperties = null;
@@ -103,6 +104,7 @@ namespace Welririx.CDR.Planning
 								// Process each Check to site
 								foreach ( IProcessStateStatusCheck oCheck in oCollection )
 								{
+									bAnyPending = bAnyPending || bStatus;
 									string sDpDescription = "";
 									object oReturnValue = null;
 									string sStatusCheckTitle = "";
@@ -132,8 +134,8 @@ namespace Welririx.CDR.Planning
 										if ( oCheck.CheckFormula.HandlerKey > 1 )
 										{
 											// A formula that fails to run, or returns anything but
-											// a bool, ends the loop over all checks, so later
-											// checks add no rows.
+											// a bool, leaves its check outstanding with a pending
+											// row, and the later checks still run.
 											oResult = ServerApplication.InvokeSpecificEvent( oCheck.CheckFormula.HandlerKey, base.UserInfo, out oReturnValue, new object [] { this } );
 											if ( oResult.IsSuccess )
 											{
@@ -156,11 +158,17 @@ namespace Welririx.CDR.Planning
 													}
 												}
 												else
+												{
 													// Formula needs to return false
-													break;
+													bStatus = true;
+													dtStatus.Rows.Add( new object [] { m_PENDING, "N", oCheck.CheckTitle.ToString(), "** Pending **", "Formula", oCheck.CheckFormula.HandlerKey.ToString(), sDpDescription, oCheck.ProcessStateStatusCheckKey.ToString(), "", "", oCheck.StandardOperatingProcedure } );
+												}
 											}
 											else
-												break;
+											{
+												bStatus = true;
+												dtStatus.Rows.Add( new object [] { m_PENDING, "N", oCheck.CheckTitle.ToString(), "** Pending **", "Formula", oCheck.CheckFormula.HandlerKey.ToString(), sDpDescription, oCheck.ProcessStateStatusCheckKey.ToString(), "", "", oCheck.StandardOperatingProcedure } );
+											}
 									
 											// Formula checks never fall through to the typed
 											// checks below.
@@ -346,10 +354,10 @@ namespace Welririx.CDR.Planning
 					if ( this.CheckPlanningConditions( bShowDetail, ref dtStatus ) )
 						bStatus = true;
 
-					// bStatus here holds the result of the last check handled in the loop. Any
-					// missing required property or outstanding planning condition raises it to
-					// true.
-					bPassed = bStatus;
+					// bStatus here holds the result of the last check handled in the loop, and
+					// bAnyPending whether any earlier check was outstanding. Any missing required
+					// property or outstanding planning condition raises bStatus to true.
+					bPassed = bStatus || bAnyPending;
 
 				}			
 				
@@ -818,12 +826,8 @@ namespace Welririx.CDR.Planning
 					oResult = oTmpState.LoadByID();
 					if ( oResult.IsSuccess && oResult != Result.NoDataFound )
 					{
-						// A date counts as set only when its day, month and year all exceed 1. An
-						// expiry or effective date on the first of any month, or anywhere in
-						// January, is ignored here.
-						if ( oTmpState.ExpireDate.Day > 1
-							&& oTmpState.ExpireDate.Month > 1
-							&& oTmpState.ExpireDate.Year > 1 )
+						// A date counts as set only when it is not an empty value.
+						if ( !Welririx.Core.Business.Component.IsEmptyValue( oTmpState.ExpireDate ) )
 						{
 							// Expired means strictly before now. A state that takes effect after
 							// now also fails below, with the same 3951903 warning.
@@ -833,9 +837,7 @@ namespace Welririx.CDR.Planning
 
 						// The effective date is checked only when the expiry check left the result
 						// successful.
-						if ( oResult.IsSuccess && oTmpState.EffectiveDate.Day > 1
-							&& oTmpState.EffectiveDate.Month > 1
-							&& oTmpState.EffectiveDate.Year > 1 )
+						if ( oResult.IsSuccess && !Welririx.Core.Business.Component.IsEmptyValue( oTmpState.EffectiveDate ) )
 						{
 							if ( oTmpState.EffectiveDate.CompareTo( ServerApplication.GetDateNow() ) > 0 )
 								oResult = oResult.Add( (long) 3951903, ResultSeverity.Warning, "Invalid Process State" );
