@@ -819,7 +819,7 @@ namespace Welririx.CDR.Planning
 						
 							//Ensure we were able to get the balance, and that
 							//it has money available
-							if ( result.IsSuccess && Balance != 0.0M )
+							if ( result.IsSuccess && Balance > 0.0M )
 							{
 								foreach ( object item in AtCostFeesList )
 								{

@@ -579,6 +579,20 @@ namespace Welririx.CDR.Planning.Tests
 
 			Assert.Equal(FeeStatus.Closed, Stored(atCost).FeeStatus);
 			Assert.Equal(380m, DepositBalance(pa, deposit));
+
+			// The deposit's payment is reversed after the draw, so its balance is negative: nothing more is drawn on it.
+			IFeePaymentCollection payments = New<IFeePaymentCollection>("Welririx.CDR.FeePaymentCollection");
+			Ok(payments.Load());
+			foreach (IFeePayment payment in payments)
+				if (payment.PaymentAmount == 500m)
+					Ok(pa.ReversePayment(payment, New<IFeeTransaction>("Welririx.CDR.FeeTransaction")));
+			Assert.Equal(-120m, DepositBalance(pa, deposit));
+			IFee more = AddFee(pa, NewFeeType("MOR", 30, library: l => l.FeeClass = ApplicationFeeType.AtCostFees));
+			more.InitialDepositFee = deposit;
+			Ok(more.Update());
+			Ok(pa.PaySelectedAtCostFees(NewApplicant(pa), ListOf(Stored(more))));
+			Assert.Equal(30m, Stored(more).TotalUnpaidAmount);
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR.APPAYMENT WHERE PAYAMT < 0"));
 		}
 
 		[Fact]
