@@ -39,7 +39,8 @@ namespace Welririx.CDR.Planning
         		rslt = setup.LoadByKey();
         	}
 			// Begin Transaction
-			rslt = this.BeginTransaction("PostCashieringPayments");
+			if (rslt.IsSuccess)
+				rslt = this.BeginTransaction("PostCashieringPayments");
 			if(rslt.IsSuccess)
 			{
 				ContinueOnError = true;
@@ -65,9 +66,8 @@ namespace Welririx.CDR.Planning
                             {
 							      oFeePaymentItem.Application.ApplicationKey = this.Application.ApplicationKey;
 						          oFeePaymentItem.PaymentDateTime = ServerApplication.GetDateNow();
-                                  // This reads setup.CashBudgetNumber even when setup is null or
-                                  // its LoadByKey failed. That load result is overwritten by
-                                  // BeginTransaction, so a failed load does not stop the posting.
+                                  // This reads setup.CashBudgetNumber even when setup is null. A
+                                  // failed LoadByKey skips BeginTransaction, so it stops the posting.
                                   oFeePaymentItem.SourceBudgetNumber.Code = setup.CashBudgetNumber.Code;
 
                                   oFeePaymentItem.AmountConfirmed = oFeePaymentItem.PaymentAmount;
@@ -85,11 +85,11 @@ namespace Welririx.CDR.Planning
 						                oEscrowTrans.TransactionDateTime = oFeePaymentItem.PaymentDateTime;
 						                oEscrowTrans.Comments = oFeePaymentItem.Comments;
 						                oEscrowTrans.EscrowAccount = oFeePaymentItem.EscrowAccount;
-						                // rslt is assigned here rather than accumulated, so an
-						                // earlier payment's failure in this loop can be masked.
+						                // rslt is accumulated here, so an earlier payment's
+						                // failure in this loop is kept.
 						                // When the deposit fails, transactionNumber stays 0 and
 						                // the payment is still added without an escrow link.
-						                rslt = oEscrowTrans.AddTransaction();
+						                rslt += oEscrowTrans.AddTransaction();
 						                if ( rslt.IsSuccess )
 							                transactionNumber = oEscrowTrans.TransactionNumber;
 			                          }

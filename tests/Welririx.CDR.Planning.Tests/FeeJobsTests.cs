@@ -420,6 +420,31 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
+		public void F3_EscrowPaymentWithoutAccount_FailsThePaymentsAlthoughALaterOneSucceeds()
+		{
+			PlanningApplication pa = NewApp();
+			IFee fee = AddFee(pa, NewFeeType("PLN", 80));
+			Welririx.Resources.IEscrowAccount account = New<Welririx.Resources.IEscrowAccount>("Welririx.Resources.EscrowAccount");
+			account.AccountBalance = 100m;
+			Ok(account.Add());
+			Welririx.Resources.IContact payer = New<Welririx.Resources.IContact>("Welririx.Resources.Contact");
+			Ok(payer.Add());
+
+			// Cashiering: the deposit of an account payment with no escrow account fails, so nothing is posted.
+			IFeePayment noAccount = New<IFeePayment>("Welririx.CDR.FeePayment");
+			noAccount.PaymentAmount = 30m;
+			noAccount.PaymentMethod = ApplicationPaymentMethod.Account;
+			IFeePayment onAccount = New<IFeePayment>("Welririx.CDR.FeePayment");
+			onAccount.PaymentAmount = 50m;
+			onAccount.PaymentMethod = ApplicationPaymentMethod.Account;
+			onAccount.EscrowAccount = account;
+			Assert.False(pa.PostCashieringPayments(payer, ListOf(noAccount, onAccount), ListOf(fee), null).IsSuccess);
+			Assert.Equal(80m, Stored(fee).TotalUnpaidAmount);
+			Ok(account.LoadByKey());
+			Assert.Equal(100m, account.AccountBalance);
+		}
+
+		[Fact]
 		public void F4_ReversePayment_TakesThePaymentBackFromTheFees()
 		{
 			PlanningApplication pa = NewApp();
