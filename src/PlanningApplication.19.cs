@@ -85,7 +85,7 @@ namespace Welririx.CDR.Planning
 							bool bisOneLinkedLocation = false;
 							foreach (IAssociatedProperty assocProperty in AssociatedProperties)
 							{
-								if (!assocProperty.isLinkedLocation)
+								if (assocProperty.isLinkedLocation)
 								{
 									bisOneLinkedLocation = true;
 									break;
@@ -614,6 +614,8 @@ namespace Welririx.CDR.Planning
 
 						if (m_HaltProcessNextStage)  
 						{
+							if (nSize > 0)
+								res = CommitTransaction("NextStateProcessing");
 							break;
 						}
 						// A transaction opens at the start of each batch. Because this assigns
@@ -691,6 +693,7 @@ namespace Welririx.CDR.Planning
 									ResultSeverity.Halting, "An error occurred: " + ex.Message, ex);
 								res += RollBackTransaction("NextStateProcessing");
 								nSize = 0;
+								++nTotalCount;
 
 								dtLog.Rows.Add (
 									new object [] {"Error", ex.ToString()}					

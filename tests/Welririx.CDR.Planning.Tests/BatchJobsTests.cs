@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.BatchProcessing;
+using Welririx.Core.Security;
 using Welririx.CDR.Planning;
 using Xunit;
 
@@ -11,10 +12,11 @@ namespace Welririx.CDR.Planning.Tests
 	public class BatchJobsTests : MilestoneWorkflowTest
 	{
 		/// <summary>A run of schedule 7: the task's type and its settings as the XML the batch manager keeps.</summary>
-		private WelririxBatchTask Task(string taskType, string applicationType)
+		private WelririxBatchTask Task(string taskType, string applicationType, int commitSize = 0)
 		{
 			PlanningApplicationNextStateBatchConfig config = new PlanningApplicationNextStateBatchConfig();
 			config.ApplicationType = applicationType;
+			config.nNumOfRecsToCommit = commitSize;
 			StringWriter xml = new StringWriter();
 			new XmlSerializer(typeof(PlanningApplicationNextStateBatchConfig)).Serialize(xml, config);
 			return new WelririxBatchTask(new BatchSchedule(7, new BatchTaskDefinition(taskType, xml.ToString())), User);
@@ -31,6 +33,15 @@ namespace Welririx.CDR.Planning.Tests
 			TaskLog row = New<TaskLog>("Welririx.Core.BatchProcessing.TaskLog");
 			row.TaskLogKey = key;
 			return row.LoadByKey().IsNoDataFound ? null : row;
+		}
+
+		/// <summary>The milestone of the application as another user's connection sees it: committed work only.</summary>
+		private string CommittedState(PlanningApplication application)
+		{
+			PlanningApplication stored = (PlanningApplication)ServerApplication.NewComponent(PlanningApplication.ClassName, (object)null, new UserInfo("TESTER"));
+			stored.PlanningApplicationKey = application.PlanningApplicationKey;
+			Ok(stored.LoadByKey());
+			return stored.ProcessState.Code;
 		}
 
 		[Fact]
@@ -76,6 +87,36 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(7, error.ScheduleKey);
 			Assert.StartsWith("Application P-1 could not be renewed", error.Message);
 			Assert.Null(LogRow(3));
+		}
+
+		// A batch of five left part-filled by an application that throws, or by a halt, still commits the
+		// applications processed in it.
+		[Fact]
+		public void K1_PartBatchCommitsAfterAnErrorAndOnHalt()
+		{
+			NewWorkflow("ERR");
+			m_next.NextStateFormula = Formula(a => ((IPlanningApplication)a[0]).ApplicationNumber == "E-1" ? (object)42 : null);
+			Ok(m_next.Update());
+			PlanningApplication broken = NewApp("E-1", m_initial), two = NewApp("E-2", m_initial), three = NewApp("E-3", m_initial);
+			Ok(Run(Task("1", "ERR", 5)));
+			Assert.Equal("INIT", CommittedState(broken));
+			Assert.Equal("DONE", CommittedState(two));
+			Assert.Equal("DONE", CommittedState(three));
+
+			NewWorkflow("HALT");
+			PlanningApplication runner = New<PlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			WelririxBatchTask task = Task("1", "HALT", 5);
+			FormulaCheck(m_initial, a =>
+			{
+				if (((IPlanningApplication)a[0]).ApplicationNumber == "H-2")
+					runner.Halt(task);
+				return false;
+			});
+			PlanningApplication one = NewApp("H-1", m_initial), halted = NewApp("H-2", m_initial), left = NewApp("H-3", m_initial);
+			Ok(runner.Run(task));
+			Assert.Equal("DONE", CommittedState(one));
+			Assert.Equal("DONE", CommittedState(halted));
+			Assert.Equal("INIT", CommittedState(left));
 		}
 	}
 }

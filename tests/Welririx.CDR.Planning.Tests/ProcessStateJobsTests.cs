@@ -290,6 +290,34 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
+		public void B6_LinkedLocationConstraintNeedsALinkedSite()
+		{
+			NewWorkflow();
+			IConstraint linkedSite = New<IConstraint>("Welririx.CDR.Planning.Constraint");
+			linkedSite.Milestone = m_initial;
+			linkedSite.ConstraintControlType = CDRConstraintControlEnum.RequireAtLeastOneLinkedLocation;
+			linkedSite.ConstraintName = "A linked site";
+			linkedSite.Setting = CDRConstraintsEnum.Required;
+			Ok(linkedSite.Add());
+			Welririx.Property.Address address = New<Welririx.Property.Address>("Welririx.Property.Address");
+			address.StreetNumber = "12";
+			address.StreetName = "Mill Lane";
+			Ok(address.Add());
+			PlanningApplication linked = NewApp("P-1", m_initial), associated = NewApp("P-2", m_initial);
+			foreach (PlanningApplication app in new[] { linked, associated })
+			{
+				AssociatedProperty site = New<AssociatedProperty>("Welririx.CDR.Planning.AssociatedProperty");
+				site.PlanningApplication = app;
+				site.Address = address;
+				site.isLinkedLocation = app == linked;
+				Ok(site.Add());
+			}
+
+			Assert.False(Reload(linked).CheckApplicationStatus(new ArrayList()));
+			Assert.True(Reload(associated).CheckApplicationStatus(new ArrayList()));
+		}
+
+		[Fact]
 		public void B7_SupervisorOverrideSkipsChecks()
 		{
 			NewWorkflow();
