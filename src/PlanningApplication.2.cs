@@ -459,7 +459,7 @@ namespace Welririx.CDR.Planning {
 
         if (this.PlanningApplicationKey > 1 && !this.IsLoaded)
         {
-            this.Load();
+            myResult = myResult + this.Load();
         }
 
         if (myResult.IsSuccess)
@@ -497,7 +497,7 @@ namespace Welririx.CDR.Planning {
 
 			if (this.PlanningApplicationKey > 1 && !this.IsLoaded)
 			{
-				this.Load();
+				myResult = myResult + this.Load();
 			}
 
             if (myResult.IsSuccess)
