@@ -220,7 +220,7 @@ namespace Welririx.CDR.Planning
               x.Address.AddressKey = aLink.Address.AddressKey;
               x.Type = ApplicationSiteOption.Address;
               x.PlanningApplication.PlanningApplicationKey = PlanningApplicationKey;
-              if (isAssocPropADuplicate(x).IsNoDataFound)
+              if (res.IsSuccess && isAssocPropADuplicate(x).IsNoDataFound)
               {
                 res = x.AddAssociatedProperty();
               }
@@ -285,7 +285,7 @@ namespace Welririx.CDR.Planning
               x.Parcel.ParcelKey = aParcel.ParcelKey.ParcelKey;
               x.Type = ApplicationSiteOption.Parcel;
               x.PlanningApplication.PlanningApplicationKey = PlanningApplicationKey;
-              if (isAssocPropADuplicate(x).IsNoDataFound)
+              if (res.IsSuccess && isAssocPropADuplicate(x).IsNoDataFound)
               {
                 // This branch adds each parcel inside its own named transaction. A failed result
                 // or an exception rolls back only that one parcel.
@@ -302,8 +302,9 @@ namespace Welririx.CDR.Planning
                     x.RollBackTransaction("AddProperty");
                   }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                  res = new Result(3789001, ResultSeverity.Exception, ex);
                   x.RollBackTransaction("AddProperty");
                 }
               }
@@ -314,7 +315,7 @@ namespace Welririx.CDR.Planning
               x.Address.AddressKey = aAddr.AddressKey.AddressKey;
               x.Type = ApplicationSiteOption.Address;
               x.PlanningApplication.PlanningApplicationKey = PlanningApplicationKey;
-              if (isAssocPropADuplicate(x).IsNoDataFound)
+              if (res.IsSuccess && isAssocPropADuplicate(x).IsNoDataFound)
               {
                 res = x.AddAssociatedProperty();
               }
