@@ -981,9 +981,10 @@ namespace Welririx.CDR.Planning
 							bConditionApprovalMatch = true;
 					}
 					
-					// Both flags must be set. Example: type "A" and approval "" matches only
-					// conditions of type A that have a blank approval code.
-					if (bConditionTypeMatch == true && bConditionApprovalMatch != false)
+					// Both flags must be set and the approval state must equal bIsApproved.
+					// Example: type "A" and approval "" matches only conditions of type A that
+					// have a blank approval code and that approval state.
+					if (bConditionTypeMatch == true && bConditionApprovalMatch != false && oCond.IsApproved == bIsApproved)
 					{
 						iCnt++;
 						// Duplicate guard keyed on type, status-check key and condition key, so a
