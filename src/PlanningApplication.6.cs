@@ -712,12 +712,13 @@ namespace Welririx.CDR.Planning
             {
                 IInspection oRelevantInspection;
                 oResult = GetRelevantInspection(oInspection.Location, oInspection.InspectionType.InspectionTypeKey, out oRelevantInspection);
-                // Only the relevant inspection of each location and type is tested, and an
-                // inspection sharing its location and type with others resolves to that same
-                // relevant one. So with three inspections at one location and type whose relevant
-                // one has the wanted result, the count is 3, not 1.
+                // Only the relevant inspection of each location and type is tested, and it is
+                // counted once, when the loop reaches that inspection itself. So with three
+                // inspections at one location and type whose relevant one has the wanted result,
+                // the count is 1.
                 if (oResult.IsSuccess &&
                     (oRelevantInspection != null) &&
+                    (oRelevantInspection == oInspection) &&
                     (oRelevantInspection.InspectionResult.Code.Length > 0 && oRelevantInspection.InspectionResult.Code.CompareTo(" ") != 0) &&
                     (oRelevantInspection.InspectionResult.Code == sInspectionResult))
                 {
