@@ -635,6 +635,7 @@ namespace Welririx.CDR.Planning
                 {
                     if (oFee.FeeStatus != FeeStatus.PAID &&
                         oFee.FeeStatus != FeeStatus.WRITTEN_OFF &&
+                        oFee.FeeStatus != FeeStatus.WAIVED &&
                         !oFee.IsHiddenInApplication)
                     {
                         nFeeCount++;
