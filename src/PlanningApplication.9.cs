@@ -954,8 +954,9 @@ namespace Welririx.CDR.Planning
                             }
                             oFeePayment.Contact = oAppl.Contact;
                             oFeePayment.TakenBy = this.UserInfo.Employee;
-                            oResult += oFeePayment.Add();
-                            if (oResult.IsSuccess && oFeePayment.PaymentKey > 1)
+                            Result oAddResult = oFeePayment.Add();
+                            oResult += oAddResult;
+                            if (oAddResult.IsSuccess && oFeePayment.PaymentKey > 1)
                             {
                                 PaymentsToApply.Add(oFeePayment, oFeePayment.PaymentKey.ToString());
                             }
@@ -964,7 +965,7 @@ namespace Welririx.CDR.Planning
                 }
                 // PayFees is skipped when no fees are selected, so the payments are saved without
                 // being applied to any fee.
-                if (oResult.IsSuccess && (SelectedFeesList.Count > 0))
+                if ((oResult.IsSuccess || PaymentsToApply.Count > 0) && (SelectedFeesList.Count > 0))
                 {
                     oResult += this.PayFees(ref SelectedFeesList, ref PaymentsToApply);
                 }
