@@ -240,6 +240,11 @@ namespace Welririx.CDR.Planning
 								// Each application commits or rolls back on its own, so a failure
 								// does not undo applications that were already committed.
 								oTempResult += CommitTransaction( sMethodKey );
+								if( !oTempResult.IsSuccess )
+								{
+									oResult += oTempResult;
+									bSkip = true;
+								}
 							}
 							else
 							{
@@ -250,7 +255,7 @@ namespace Welririx.CDR.Planning
 
 							if( bSkip )
 							{
-								// Only applications that were rolled back are listed here. When
+								// Only applications that were rolled back or failed to commit are listed here. When
 								// BeginTransaction fails, the error goes into oResult but the
 								// application is not added to the failed list.
 								oFailedApplications.Add( oPlanningApplication );
