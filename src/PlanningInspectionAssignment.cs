@@ -300,9 +300,9 @@ namespace Welririx.CDR.Planning
         oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningInspectionAssignment.InspectionType.InspectionTypeKey", ComparisonOperator.Equal, nInspTypeKey));
         oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningInspectionAssignment.AssignmentGroup.AssignmentGroup", ComparisonOperator.Equal, sAssignmentGroup));
         oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningInspectionAssignment.AssignmentArea", ComparisonOperator.Equal, sAssignmentArea));
-        // A key above 1 excludes that record from the match, so checking an existing assignment
-        // against itself does not count as a duplicate. A key of 0 or 1 applies no exclusion.
-        if (nAssignKey > 1)
+        // A positive key excludes that record from the match, so checking an existing assignment
+        // against itself does not count as a duplicate. A key of 0 or below applies no exclusion.
+        if (nAssignKey > 0)
         {
           oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningInspectionAssignment.AssignmentKey", ComparisonOperator.NotEqual, nAssignKey));
         }
