@@ -36,8 +36,8 @@ namespace Welririx.CDR.Planning
         /// <returns>DataSetPaper</returns>
         public DataSetPager LoadValidAssignmentGroups()
         {
-            // Stays null unless the select succeeds, so callers must treat a null pager as "no
-            // groups" or as a failure.
+            // Set by a successful select; a failed select is passed on to the caller as an
+            // exception.
             DataSetPager pager = null;
 
             try
@@ -51,13 +51,15 @@ namespace Welririx.CDR.Planning
                 DateTime dtNow = ServerApplication.GetDateNow();
 
                 // The pager is passed by ref and is created and filled by the select itself.
-                DataSrc.Select_AsSingleTable(dboColl, null, null, ref pager);
+                Result selectResult = DataSrc.Select_AsSingleTable(dboColl, null, null, ref pager);
+                if (!selectResult.IsSuccess)
+                    throw new ResultException(selectResult);
             }
             catch (Exception ex)
             {
-                // The error result is built but not returned; the caller only sees a null pager.
+                // The error result is built and the exception is passed on to the caller.
                 new Result(3990999, ResultSeverity.Error, ex.Message, ex);
-                pager = null;
+                throw;
             }
             return pager;
         }

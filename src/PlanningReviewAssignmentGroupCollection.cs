@@ -47,8 +47,8 @@ namespace Welririx.CDR.Planning
                 if (oGroup != null)
                 {
                     DataSetPager dsGroupPager = oGroup.LoadValidAssignmentGroups();
-                    // A null pager means the query failed and zero rows means none are valid;
-                    // either way the list stays empty and the Clear result is returned.
+                    // Zero rows means none are valid: the list stays empty and the Clear result is
+                    // returned. A failed query throws and is reported below.
                     if (dsGroupPager != null && dsGroupPager.Tables[0].Rows.Count > 0)
                     {
                         // Only the first table of the pager is read.
