@@ -316,7 +316,7 @@ public abstract class ProcessStateConditionStatusCheckBase : Welririx.Core.Busin
 		{ 
 			tmpResult = ((IComponent) ProcessStateStatusCheck).CheckRequiredIDs();  
 		}
-		if (((IComponent) ProcessStateStatusCheck).IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || tmpResult.IsSuccess == false)
+		if (this.ProcessStateStatusCheck == null || ((IComponent) ProcessStateStatusCheck).IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || tmpResult.IsSuccess == false)
 		{
 			result = result.Add(tmpResult);
 			result = result.Add(new Result(3571002, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new [] {"ProcessStateStatusCheck", "ProcessStateConditionStatusCheck"})));
