@@ -288,7 +288,7 @@ namespace Welririx.CDR.Planning
 			{
 				innerRes = ProcessStateStatusCheck.CheckRequiredIDs();
 			}
-			if ((ProcessStateStatusCheck.IsNullRec) || IsNull("APPLANPROCSTATECHKKEY") || !innerRes.IsSuccess) 
+			if ((ProcessStateStatusCheck == null) || (ProcessStateStatusCheck.IsNullRec) || IsNull("APPLANPROCSTATECHKKEY") || !innerRes.IsSuccess) 
 			{
 				res = res.Add(innerRes);
 				res = res.Add(new Result(3572002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", @"ProcessStateStatusCheck", @"ProcessStateFeeStatusCheck")));
