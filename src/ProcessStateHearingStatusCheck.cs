@@ -80,7 +80,7 @@ namespace Welririx.CDR.Planning
 			// (empty or a single space on the stored row) or both results match ignoring case.
 			foreach (IProcessStateHearingStatusCheck phsc in oPSStatusCheck.ProcessStateHearingStatusChecks)
 			{
-				if (HearingType.HearingType == phsc.HearingType.HearingType)
+				if ((HearingType != null) && (HearingResult != null) && (HearingType.HearingType == phsc.HearingType.HearingType))
 				{
 						if (((HearingResult.Code.Length == 0) && ((phsc.HearingResult.Code.Length == 0) || (phsc.HearingResult.Code.CompareTo(" ") == 0)))
 							|| ((HearingResult.Code.Length > 0) && (HearingResult.Code.ToUpper() == phsc.HearingResult.Code.ToUpper())))
