@@ -365,7 +365,7 @@ namespace Welririx.CDR.Planning
             {
                  chd = ProcessStateStatusCheck.CheckRequiredIDs();                
             }
-            if (ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !chd.IsSuccess )
+            if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !chd.IsSuccess )
             {
                     result = result.Add(chd);
                     result = result.Add(
