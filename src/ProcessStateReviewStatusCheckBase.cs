@@ -288,7 +288,7 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 		{
 			result2 = ProcessStateStatusCheck.CheckRequiredIDs();
 		}
-		if(ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !result2.IsSuccess)
+		if(ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !result2.IsSuccess)
 		{
 			result = result.Add(result2);
 			result = result.Add(new Welririx.Core.Result(3574000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[] {"ProcessStateStatusCheck", "ProcessStateReviewStatusCheck"})));
