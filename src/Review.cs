@@ -538,10 +538,12 @@ namespace Welririx.CDR.Planning
                                 }
                             }
 
-                            // This assignment overwrites the result of the transfer or resolve
-                            // branch, so a failure there is hidden once the activity update
-                            // succeeds.
-                            result = PlanningApplication.UpdateLastActivityForApplication();
+                            // The activity update runs only when the transfer or resolve
+                            // branch succeeded, so a failure there is kept.
+                            if (result.IsSuccess)
+                            {
+                                result = PlanningApplication.UpdateLastActivityForApplication();
+                            }
                             // Review can't be approved with open code
                             if (result.IsSuccess)
                             {

@@ -385,6 +385,31 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(1u, all[1].GetOpenProblemCount());
 		}
 
+		// D4: a Transfer whose open problems cannot be closed (no "Transfer" resolution code is set up) is refused and
+		// leaves no re-review, no result and the problem open.
+		[Fact]
+		public void D4_TransferThatCannotCloseProblems_KeepsNothing()
+		{
+			ApplicationType type = NewType("SUB");
+			NewReviewType(type, "ENG");
+			NewResult("REVISE", PlanningReviewResultAction.Transfer);
+			NewCode<CodeViolation>("Welririx.CDR.Planning.CodeViolation", "V1");
+			PlanningApplication plan = NewPlan(type);
+			Review review = AddSavedReview(plan, "ENG");
+			Ok(NewProblem(review, "V1").Add());
+
+			review = LoadReview(review.ReviewKey);
+			review.ReviewResult.Code = "REVISE";
+			review.CompletedDateTime = new DateTime(2026, 12, 14);
+			review.StartDateTime = new DateTime(2026, 12, 13);
+			Assert.False(review.RecordReviewResult().IsSuccess);
+
+			Review stored = Assert.Single(Reload(plan).Reviews.Cast<Review>());
+			Assert.True(stored.IsRelevantReview);
+			Assert.Equal("", stored.ReviewResult.Code.Trim());
+			Assert.Equal(1u, stored.GetOpenProblemCount());
+		}
+
 		// D4 branches: a ResolveProblem result closes the open problems with the result's auto-resolve code and adds
 		// no re-review; a result code that is not stored changes nothing.
 		[Fact]
