@@ -194,7 +194,7 @@ namespace Welririx.CDR.Planning
             if ((this.FeeType != null)) {
                 oTempResult = ((IComponent)(this.FeeType)).CheckRequiredIDs();
             }
-            if (((((IComponent)(this.FeeType)).IsNullRec 
+            if (((this.FeeType == null || ((IComponent)(this.FeeType)).IsNullRec 
                         || (this.IsNull("APPLANFEETYPEKEY") || !oTempResult.IsSuccess)))) {
                 oResult = oResult.Add(oTempResult);
                 oResult = oResult.Add(new Result(6729000, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {
@@ -204,7 +204,7 @@ namespace Welririx.CDR.Planning
             if ((this.ReviewType != null)) {
                 oTempResult = ((IComponent)(this.ReviewType)).CheckRequiredIDs();
             }
-            if (((((IComponent)(this.ReviewType)).IsNullRec 
+            if (((this.ReviewType == null || ((IComponent)(this.ReviewType)).IsNullRec 
                         || (this.IsNull("APPLANREVIEWTYPEKEY") || !oTempResult.IsSuccess)))) {
                 oResult = oResult.Add(oTempResult);
                 oResult = oResult.Add(new Result(6729002, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] {

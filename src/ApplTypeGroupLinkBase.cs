@@ -235,7 +235,7 @@ namespace Welririx.CDR.Planning
 				additionalResult = this.ApplicationType.CheckRequiredIDs();
 			}
 
-			if (this.ApplicationType.IsNullRec || this.IsNull("APPLTYPEKEY") || 
+			if (this.ApplicationType == null || this.ApplicationType.IsNullRec || this.IsNull("APPLTYPEKEY") || 
 				!additionalResult.IsSuccess)
 			{
 				requiredResult = requiredResult.Add(additionalResult);
@@ -253,7 +253,7 @@ namespace Welririx.CDR.Planning
 				additionalResult = this.FilterGroup.CheckRequiredIDs();
 			}
 
-			if (this.FilterGroup.IsNullRec || this.IsNull("FILTERGRP") || 
+			if (this.FilterGroup == null || this.FilterGroup.IsNullRec || this.IsNull("FILTERGRP") || 
 				!additionalResult.IsSuccess)
 			{
 				requiredResult = requiredResult.Add(additionalResult);

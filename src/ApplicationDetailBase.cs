@@ -390,7 +390,7 @@ namespace Welririx.CDR.Planning
 			{
 				ParentOpResult = PlanningApplication.CheckRequiredIDs();
 			}
-			if (PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !ParentOpResult.IsSuccess)
+			if (PlanningApplication == null || PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !ParentOpResult.IsSuccess)
 			{
 				OpResult = OpResult.Add(ParentOpResult);
 				OpResult = OpResult.Add(new Result(3832001,ResultSeverity.kFatal,LoadLocalString("Component_ErrorRequired",new string[] {"PlanningApplication","ApplicationDetail"})));

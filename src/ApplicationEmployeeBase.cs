@@ -482,7 +482,7 @@ namespace Welririx.CDR.Planning
                 // here to check the mandatory columns in the reference record.
                 oFirstResult = ((IComponent)this.Employee).CheckRequiredIDs();
             }
-            if(((IComponent)this.Employee).IsNullRec || IsNull("EMPID") || !oFirstResult.IsSuccess)
+            if(this.Employee == null || ((IComponent)this.Employee).IsNullRec || IsNull("EMPID") || !oFirstResult.IsSuccess)
             {
                 oResult = oResult.Add(oFirstResult);
                 oResult = oResult.Add(new Result(2956004, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[]{"Employee", "ApplicationEmployee"})));
@@ -495,7 +495,7 @@ namespace Welririx.CDR.Planning
                 // here to check the mandatory columns in the reference record.
                 oFirstResult = ((IComponent)this.PlanningApplication).CheckRequiredIDs();
             }
-            if(((IComponent)this.PlanningApplication).IsNullRec || IsNull("APPLANKEY") || !oFirstResult.IsSuccess)
+            if(this.PlanningApplication == null || ((IComponent)this.PlanningApplication).IsNullRec || IsNull("APPLANKEY") || !oFirstResult.IsSuccess)
             {
                 oResult = oResult.Add(oFirstResult);
                 oResult = oResult.Add(new Result(2956001, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[]{"PlanningApplication", "ApplicationEmployee"})));

@@ -823,7 +823,7 @@ namespace Welririx.CDR.Planning {
             if (ApplicationType != null) {
                 oResult1 = ApplicationType.CheckRequiredIDs();
             }
-            if (ApplicationType.IsNullRec || IsNull("APPLANDEFNKEY") || !oResult1.IsSuccess) {
+            if (ApplicationType == null || ApplicationType.IsNullRec || IsNull("APPLANDEFNKEY") || !oResult1.IsSuccess) {
                 oResult = oResult.Add(oResult1);
                 oResult = oResult.Add(new Result(3464000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
                                 "ApplicationType", "ApplicationProcessState"})));

@@ -1443,7 +1443,7 @@ namespace Welririx.CDR.Planning
             {
                 oParentResult = ((Welririx.Core.Business.IComponent)this.PlanningConditionTypeCategory).CheckRequiredIDs();
             }
-            if (((Welririx.Core.Business.IComponent)this.PlanningConditionTypeCategory).IsNullRec ||
+            if (this.PlanningConditionTypeCategory == null || ((Welririx.Core.Business.IComponent)this.PlanningConditionTypeCategory).IsNullRec ||
                 this.IsNull("APPLANPLCONDTYPECATKEY") ||
                 !oParentResult.IsSuccess)
             {

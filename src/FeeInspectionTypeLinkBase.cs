@@ -195,7 +195,7 @@ namespace Welririx.CDR.Planning
             {
                 requiredResult = this.FeeType.CheckRequiredIDs();
             }
-            if (this.FeeType.IsNullRec || this.IsNull("APPLANFEETYPEKEY") || !requiredResult.IsSuccess)
+            if (this.FeeType == null || this.FeeType.IsNullRec || this.IsNull("APPLANFEETYPEKEY") || !requiredResult.IsSuccess)
             {
                 result = result.Add(requiredResult);
                 result = result.Add(new Welririx.Core.Result(Welririx.Core.SystemMessageEnum.SYS_4729000, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{
@@ -206,7 +206,7 @@ namespace Welririx.CDR.Planning
             {
                 requiredResult = this.InspectionType.CheckRequiredIDs();
             }
-            if (this.InspectionType.IsNullRec || this.IsNull("APPLANINSPTYPEKEY") || !requiredResult.IsSuccess)
+            if (this.InspectionType == null || this.InspectionType.IsNullRec || this.IsNull("APPLANINSPTYPEKEY") || !requiredResult.IsSuccess)
             {
                 result = result.Add(requiredResult);
                 result = result.Add(new Welririx.Core.Result(Welririx.Core.SystemMessageEnum.SYS_4729002, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{

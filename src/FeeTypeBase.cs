@@ -684,7 +684,7 @@ namespace Welririx.CDR.Planning
 			{
 				tempRes = ApplicationType.CheckRequiredIDs();
 			}
-			if (ApplicationType.IsNullRec || IsNull("APPLANDEFNKEY") || !tempRes.IsSuccess)
+			if (ApplicationType == null || ApplicationType.IsNullRec || IsNull("APPLANDEFNKEY") || !tempRes.IsSuccess)
 			{
 				result = result.Add(tempRes);
 				result = result.Add(new Result(3767002, ResultSeverity.Error, new Localizer(LanguageCode, "Controls", "Messages", "Welririx.CDR.Planning"), LoadLocalString("Component_ErrorRequired", "ApplicationType", "FeeType")));
@@ -694,7 +694,7 @@ namespace Welririx.CDR.Planning
 			{
 				tempRes = FeeLibraryType.CheckRequiredIDs();
 			}
-			if (FeeLibraryType.IsNullRec || IsNull("FEETYPEKEY") || !tempRes.IsSuccess)
+			if (FeeLibraryType == null || FeeLibraryType.IsNullRec || IsNull("FEETYPEKEY") || !tempRes.IsSuccess)
 			{
 				result = result.Add(tempRes);
 				result = result.Add(new Result(3767006, ResultSeverity.Error, new Localizer(LanguageCode, "Controls", "Messages", "Welririx.CDR.Planning"), LoadLocalString("Component_ErrorRequired", "FeeLibraryType", "FeeType")));

@@ -309,14 +309,14 @@ namespace Welririx.CDR.Planning
             
             if (FilterGroup != null)
 	            oIRetVal = FilterGroup.CheckRequiredIDs();
-            if (FilterGroup.IsNullRec || IsNull("FILTERGRP") || !oIRetVal.IsSuccess)
+            if (FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP") || !oIRetVal.IsSuccess)
             {
                 oRetVal = oRetVal.Add(oIRetVal);
 	            oRetVal = oRetVal.Add(new Result(4606000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FilterGroup", "HearingResultGroupLink")));
             }
             if (HearingResult != null)
 	            oIRetVal = HearingResult.CheckRequiredIDs();
-            if (HearingResult.IsNullRec || IsNull("HEARRES") || !oIRetVal.IsSuccess)
+            if (HearingResult == null || HearingResult.IsNullRec || IsNull("HEARRES") || !oIRetVal.IsSuccess)
             {
                 oRetVal = oRetVal.Add(oIRetVal);
 	            oRetVal = oRetVal.Add(new Result(4606002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "HearingResult", "HearingResultGroupLink")));

@@ -350,7 +350,7 @@ namespace Welririx.CDR.Planning
 			// _r still holds the attachment's CheckRequiredIDs result, or Success when there was
 			// no attachment; it is added together with the required-field error so both reach the
 			// caller.
-			if ( this.Attachment.IsNullRec || this.IsNull("ATTCHMTKEY") || !_r.IsSuccess )
+			if ( this.Attachment == null || this.Attachment.IsNullRec || this.IsNull("ATTCHMTKEY") || !_r.IsSuccess )
 			{
 				_result = _result.Add( _r );
 				// The two required checks run independently, so a record missing both links
@@ -364,7 +364,7 @@ namespace Welririx.CDR.Planning
 
 			// _r is reused from the attachment check when Inspection is null, so a failed
 			// attachment result can be added again under the inspection error.
-			if ( this.Inspection.IsNullRec || this.IsNull("APPLANINSPKEY") || !_r.IsSuccess )
+			if ( this.Inspection == null || this.Inspection.IsNullRec || this.IsNull("APPLANINSPKEY") || !_r.IsSuccess )
 			{
 				_result = _result.Add( _r );
 				_result = _result.Add( new Result( 4731000, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired", "Inspection","InspectionAttachment") ) );				

@@ -445,7 +445,7 @@ namespace Welririx.CDR.Planning
 			if( CodeViolation != null )
 				theResult = CodeViolation.CheckRequiredIDs();
 
-			if( (CodeViolation).IsNullRec || this.IsNull("FAILED") || ! theResult.IsSuccess )
+			if( CodeViolation == null || (CodeViolation).IsNullRec || this.IsNull("FAILED") || ! theResult.IsSuccess )
 			{
 				theIsCompleteResult = theIsCompleteResult.Add( theResult );
 				theIsCompleteResult = theIsCompleteResult.Add( new Result( 4732003, ResultSeverity.Error,
@@ -455,7 +455,7 @@ namespace Welririx.CDR.Planning
 			if( Inspection != null )
 				theResult = Inspection.CheckRequiredIDs();
 
-			if( (Inspection).IsNullRec || this.IsNull("APPLANINSPKEY") || ! theResult.IsSuccess )
+			if( Inspection == null || (Inspection).IsNullRec || this.IsNull("APPLANINSPKEY") || ! theResult.IsSuccess )
 			{
 				theIsCompleteResult = theIsCompleteResult.Add( theResult );
 				theIsCompleteResult = theIsCompleteResult.Add( new Result( 4732001, ResultSeverity.Error,

@@ -282,7 +282,7 @@ namespace Welririx.CDR.Planning
       {
         childResult = this.FilterGroup.CheckRequiredIDs();
       }
-      if (((this.FilterGroup.IsNullRec == true) 
+      if (((this.FilterGroup == null) || (this.FilterGroup.IsNullRec == true) 
                   || (this.IsNull("FILTERGRP") 
                   || (childResult.IsSuccess == false))))
       {
@@ -295,7 +295,7 @@ namespace Welririx.CDR.Planning
       {
         childResult = this.InspectionResult.CheckRequiredIDs();
       }
-      if (((this.InspectionResult.IsNullRec == true) 
+      if (((this.InspectionResult == null) || (this.InspectionResult.IsNullRec == true) 
                   || (this.IsNull("INSPRES") 
                   || (childResult.IsSuccess == false))))
       {

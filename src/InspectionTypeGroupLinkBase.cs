@@ -273,7 +273,7 @@ namespace Welririx.CDR.Planning
 			{
 				oKeyRes = FilterGroup.CheckRequiredIDs();
 			}
-			if( FilterGroup.IsNullRec || IsNull("FILTERGRP") || !oKeyRes.IsSuccess)
+			if( FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP") || !oKeyRes.IsSuccess)
 			{
 				oRes = oRes.Add(oKeyRes);
 				oRes = oRes.Add(new Result(4740000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"FilterGroup", "InspectionTypeGroupLink"})));
@@ -283,7 +283,7 @@ namespace Welririx.CDR.Planning
 			{
 				oKeyRes = InspectionType.CheckRequiredIDs();
 			}
-			if( InspectionType.IsNullRec || IsNull("INSPTYPE") || !oKeyRes.IsSuccess)
+			if( InspectionType == null || InspectionType.IsNullRec || IsNull("INSPTYPE") || !oKeyRes.IsSuccess)
 			{
 				oRes = oRes.Add(oKeyRes);
 				oRes = oRes.Add(new Result(4740002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType", "InspectionTypeGroupLink"})));

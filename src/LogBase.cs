@@ -619,7 +619,7 @@ namespace Welririx.CDR.Planning
             if(PlanningApplication != null)
                 loPlanningApplicationCheckRequiredIDsResult = ((Welririx.Core.Business.IComponent)this.PlanningApplication).CheckRequiredIDs();
 
-            if(((Welririx.Core.Business.IComponent)this.PlanningApplication).IsNullRec || IsNull("APPLANKEY") || !loPlanningApplicationCheckRequiredIDsResult.IsSuccess)
+            if(this.PlanningApplication == null || ((Welririx.Core.Business.IComponent)this.PlanningApplication).IsNullRec || IsNull("APPLANKEY") || !loPlanningApplicationCheckRequiredIDsResult.IsSuccess)
             {
                 loResult = loResult.Add(loPlanningApplicationCheckRequiredIDsResult);
                 loResult = loResult.Add(new Welririx.Core.Result(3483001, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new String[]{"PlanningApplication", "Log"})));

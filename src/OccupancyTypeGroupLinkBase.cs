@@ -343,7 +343,7 @@ namespace Welririx.CDR.Planning
        {
           r = ((IComponent)FilterGroup).CheckRequiredIDs();
        }
-       if ( ((IComponent)FilterGroup).IsNullRec || IsNull("FILTERGRP") || !r.IsSuccess)
+       if ( FilterGroup == null || ((IComponent)FilterGroup).IsNullRec || IsNull("FILTERGRP") || !r.IsSuccess)
 	   {
 	  	  res = res.Add( r );
 	      res = res.Add( new Result( 4608000,
@@ -354,7 +354,7 @@ namespace Welririx.CDR.Planning
        {
           r = ((IComponent)OccupancyType).CheckRequiredIDs();
        }
-       if ( ((IComponent)OccupancyType).IsNullRec || IsNull("OCCTYPE") || !r.IsSuccess)
+       if ( OccupancyType == null || ((IComponent)OccupancyType).IsNullRec || IsNull("OCCTYPE") || !r.IsSuccess)
 	   {
 	  	  res = res.Add( r );
 	      res = res.Add( new Result( 4608002,

@@ -475,7 +475,7 @@ namespace Welririx.CDR.Planning
          {
             resultFromPlanHearing = ((IComponent)this.PlanHearing).CheckRequiredIDs();
          }
-         if ( (((IComponent)this.PlanHearing).IsNullRec || IsNull( "PLANHEARKEY" ) || ( !resultFromPlanHearing.IsSuccess ) ) )
+         if ( (this.PlanHearing == null || ((IComponent)this.PlanHearing).IsNullRec || IsNull( "PLANHEARKEY" ) || ( !resultFromPlanHearing.IsSuccess ) ) )
          {
              result = result.Add( resultFromPlanHearing );
              result = result.Add( new Result( 4069001L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[]{"PlanHearing", "PlanHearingAttendee"}) ) );

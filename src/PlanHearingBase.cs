@@ -913,7 +913,7 @@ public abstract class PlanHearingBase : Welririx.Core.Business.Component, IPlanH
         {
             currentResult = ((IComponent)this.Application).CheckRequiredIDs();
         }
-        if( ((IComponent)this.Application).IsNullRec || this.IsNull( "APPLICATIONKEY" ) || !( currentResult.IsSuccess) )
+        if( this.Application == null || ((IComponent)this.Application).IsNullRec || this.IsNull( "APPLICATIONKEY" ) || !( currentResult.IsSuccess) )
         {
             parentChainResult = parentChainResult.Add( currentResult );
             parentChainResult = parentChainResult.Add( new Result( 4073000L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "Application", "PlanHearing" } ) ) ); }
@@ -922,7 +922,7 @@ public abstract class PlanHearingBase : Welririx.Core.Business.Component, IPlanH
         {
             currentResult = ((IComponent)this.HearingType).CheckRequiredIDs();
         }
-        if( ((IComponent)this.HearingType).IsNullRec || this.IsNull( "HEARTYPEKEY" ) || !( currentResult.IsSuccess) )
+        if( this.HearingType == null || ((IComponent)this.HearingType).IsNullRec || this.IsNull( "HEARTYPEKEY" ) || !( currentResult.IsSuccess) )
         {
             parentChainResult = parentChainResult.Add( currentResult );
             parentChainResult = parentChainResult.Add( new Result( 4073002L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "HearingType", "PlanHearing" } ) ) ); }

@@ -478,7 +478,7 @@ namespace Welririx.CDR.Planning {
 			
 			// PLANHEARLOG.logtype is [ A foreign key to CDR Planning.Plan Hearing Log Type, Varying=Not, Required=
 			//					    On, Delete Cascade=No				
-			if( ((Welririx.Core.Business.IComponent)this.LogType).IsNullRec ) 	
+			if( this.LogType == null || ((Welririx.Core.Business.IComponent)this.LogType).IsNullRec ) 	
 			{
 				// Use Reference code to the reference table to append the actual requirements
 				oResult = oResult.Add( oSubResult );
@@ -498,7 +498,7 @@ namespace Welririx.CDR.Planning {
 			
 			// PLANHEARLOG.planhearkey is [ A foreign key to CDR Planning.Plan Hearing, Varying=Not, Required=
 			//							Delete Cascade=No				
-			if( ((Welririx.Core.Business.IComponent)this.PlanHearing).IsNullRec ) 	
+			if( this.PlanHearing == null || ((Welririx.Core.Business.IComponent)this.PlanHearing).IsNullRec ) 	
 			{
 				// Use Reference code to the reference table to append the actual requirements
 				oResult = oResult.Add( oSubResult );

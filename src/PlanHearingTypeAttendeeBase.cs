@@ -583,7 +583,7 @@ namespace Welririx.CDR.Planning
 			{
 				oChildResult = this.HearingType.CheckRequiredIDs();
 			}
-			if (this.HearingType.IsNullRec || this.IsNull("HEARINGTYPEKEY") || !oChildResult.IsSuccess)
+			if (this.HearingType == null || this.HearingType.IsNullRec || this.IsNull("HEARINGTYPEKEY") || !oChildResult.IsSuccess)
 			{
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Result(4075001L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] { "HearingType", "PlanHearingTypeAttendee"})));

@@ -873,7 +873,7 @@ namespace Welririx.CDR.Planning
 			{
 				childResult = ((IComponent)ApplicationType).CheckRequiredIDs(); //We may have just an ID
 			}
-			if (((IComponent)ApplicationType).IsNullRec || IsNull("PLANTYPEKEY") || 
+			if (ApplicationType == null || ((IComponent)ApplicationType).IsNullRec || IsNull("PLANTYPEKEY") || 
 				!childResult.IsSuccess)
 			{
 				result = result.Add(childResult);

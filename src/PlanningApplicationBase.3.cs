@@ -34,7 +34,7 @@ namespace Welririx.CDR.Planning
             // If Application is deemed null then confirmed by null primary key check and
             // its required; or, if required foreign key requirements failed above; or, the
             // primary key requirement failed above, then combine results and append custom error
-            if (((IComponent)this.Application).IsNullRec || this.IsNull("APKEY") || !result.IsSuccess)
+            if (this.Application == null || ((IComponent)this.Application).IsNullRec || this.IsNull("APKEY") || !result.IsSuccess)
             {
                 // result holds the Application child's CheckRequiredIDs outcome, or Success when
                 // Application is null, and is folded in before the custom required-field error.
@@ -56,7 +56,7 @@ namespace Welririx.CDR.Planning
             // If ApplicationType is deemed null then confirmed by null primary key check and
             // its required; or, if required foreign key requirements failed above; or, the
             // primary key requirement failed above, then combine results and append custom error
-            if (((IComponent)this.ApplicationType).IsNullRec || this.IsNull("APPLANDEFNKEY") || !result.IsSuccess)
+            if (this.ApplicationType == null || ((IComponent)this.ApplicationType).IsNullRec || this.IsNull("APPLANDEFNKEY") || !result.IsSuccess)
             {
                 // A failed child check and the ApplicationType required-field error are added
                 // together.

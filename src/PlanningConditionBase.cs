@@ -2059,7 +2059,7 @@ namespace Welririx.CDR.Planning
 				// be done by themselves individually later.
 			}
 
-			if (PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !oTempResult.IsSuccess)
+			if (PlanningApplication == null || PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !oTempResult.IsSuccess)
 			{
 				oResult = oResult.Add(oTempResult);
 				oResult = oResult.Add(new Result(1606000, ResultSeverity.Error, 

@@ -490,7 +490,7 @@ namespace Welririx.CDR.Planning
 			if (Attachment != null)
 			subResult = Attachment.CheckRequiredIDs();
 			
-			if (Attachment.IsNullRec || IsNull(@"ATTCHMTKEY") || !subResult.IsSuccess)
+			if (Attachment == null || Attachment.IsNullRec || IsNull(@"ATTCHMTKEY") || !subResult.IsSuccess)
 			{
 				result = result.Add(subResult);
 				result = result.Add(new Result(3988000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {@"Attachment",@"PlanningHearingAttachment"}) ));
@@ -500,7 +500,7 @@ namespace Welririx.CDR.Planning
 			if (PlanningHearing != null)
 			subResult = PlanningHearing.CheckRequiredIDs();
 			
-			if (PlanningHearing.IsNullRec || IsNull(@"PLANHEARKEY") || !subResult.IsSuccess)
+			if (PlanningHearing == null || PlanningHearing.IsNullRec || IsNull(@"PLANHEARKEY") || !subResult.IsSuccess)
 			{
 				result = result.Add(subResult);
 				result = result.Add(new Result(3988002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {@"PlanningHearing",@"PlanningHearingAttachment"}) ));

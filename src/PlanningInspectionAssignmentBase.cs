@@ -481,7 +481,7 @@ namespace Welririx.CDR.Planning
 				childResult = AssignmentGroup.CheckRequiredIDs();
 			}
 		
-			if(AssignmentGroup.IsNullRec || IsNull("ASSGNGROUP") || ! childResult.IsSuccess )
+			if(AssignmentGroup == null || AssignmentGroup.IsNullRec || IsNull("ASSGNGROUP") || ! childResult.IsSuccess )
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(4741001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "AssignmentGroup", "PlanningInspectionAssignment")));
@@ -497,7 +497,7 @@ namespace Welririx.CDR.Planning
 				childResult = InspectionType.CheckRequiredIDs();
 			}
 		
-			if(InspectionType.IsNullRec || IsNull("INSPTYPEKEY") || ! childResult.IsSuccess )
+			if(InspectionType == null || InspectionType.IsNullRec || IsNull("INSPTYPEKEY") || ! childResult.IsSuccess )
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(4741006, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionType", "PlanningInspectionAssignment")));
@@ -508,7 +508,7 @@ namespace Welririx.CDR.Planning
 				childResult = Inspector.CheckRequiredIDs();
 			}
 		
-			if(Inspector.IsNullRec || IsNull("INSPECTOR") || ! childResult.IsSuccess )
+			if(Inspector == null || Inspector.IsNullRec || IsNull("INSPECTOR") || ! childResult.IsSuccess )
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(4741004, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Inspector", "PlanningInspectionAssignment")));
@@ -519,7 +519,7 @@ namespace Welririx.CDR.Planning
 				childResult = PlanningType.CheckRequiredIDs();
 			}
 		
-			if(PlanningType.IsNullRec || IsNull("PLANTYPEKEY") || ! childResult.IsSuccess )
+			if(PlanningType == null || PlanningType.IsNullRec || IsNull("PLANTYPEKEY") || ! childResult.IsSuccess )
 			{
 				result = result.Add(childResult);
 				result = result.Add(new Result(4741008, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PlanningType", "PlanningInspectionAssignment")));

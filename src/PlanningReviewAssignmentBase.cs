@@ -423,7 +423,7 @@ if (IsNull("ASSGNAREA"))
             _result = _result.Add(new Result(3989000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssignmentArea", "PlanningReviewAssignment"})));
         if (AssignmentGroup != null)
             _childResult = AssignmentGroup.CheckRequiredIDs();
-        if ((AssignmentGroup.IsNullRec) || (IsNull("ASSGNGROUP")) || (!(_childResult.IsSuccess)))
+        if ((AssignmentGroup == null) || (AssignmentGroup.IsNullRec) || (IsNull("ASSGNGROUP")) || (!(_childResult.IsSuccess)))
         {
             _result = _result.Add(_childResult);
             _result = _result.Add(new Result(3989001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssignmentGroup", "PlanningReviewAssignment"})));
@@ -432,21 +432,21 @@ if ((IsNull("ASSGNKEY")) && (ComponentStatus != ComponentProcessStatus.Delete))
             _result = _result.Add(new Result(3989003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssignmentKey", "PlanningReviewAssignment"})));
         if (PlanningType != null)
             _childResult = PlanningType.CheckRequiredIDs();
-        if ((PlanningType.IsNullRec) || (IsNull("PLANTYPEKEY")) || (!(_childResult.IsSuccess)))
+        if ((PlanningType == null) || (PlanningType.IsNullRec) || (IsNull("PLANTYPEKEY")) || (!(_childResult.IsSuccess)))
         {
             _result = _result.Add(_childResult);
             _result = _result.Add(new Result(3989004, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"PlanningType", "PlanningReviewAssignment"})));
         }
         if (Reviewer != null)
             _childResult = Reviewer.CheckRequiredIDs();
-        if ((Reviewer.IsNullRec) || (IsNull("REVIEWER")) || (!(_childResult.IsSuccess)))
+        if ((Reviewer == null) || (Reviewer.IsNullRec) || (IsNull("REVIEWER")) || (!(_childResult.IsSuccess)))
         {
             _result = _result.Add(_childResult);
             _result = _result.Add(new Result(3989006, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"Reviewer", "PlanningReviewAssignment"})));
         }
         if (ReviewType != null)
             _childResult = ReviewType.CheckRequiredIDs();
-        if ((ReviewType.IsNullRec) || (IsNull("REVIEWTYPEKEY")) || (!(_childResult.IsSuccess)))
+        if ((ReviewType == null) || (ReviewType.IsNullRec) || (IsNull("REVIEWTYPEKEY")) || (!(_childResult.IsSuccess)))
         {
             _result = _result.Add(_childResult);
             _result = _result.Add(new Result(3989008, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ReviewType", "PlanningReviewAssignment"})));

@@ -459,7 +459,7 @@ namespace Welririx.CDR.Planning
 			{
 				requiredObjectsResult = ((IComponent)this.ProcessStateStatusCheck).CheckRequiredIDs();
 			}
-			if (((IComponent)this.ProcessStateStatusCheck).IsNullRec || IsNull("PROCSTATECHKKEY") || !requiredObjectsResult.IsSuccess)
+			if (this.ProcessStateStatusCheck == null || ((IComponent)this.ProcessStateStatusCheck).IsNullRec || IsNull("PROCSTATECHKKEY") || !requiredObjectsResult.IsSuccess)
 			{
 				oResult = oResult.Add(requiredObjectsResult);
 				oResult = oResult.Add(new Result(4079003L,

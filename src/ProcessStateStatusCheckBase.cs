@@ -991,7 +991,7 @@ namespace Welririx.CDR.Planning
             {
                 reschi = ProcessState.CheckRequiredIDs();
             }
-            if ( ProcessState.IsNullRec || IsNull("APPLANPROCESSSTATEKEY") || !reschi.IsSuccess)
+            if ( ProcessState == null || ProcessState.IsNullRec || IsNull("APPLANPROCESSSTATEKEY") || !reschi.IsSuccess)
             {
                 res = res.Add(reschi);
                 res = res.Add(new Result(3570000, Welririx.Core.ResultSeverity.Stop, LoadLocalString("Component_ErrorRequired", new String[] { "ProcessState", "ProcessStateStatusCheck" })));

@@ -859,7 +859,7 @@ namespace Welririx.CDR.Planning
 			{
 				res1 = Attachment.CheckRequiredIDs();
 			}
-			if (Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !res1.IsSuccess)
+			if (Attachment == null || Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !res1.IsSuccess)
 			{
 				res = res.Add(res1);
 				res = res.Add(new Result(3558002, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Attachment", "ReviewAttachment")));
@@ -868,7 +868,7 @@ namespace Welririx.CDR.Planning
 			{
 				res1 = Review.CheckRequiredIDs();
 			}
-			if (Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !res1.IsSuccess)
+			if (Review == null || Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !res1.IsSuccess)
 			{
 				res = res.Add(res1);
 				res = res.Add(new Result(3558000, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Review", "ReviewAttachment")));

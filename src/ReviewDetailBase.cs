@@ -366,7 +366,7 @@ namespace Welririx.CDR.Planning
             {
                 _tmpResult = ((IComponent)Review).CheckRequiredIDs();
             }
-            if (((IComponent)Review).IsNullRec || IsNull(DataCols.APPLANREVIEWKEY) || !_tmpResult.IsSuccess)
+            if (Review == null || ((IComponent)Review).IsNullRec || IsNull(DataCols.APPLANREVIEWKEY) || !_tmpResult.IsSuccess)
             {
                 _result = _result.Add(_tmpResult);
                 _result = _result.Add(new Result(3956001L, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] { "Review", "ReviewDetail" })));

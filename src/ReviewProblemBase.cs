@@ -688,7 +688,7 @@ namespace Welririx.CDR.Planning
 			{
 				result2 = Review.CheckRequiredIDs();
 			}
-			if (Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !result2.IsSuccess)
+			if (Review == null || Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !result2.IsSuccess)
 			{
 				result = result.Add(result2);
 				result = result.Add(new Result(3494001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Review", "ReviewProblem")));

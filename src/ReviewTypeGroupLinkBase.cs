@@ -477,7 +477,7 @@ namespace Welririx.CDR.Planning
             finalResult = base.CheckAllRequired();
             if (FilterGroup != null)
                 result = FilterGroup.CheckRequiredIDs();
-            if (FilterGroup.IsNullRec || IsNull("FILTERGRP") || (!result.IsSuccess))
+            if (FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP") || (!result.IsSuccess))
             {
                 finalResult = finalResult.Add(result);
                 //
@@ -487,7 +487,7 @@ namespace Welririx.CDR.Planning
             }
             if (ReviewType != null)
                 result = ReviewType.CheckRequiredIDs();
-            if (ReviewType.IsNullRec || IsNull("REVTYPE") || (!result.IsSuccess))
+            if (ReviewType == null || ReviewType.IsNullRec || IsNull("REVTYPE") || (!result.IsSuccess))
             {
                 finalResult = finalResult.Add(result);
                 //

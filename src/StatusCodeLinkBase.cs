@@ -320,7 +320,7 @@ namespace Welririx.CDR.Planning
 			{
 				oIDResult = ((IComponent)PlanTypeKey).CheckRequiredIDs();
 			}
-			if (((Welririx.Core.Business.IComponent)this.PlanTypeKey).IsNullRec || IsNull("APPLANDEFNKEY") || !oIDResult.IsSuccess)
+			if (this.PlanTypeKey == null || ((Welririx.Core.Business.IComponent)this.PlanTypeKey).IsNullRec || IsNull("APPLANDEFNKEY") || !oIDResult.IsSuccess)
 			{
 				oResult = oResult.Add(oIDResult);
 				oResult = oResult.Add(new Result(7112000,ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired",  new string[] { "PlanTypeKey", "StatusCodeLink" })));
@@ -329,7 +329,7 @@ namespace Welririx.CDR.Planning
 			{
 				oIDResult = ((IComponent)StatusCode).CheckRequiredIDs();
 			}
-			if (((Welririx.Core.Business.IComponent)this.StatusCode).IsNullRec || IsNull("STATUSCODE") || !oIDResult.IsSuccess)
+			if (this.StatusCode == null || ((Welririx.Core.Business.IComponent)this.StatusCode).IsNullRec || IsNull("STATUSCODE") || !oIDResult.IsSuccess)
 			{
 				oResult = oResult.Add(oIDResult);
 				oResult = oResult.Add(new Result(7112002,ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired",  new string[] { "StatusCode", "StatusCodeLink" })));

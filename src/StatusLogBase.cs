@@ -705,7 +705,7 @@ namespace Welririx.CDR.Planning
                 relatePartRes = PlanningApplication.CheckRequiredIDs();
             }
             
-            if (PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !relatePartRes.IsSuccess)
+            if (PlanningApplication == null || PlanningApplication.IsNullRec || IsNull("APPLANKEY") || !relatePartRes.IsSuccess)
             {
                 rslt = rslt.Add(relatePartRes);
                 rslt = rslt.Add(new Result(3489000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PlanningApplication", "StatusLog")));

@@ -467,6 +467,12 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(r.IsSuccess);
 			Assert.Equal(3466000, (int)r.Code);
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANAPPLTYPECAT WHERE PLANAPPLTYPECATKEY > 1"));
+
+			// A review type link whose filter group is not given is refused as a missing field (4610000).
+			ReviewTypeGroupLink link = New<ReviewTypeGroupLink>("Welririx.CDR.Planning.ReviewTypeGroupLink");
+			link.ReviewType = NewReviewType(NewType("SUB"), "PLAN", null);
+			Assert.Equal(4610000, (int)link.Add().Code);
+			Assert.Equal(0, Count("SELECT COUNT(*) FROM CDR_Planning.PLANREVTYPEGRPLINK WHERE REVTYPE > 1"));
 		}
 
 		private ConditionType NewConditionType(IApplicationType type, IApplicationProcessState state, string code, string description, DateTime expires)
