@@ -64,12 +64,10 @@ namespace Welririx.CDR.Planning
 		{
 			// The existing items are cleared only after a successful select.
 			res = this.Clear();
-		}	
-		// This runs even when the select failed, so pager must be non-null at this point.
-		res = res + MakeItemList(pager.Tables[0]);
+			res = res + MakeItemList(pager.Tables[0]);
 		
-		// The collection is marked loaded even when the select or item building failed.
-		this.IsLoaded = true;
+			this.IsLoaded = true;
+		}	
 		return res;
 		}
 
