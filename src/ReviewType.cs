@@ -158,8 +158,7 @@ namespace Welririx.CDR.Planning
       lsSQL += " OR R.EFFDATE IS NULL)";
       lsSQL += " AND (R.EXPDATE > GETDATE()";
       lsSQL += " OR R.EXPDATE IS NULL)";
-      // Unlike the parameterless overload, Code is not null-checked here and throws if null.
-      if (Code.Length > 0 && Code.CompareTo(" ") != 0)
+      if (Code != null && Code.Length > 0 && Code.CompareTo(" ") != 0)
       {
         // Code is upper-cased and matched exactly, while GetDistinctReviewTypes uses an ends-with
         // LIKE on the same column.
@@ -189,8 +188,8 @@ namespace Welririx.CDR.Planning
     }
 
     /// <summary>
-    /// Returns an empty string when nothing blocks deletion or when any lookup fails. A failed Load
-    /// stops the later checks, and the Result is not returned.
+    /// Returns an empty string when nothing blocks deletion. A failed Load stops the later checks
+    /// and returns a message that the associated records could not be verified.
     /// </summary>
     public string CheckCollectionConstraints()
     {
@@ -285,6 +284,10 @@ namespace Welririx.CDR.Planning
         message += ".";
       }
 
+      if (!result.IsSuccess)
+      {
+        message = "Unable to delete Review Type. Associated records could not be verified.";
+      }
       
       return message;
     }
