@@ -121,6 +121,7 @@ public class HearingDetail : HearingDetailBase, IHearingDetail {
         Result rResult = Result.Success;
         // The begin result is not checked here, unlike the Add, Update and Delete paths.
         BeginTransaction("Delete Detail");
+        try {
 
         ArrayList alClassNames = new ArrayList();
         AgencyPageExtensionColl apeClassNames = null;
@@ -175,6 +176,9 @@ public class HearingDetail : HearingDetailBase, IHearingDetail {
         // all inside one transaction.
         if(rResult.IsSuccess){
             rResult=DeleteInternal();
+        }
+        } catch (Exception e) {
+            rResult = new Result(2033, ResultSeverity.MajorError, e);
         }
 
         if(rResult.IsSuccess) {
