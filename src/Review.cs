@@ -346,7 +346,7 @@ namespace Welririx.CDR.Planning
 
                         if (result.IsSuccess)
                         {
-                            CommitTransaction("AutoRecordResult");
+                            result += CommitTransaction("AutoRecordResult");
                         }
                         else
                         {
