@@ -59,8 +59,8 @@ namespace Welririx.CDR.Planning
                         decimal dPayment = 0.0M;
                         functionReturn = Application.GetDepositBalance(ref dAmount, oDepFee , CDRProductFamily.Planning);  
 
-                        // A zero deposit balance creates no payment.
-                        if (functionReturn.IsSuccess && dAmount != 0.0M)
+                        // A deposit balance of zero or less creates no payment.
+                        if (functionReturn.IsSuccess && dAmount > 0.0M)
                         {
                             dPayment = dAmount;
                             // Only fees whose type has AutoPayFee set count toward the unpaid
