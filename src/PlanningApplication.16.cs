@@ -42,7 +42,7 @@ namespace Welririx.CDR.Planning
                     functionReturn = Setup.LoadByKey();
                 }
                 // true limits the list to at-cost fees whose fee type has AutoPayFee set.
-                functionReturn = GetAtCostFees(ref AtCostFees, oDepFee, true);
+                functionReturn += GetAtCostFees(ref AtCostFees, oDepFee, true);
           
                 // With the CDR Billing server license no deposit payment is created here; at-cost
                 // fees are paid through PostAtCostFeePaymentsBilling instead.
