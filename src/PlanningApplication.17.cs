@@ -518,7 +518,7 @@ namespace Welririx.CDR.Planning
                                     oPayment.ConfirmationDateTime = ServerApplication.GetDateNow();
                                 }
 
-                                if (oPayment.PaymentMethod == ApplicationPaymentMethod.Escrow)
+                                if (oResult.IsSuccess && oPayment.PaymentMethod == ApplicationPaymentMethod.Escrow)
                                 {
                                     // The escrow transaction is added before the payment so that
                                     // its number can be stored on the payment below.

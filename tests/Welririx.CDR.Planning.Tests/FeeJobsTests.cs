@@ -442,6 +442,19 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(80m, Stored(fee).TotalUnpaidAmount);
 			Ok(account.LoadByKey());
 			Assert.Equal(100m, account.AccountBalance);
+
+			// At the counter: an escrow payment with no escrow account fails, and the later one is not drawn either.
+			noAccount = New<IFeePayment>("Welririx.CDR.FeePayment");
+			noAccount.PaymentAmount = 30m;
+			noAccount.PaymentMethod = ApplicationPaymentMethod.Escrow;
+			onAccount = New<IFeePayment>("Welririx.CDR.FeePayment");
+			onAccount.PaymentAmount = 50m;
+			onAccount.PaymentMethod = ApplicationPaymentMethod.Escrow;
+			onAccount.EscrowAccount = account;
+			Assert.False(pa.ApplyRegularPayments(NewApplicant(pa), ListOf(noAccount, onAccount), ListOf(Stored(fee)), null).IsSuccess);
+			Assert.Equal(80m, Stored(fee).TotalUnpaidAmount);
+			Ok(account.LoadByKey());
+			Assert.Equal(100m, account.AccountBalance);
 		}
 
 		[Fact]
