@@ -583,7 +583,7 @@ namespace Welririx.CDR.Planning
 
                     // PayFees runs only when fees were selected. It receives the selected fees and
                     // the payments actually stored.
-                    if (oResult.IsSuccess && SelectedFeesList.Count > 0) //RAS-9569
+                    if ((oResult.IsSuccess || PaymentsAppliedList.Count > 0) && SelectedFeesList.Count > 0) //RAS-9569
                     {
                         oResult += this.PayFees(ref SelectedFeesList, ref PaymentsAppliedList);
                     }

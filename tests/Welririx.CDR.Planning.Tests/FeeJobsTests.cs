@@ -420,7 +420,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F3_EscrowPaymentWithoutAccount_FailsThePaymentsAlthoughALaterOneSucceeds()
+		public void F3_EscrowPaymentWithoutAccount_FailsThePayments_ALaterOneDoesNotHideIt_AnEarlierOneStillPays()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 80));
@@ -455,6 +455,11 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(80m, Stored(fee).TotalUnpaidAmount);
 			Ok(account.LoadByKey());
 			Assert.Equal(100m, account.AccountBalance);
+			// The other way round the first payment is drawn and stored, and it still pays the fee.
+			Assert.False(pa.ApplyRegularPayments(NewApplicant(pa), ListOf(onAccount, noAccount), ListOf(Stored(fee)), null).IsSuccess);
+			Ok(account.LoadByKey());
+			Assert.Equal(50m, account.AccountBalance);
+			Assert.Equal(30m, Stored(fee).TotalUnpaidAmount);
 		}
 
 		[Fact]
