@@ -234,7 +234,7 @@ namespace Welririx.CDR.Planning
                 x.Property.PropertyKey = aProp.PropertyKey.PropertyKey;
                 x.Type = ApplicationSiteOption.Property;
                 x.PlanningApplication.PlanningApplicationKey = PlanningApplicationKey;
-                if (isAssocPropADuplicate(x).IsNoDataFound)
+                if (res.IsSuccess && isAssocPropADuplicate(x).IsNoDataFound)
                 {
                   res = x.AddAssociatedProperty();
                 }
@@ -253,7 +253,7 @@ namespace Welririx.CDR.Planning
               x.Parcel.ParcelKey = aLink.Parcel.ParcelKey;
               x.Type = ApplicationSiteOption.Parcel;
               x.PlanningApplication.PlanningApplicationKey = PlanningApplicationKey;
-              if (isAssocPropADuplicate(x).IsNoDataFound)
+              if (res.IsSuccess && isAssocPropADuplicate(x).IsNoDataFound)
               {
                 res = x.AddAssociatedProperty();
               }
@@ -266,7 +266,7 @@ namespace Welririx.CDR.Planning
                 x.Property.PropertyKey = aLink.PropertyKey.PropertyKey;
                 x.Type = ApplicationSiteOption.Property;
                 x.PlanningApplication.PlanningApplicationKey = PlanningApplicationKey;
-                if (isAssocPropADuplicate(x).IsNoDataFound)
+                if (res.IsSuccess && isAssocPropADuplicate(x).IsNoDataFound)
                 {
                   res = x.AddAssociatedProperty();
                 }
