@@ -216,7 +216,7 @@ namespace Welririx.CDR.Planning
             sqlLoad = sqlLoad + " OR C.EFFDATE IS NULL)";
             sqlLoad = sqlLoad + " AND (C.EXPDATE > GETDATE()";
             sqlLoad = sqlLoad + " OR C.EXPDATE IS NULL)";
-            if (Code.Length > 0 && Code.CompareTo(" ") != 0)
+            if (Code != null && Code.Length > 0 && Code.CompareTo(" ") != 0)
             {
                 sqlLoad = sqlLoad + " AND C.CONDTYPE = '" + Code.ToUpper().Replace("'", "''") + "'";
             }
