@@ -233,6 +233,10 @@ namespace Welririx.CDR.Planning
 				}
 				strErrMsg += ".";
 			}
+			if (!oResult.IsSuccess)
+			{
+				strErrMsg = "Unable to delete Hearing Type. Associated records could not be verified.";
+			}
 			// An empty string means nothing blocks the delete.
 			return strErrMsg;
 		}
