@@ -1,46 +1,12 @@
-using Welririx.Core.Business;
+using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.Planning
 {
 	/// <summary>
-	/// The interface that represents the planning condition milestone project process state base collection.
+	/// Interface Definition for PlanningConditionMilstoneProjectProcState	
 	/// </summary>
-	public partial interface IPlanningConditionMilstoneProjectProcStateCollectionBase : IComponentCollection
-	{
-		/// <summary>
-		/// Gets the data store component Planning Condition Milestone Project Process State Key.
-		/// </summary>
-		int PlanningConditionMilstoneProjectProcStateKey
-		{
-			// Primary key of the link record; setting it on the collection clears its loaded and
-			// valid state.
-			get;
-		}
-
-		/// <summary>
-		/// Gets the data store component Planning Condition Milestone Rule.
-		/// </summary>
-		int PlanningConditionMilestoneRule
-		{
-			// Key of the parent milestone rule that this collection is linked by.
-			get;
-			set;
-		}
-
-		/// <summary>
-		/// Gets the data store component Process State.
-		/// </summary>
-		int ProcessState
-		{
-			// Key of the linked project process state.
-			get;
-		}
-
-	}
-	 /// <summary>
-	/// The interface that represents the collection of planning condition milestone project process states.
-	/// </summary>
-	public interface IPlanningConditionMilstoneProjectProcStateCollection : IPlanningConditionMilstoneProjectProcStateCollectionBase
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public partial interface IPlanningConditionMilstoneProjectProcState : IPlanningConditionMilstoneProjectProcStateBase
 	{
 	}
 }
