@@ -1,5 +1,5 @@
 // Stand-in for Welririx.Core.Business.ComponentCollection's settable IComponent.PrimaryKey (framework replacement):
-// IComponent.PrimaryKey has a setter (PlanningApplication.14 sets it through IPlanningApplication); for a collection
+// IComponent.PrimaryKey has a setter (PlanningApplication sets it through IPlanningApplication); for a collection
 // it sets the filter on the element table's key column.
 using Welririx.Core.Data;
 
