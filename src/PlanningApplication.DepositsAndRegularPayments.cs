@@ -558,7 +558,7 @@ namespace Welririx.CDR.Planning
                                 {
                                     PaymentsAppliedList.Add(oPayment, oPayment.PaymentKey.ToString());
 
-                                    // RAS-3632 Validate Enough Balance
+                                    // Validate Enough Balance
                                     CDRConfig _cdrConfig = (CDRConfig)ServerApplication.ConfigContext.GetConfig("CDR");
                                     // Unlike the billing path, this approval links to the fee
                                     // payment and does not set the planning application key.
@@ -583,7 +583,7 @@ namespace Welririx.CDR.Planning
 
                     // PayFees runs only when fees were selected. It receives the selected fees and
                     // the payments actually stored.
-                    if ((oResult.IsSuccess || PaymentsAppliedList.Count > 0) && SelectedFeesList.Count > 0) //RAS-9569
+                    if ((oResult.IsSuccess || PaymentsAppliedList.Count > 0) && SelectedFeesList.Count > 0)
                     {
                         oResult += this.PayFees(ref SelectedFeesList, ref PaymentsAppliedList);
                     }
