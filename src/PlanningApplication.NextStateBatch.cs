@@ -305,8 +305,7 @@ namespace Welririx.CDR.Planning
 		public Result TimeExpired (IWelririxBatchTask task)
 		{
 			//No implementation
-			Result rTimedout = Result.Success;
-			return rTimedout;
+			return Result.Success;
 		}
 
 		/// <summary>
@@ -335,9 +334,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>A <see cref="Result">Result</see> value.</returns>
 		public Result Complete (IWelririxBatchTask oTaskRun)
 		{
-			Result res = Result.Success;
-
-			return res;
+			return Result.Success;
 		}
 
 		/// <summary>
