@@ -363,7 +363,7 @@ namespace Welririx.CDR.Planning
 				oCond.PlanningApplication = this;
 				return Result.Success;
 			}
-			if (((IConditionBase)oCond).ConditionKey <= 1)
+			if (oCond.ConditionKey <= 1)
 			{
 				return Result.NoDataFound;
 			}

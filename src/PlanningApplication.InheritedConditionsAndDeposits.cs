@@ -315,7 +315,7 @@ namespace Welririx.CDR.Planning
 				{
 					// This keeps only conditions that were created on their own application, not
 					// inherited ones. A null destConditions quietly returns Success.
-					if ( planningCondition.OriginApplicationKey == ((IPlanningApplicationBase)planningCondition.PlanningApplication).PlanningApplicationKey )
+					if ( planningCondition.OriginApplicationKey == planningCondition.PlanningApplication.PlanningApplicationKey )
 						destConditions.Add( planningCondition );
 				}
 			}
@@ -574,7 +574,7 @@ namespace Welririx.CDR.Planning
 										// This calls a PayAtCostFees overload that takes only the
 										// deposit. The three-argument overload shown below is
 										// reached only from PaySelectedAtCostFees.
-										result = this.PayAtCostFees( FeeFromSortedList as IFee );
+										result = this.PayAtCostFees( FeeFromSortedList );
 									}
 								}
 
@@ -735,7 +735,7 @@ namespace Welririx.CDR.Planning
 									IFee FeeFromSortedList = ( IFee )SortedBalance.GetByIndex(i);
 									if (result.IsSuccess && FeeFromSortedList != null)
 									{
-										result = this.PayAtCostFees( FeeFromSortedList as IFee, oAppl, SelectedFeesList );
+										result = this.PayAtCostFees( FeeFromSortedList, oAppl, SelectedFeesList );
 									}
 								}
 

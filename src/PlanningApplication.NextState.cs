@@ -375,7 +375,7 @@ namespace Welririx.CDR.Planning
                     string sMessage = "";
                     this.LoadLocalString(ref sTempMessage, "ApplicationTypeAndMilestoneNotAssociated");
                     sMessage = string.Format(sTempMessage, 
-                        new object[] {ProcessState.Code, ((IApplicationProcessStateBase)ProcessState).ApplicationType.ApplicationType, 
+                        new object[] {ProcessState.Code, ProcessState.ApplicationType.ApplicationType, 
                         ApplicationType.ApplicationType, ApplicationNumber});
                     o += new Result(2140985L,
                         ResultSeverity.Warning, sMessage);
@@ -654,7 +654,7 @@ namespace Welririx.CDR.Planning
             string sMessage = "";
             string sApprovalCodeText = "";
          
-            sMessage = ((IConditionTypeBase)Condition.ConditionType).Description;
+            sMessage = Condition.ConditionType.Description;
             if(Condition.ApprovalCode.Code.Trim().Length > 0)
                 sApprovalCodeText = Condition.ApprovalCode.Code;
             else

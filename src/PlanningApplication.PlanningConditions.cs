@@ -431,16 +431,16 @@ namespace Welririx.CDR.Planning
 						string sNewStatus = (string)oResult;
 					
 						//reload a new Planning Status
-						((IComponent)cond.Status).Clear();
+						cond.Status.Clear();
 						cond.Status.Code = sNewStatus;
-						rslt = ((IComponent)cond.Status).Load() ;
+						rslt = cond.Status.Load() ;
 
 						//if the selected status was bad, then set it back to what we started with
 						if (rslt.IsNoDataFound)
 						{
-							((IComponent)cond.Status).Clear();
+							cond.Status.Clear();
 							cond.Status.Code = sStoreOrig;
-							((IComponent)cond.Status).Load(); //should be success
+							cond.Status.Load(); //should be success
 							// An unknown code produces a warning result, and the condition is
 							// neither updated nor logged.
 							rslt = new Result(1606003, ResultSeverity.Warning, sNewStatus + " is not a valid status.");
@@ -448,10 +448,10 @@ namespace Welririx.CDR.Planning
 						else
 						{
                //change the condition status
-							rslt = ((IComponent)cond).BeginTransaction("ProcessAutoStatusFormula");
+							rslt = cond.BeginTransaction("ProcessAutoStatusFormula");
 							// The Result + operator combines the results, so a failure to begin
 							// the transaction still reaches the rollback branch below.
-							rslt = rslt + ((IComponent)cond).Update();
+							rslt = rslt + cond.Update();
 							// The condition update and its log entry share one transaction: either
 							// both are saved or neither is.
 							IPlanningConditionLog PlanningCondLog = (IPlanningConditionLog)ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningConditionLog", null, UserInfo);
@@ -460,11 +460,11 @@ namespace Welririx.CDR.Planning
 							PlanningCondLog.ChangedDateTime = ServerApplication.GetDateNow();
 							PlanningCondLog.PlanningCondition.PlanningConditionKey = cond.PlanningConditionKey;
 							PlanningCondLog.ChangeType = PlanningConditionChangeType.Update;
-							rslt = rslt + ((IComponent)PlanningCondLog).Add();
+							rslt = rslt + PlanningCondLog.Add();
 							if (rslt.IsSuccess)
-								((IComponent)cond).CommitTransaction("ProcessAutoStatusFormula");
+								cond.CommitTransaction("ProcessAutoStatusFormula");
 							else
-								((IComponent)cond).RollBackTransaction("ProcessAutoStatusFormula");
+								cond.RollBackTransaction("ProcessAutoStatusFormula");
 
 						}
 					}
@@ -500,7 +500,7 @@ namespace Welririx.CDR.Planning
                     }
                     foreach (IPlanCopyLog childRec in childCopyLogRecs)
                     {
-                        if ((childRec as IComponent).Delete().HasFailed == true)
+                        if (childRec.Delete().HasFailed == true)
                         {
                             rslt = rslt.Add(6533999, ResultSeverity.Fatal, "An error occurred during PLANNINGPLANCOPYLOG delete");
                             break;
@@ -509,7 +509,7 @@ namespace Welririx.CDR.Planning
                     // The copy is deleted only after all of its log records are gone. On the first
                     // failure the method stops, and copies already deleted stay deleted, with no
                     // transaction around them.
-                    if (rslt.IsSuccess && (thisCopy as IComponent).Delete().HasFailed == true)
+                    if (rslt.IsSuccess && thisCopy.Delete().HasFailed == true)
                     {
                         rslt = rslt.Add(6525998, ResultSeverity.Fatal, "An error occurred during PLANNINGPLANCOPY delete");
                         break;
@@ -693,7 +693,7 @@ namespace Welririx.CDR.Planning
 										//is inherited?
 										if ( cond.IsInheritedCondition == true )
 										{
-											rslt = rslt + ((IComponent)cond).Delete();
+											rslt = rslt + cond.Delete();
 											if ( rslt.IsSuccess ) 
 											{
 												nDeletedCount += 1;
@@ -866,7 +866,7 @@ namespace Welririx.CDR.Planning
                                 rslt = rslt + planApp.LoadByKey();
                                 if (rslt.IsSuccess && !rslt.IsNoDataFound)
                                 {
-                                    foreach (IPlanningCondition cond in ((IPlanningApplicationBase)planApp).PlanningConditions)
+                                    foreach (IPlanningCondition cond in planApp.PlanningConditions)
                                     {
                                         string sConditionKey = cond.PlanningConditionType.PlanningConditionTypeKey.ToString() + cond.ConditionTitle;
                                         if (!ConditionTypes.ContainsKey(sConditionKey))

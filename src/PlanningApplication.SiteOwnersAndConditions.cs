@@ -583,7 +583,7 @@ namespace Welririx.CDR.Planning
                 oProcess.Code = sProcessState;
                 // Set this to the current application, to ensure it remains withing the given application context.
                 oProcess.ApplicationType = this.ApplicationType;
-                oResult = ((IComponent)oProcess).LoadByID();
+                oResult = oProcess.LoadByID();
             }
 
             // Runs only when a state was loaded; an empty state string leaves the key unloaded, so

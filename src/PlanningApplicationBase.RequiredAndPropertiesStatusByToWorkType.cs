@@ -40,12 +40,12 @@ namespace Welririx.CDR.Planning
                 // Application is null, and is folded in before the custom required-field error.
                 returnValue = returnValue.Add(result);
                 returnValue = returnValue.Add(new Result(337674182288340L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",
-                    (string)"Application", (string)"PlanningApplication")));
+                    "Application", "PlanningApplication")));
             }
             // ApplicationNumber is checked on its own key, whatever the Application child's state.
             if (this.IsNull("APNO"))
                 returnValue = returnValue.Add(new Result(337674182288341L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",
-                    "ApplicationNumber", (string)"PlanningApplication")));
+                    "ApplicationNumber", "PlanningApplication")));
 
 
 
@@ -62,14 +62,14 @@ namespace Welririx.CDR.Planning
                 // together.
                 returnValue = returnValue.Add(result);
                 returnValue = returnValue.Add(new Result(337674182288342L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",
-                    (string)"ApplicationType", (string)"PlanningApplication")));
+                    "ApplicationType", "PlanningApplication")));
             }
             // A new component may lack its own key, which is presumably assigned on save; every
             // other state must have APPLANKEY set.
             if (this.IsNull("APPLANKEY") &&
                 this.ComponentStatus != ComponentProcessStatus.New)
                 returnValue = returnValue.Add(new Result(337674182288343L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",
-                    "PlanningApplicationKey", (string)"PlanningApplication")));
+                    "PlanningApplicationKey", "PlanningApplication")));
 
 
             return returnValue;
