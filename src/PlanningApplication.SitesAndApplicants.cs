@@ -106,7 +106,7 @@ namespace Welririx.CDR.Planning
         if (!exists)
         {
 
-          IAssociatedProperty nuthin;
+          IAssociatedProperty oAssocProp;
 
           if (asite.Equals("parcel"))
           {
@@ -115,32 +115,32 @@ namespace Welririx.CDR.Planning
 
             foreach (IAddressParcelLink aLink in Parcel.AddressParcelLinks)
             {
-              nuthin = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
+              oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
               // AutoLoad is off because this in-memory item has no stored row to load from.
-              nuthin.AutoLoad = false;
-              nuthin.Address.AddressKey = aLink.Address.AddressKey;
-              nuthin.Type = ApplicationSiteOption.Address;
+              oAssocProp.AutoLoad = false;
+              oAssocProp.Address.AddressKey = aLink.Address.AddressKey;
+              oAssocProp.Type = ApplicationSiteOption.Address;
               // A fresh key is set before the duplicate check. isAssocPropADuplicate skips any
               // entry whose key equals the candidate's, so a reused key could hide a real
               // duplicate.
-              nuthin.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
+              oAssocProp.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
               // IsNoDataFound here means "no duplicate found", so only new sites are added.
-              if (isAssocPropADuplicate(nuthin).IsNoDataFound)
+              if (isAssocPropADuplicate(oAssocProp).IsNoDataFound)
               {
-                AssociatedProperties.Add(nuthin);
+                AssociatedProperties.Add(oAssocProp);
               }
             }
 
             foreach (IProperty_Parcel aProp in Parcel.Property_Parcels)
             {
-              nuthin = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
-              nuthin.AutoLoad = false;
-              nuthin.Property.PropertyKey = aProp.PropertyKey.PropertyKey;
-              nuthin.Type = ApplicationSiteOption.Property;
-              nuthin.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
-              if (isAssocPropADuplicate(nuthin).IsNoDataFound)
+              oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
+              oAssocProp.AutoLoad = false;
+              oAssocProp.Property.PropertyKey = aProp.PropertyKey.PropertyKey;
+              oAssocProp.Type = ApplicationSiteOption.Property;
+              oAssocProp.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
+              if (isAssocPropADuplicate(oAssocProp).IsNoDataFound)
               {
-                AssociatedProperties.Add(nuthin);
+                AssociatedProperties.Add(oAssocProp);
               }
             }
           }
@@ -151,26 +151,26 @@ namespace Welririx.CDR.Planning
 
             foreach (IAddressParcelLink aLink in Address.AddressParcelLinks)
             {
-              nuthin = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
-              nuthin.AutoLoad = false;
-              nuthin.Parcel.ParcelKey = aLink.Parcel.ParcelKey;
-              nuthin.Type = ApplicationSiteOption.Parcel;
-              nuthin.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
-              if (isAssocPropADuplicate(nuthin).IsNoDataFound)
+              oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
+              oAssocProp.AutoLoad = false;
+              oAssocProp.Parcel.ParcelKey = aLink.Parcel.ParcelKey;
+              oAssocProp.Type = ApplicationSiteOption.Parcel;
+              oAssocProp.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
+              if (isAssocPropADuplicate(oAssocProp).IsNoDataFound)
               {
-                AssociatedProperties.Add(nuthin);
+                AssociatedProperties.Add(oAssocProp);
               }
             }
             foreach (IPropertyAddressLink aLink in Address.PropertyAddressLinks)
             {
-              nuthin = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
-              nuthin.AutoLoad = false;
-              nuthin.Property.PropertyKey = aLink.PropertyKey.PropertyKey;
-              nuthin.Type = ApplicationSiteOption.Property;
-              nuthin.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
-              if (isAssocPropADuplicate(nuthin).IsNoDataFound)
+              oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
+              oAssocProp.AutoLoad = false;
+              oAssocProp.Property.PropertyKey = aLink.PropertyKey.PropertyKey;
+              oAssocProp.Type = ApplicationSiteOption.Property;
+              oAssocProp.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
+              if (isAssocPropADuplicate(oAssocProp).IsNoDataFound)
               {
-                AssociatedProperties.Add(nuthin);
+                AssociatedProperties.Add(oAssocProp);
               }
             }
           }
@@ -181,26 +181,26 @@ namespace Welririx.CDR.Planning
 
             foreach (IProperty_Parcel aParcel in Property.Property_Parcels)
             {
-              nuthin = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
-              nuthin.AutoLoad = false;
-              nuthin.Parcel.ParcelKey = aParcel.ParcelKey.ParcelKey;
-              nuthin.Type = ApplicationSiteOption.Parcel;
-              nuthin.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
-              if (isAssocPropADuplicate(nuthin).IsNoDataFound)
+              oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
+              oAssocProp.AutoLoad = false;
+              oAssocProp.Parcel.ParcelKey = aParcel.ParcelKey.ParcelKey;
+              oAssocProp.Type = ApplicationSiteOption.Parcel;
+              oAssocProp.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
+              if (isAssocPropADuplicate(oAssocProp).IsNoDataFound)
               {
-                AssociatedProperties.Add(nuthin);
+                AssociatedProperties.Add(oAssocProp);
               }
             }
             foreach (IPropertyAddressLink aAddr in Property.PropertyAddressLinks)
             {
-              nuthin = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
-              nuthin.AutoLoad = false;
-              nuthin.Address.AddressKey = aAddr.AddressKey.AddressKey;
-              nuthin.Type = ApplicationSiteOption.Address;
-              nuthin.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
-              if (isAssocPropADuplicate(nuthin).IsNoDataFound)
+              oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty", this, UserInfo);
+              oAssocProp.AutoLoad = false;
+              oAssocProp.Address.AddressKey = aAddr.AddressKey.AddressKey;
+              oAssocProp.Type = ApplicationSiteOption.Address;
+              oAssocProp.AssociatedPropertyKey = AssociatedProperties.NextAvailableKey;
+              if (isAssocPropADuplicate(oAssocProp).IsNoDataFound)
               {
-                AssociatedProperties.Add(nuthin);
+                AssociatedProperties.Add(oAssocProp);
               }
             }
           }
