@@ -201,15 +201,15 @@ namespace Welririx.CDR.Planning
 				if (bCopyAssociated == true)
 				{
 					bool lbInsert;
-					Result loNewDuplicateSite = Result.Success;
+					Result loDuplicateResult = Result.Success;
 
 					//Iterate current associated properties and insert into planning associated properties
 					IAssociatedProperty loSite;
 
-					foreach(IAssociatedProperty loSite1 in this.AssociatedSites)
+					foreach(IAssociatedProperty loSourceSite in this.AssociatedSites)
 					{
 						lbInsert = true;
-						loNewDuplicateSite = Result.Success;
+						loDuplicateResult = Result.Success;
 
 						// create new site
 						loSite = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Planning.AssociatedProperty",this.UserInfo);
@@ -218,41 +218,41 @@ namespace Welririx.CDR.Planning
 						{ 
 							if (loResult.IsSuccess)
 							{
-								switch (loSite1.Type)
+								switch (loSourceSite.Type)
 								{
 									case ApplicationSiteOption.Address:
 										// A site equal to the target's primary is not added again.
 										// When only associated sites are copied, this compares
 										// against the primary the target already had.
-										if (loSite1.Address.AddressKey == oPlan.Address.AddressKey)
+										if (loSourceSite.Address.AddressKey == oPlan.Address.AddressKey)
 										{
 											lbInsert = false;
 										}
 										else
 										{
-											loSite.Address = loSite1.Address;
+											loSite.Address = loSourceSite.Address;
 											loSite.Type = ApplicationSiteOption.Address;
 										}
 										break;
 									case ApplicationSiteOption.Parcel:
-										if (loSite1.Parcel.ParcelKey == oPlan.Parcel.ParcelKey)
+										if (loSourceSite.Parcel.ParcelKey == oPlan.Parcel.ParcelKey)
 										{
 											lbInsert = false;
 										}
 										else
 										{
-											loSite.Parcel = loSite1.Parcel;
+											loSite.Parcel = loSourceSite.Parcel;
 											loSite.Type = ApplicationSiteOption.Parcel;
 										}
 										break;
 									case ApplicationSiteOption.Property:
-										if (loSite1.Property.PropertyKey == oPlan.Property.PropertyKey)
+										if (loSourceSite.Property.PropertyKey == oPlan.Property.PropertyKey)
 										{
 											lbInsert = false;
 										}
 										else
 										{
-											loSite.Property = loSite1.Property;
+											loSite.Property = loSourceSite.Property;
 											loSite.Type = ApplicationSiteOption.Property;
 										}
 										break;
@@ -265,21 +265,21 @@ namespace Welririx.CDR.Planning
 										// 12.3457 and count as equal.
 										if ((this.HasAsset == false) ||
 											(
-											(loSite1.Asset.AssetKey == oPlan.Asset.AssetKey) && (loSite1.BuildingFloor.FloorDetailKey == oPlan.BuildingFloor.FloorDetailKey) && (loSite1.BuildingRoom.RoomDetailKey == oPlan.BuildingRoom.RoomDetailKey) && (Math.Round(loSite1.LinearFromFeet, 4) == Math.Round(oPlan.LinearFromFeet, 4)) && (Math.Round(loSite1.LinearFromMeters, 4) == Math.Round(oPlan.LinearFromMeters, 4)) && (Math.Round(loSite1.LinearToFeet, 4) == Math.Round(oPlan.LinearToFeet, 4)) && (Math.Round(loSite1.LinearToMeters, 4) == Math.Round(oPlan.LinearToMeters, 4)))
+											(loSourceSite.Asset.AssetKey == oPlan.Asset.AssetKey) && (loSourceSite.BuildingFloor.FloorDetailKey == oPlan.BuildingFloor.FloorDetailKey) && (loSourceSite.BuildingRoom.RoomDetailKey == oPlan.BuildingRoom.RoomDetailKey) && (Math.Round(loSourceSite.LinearFromFeet, 4) == Math.Round(oPlan.LinearFromFeet, 4)) && (Math.Round(loSourceSite.LinearFromMeters, 4) == Math.Round(oPlan.LinearFromMeters, 4)) && (Math.Round(loSourceSite.LinearToFeet, 4) == Math.Round(oPlan.LinearToFeet, 4)) && (Math.Round(loSourceSite.LinearToMeters, 4) == Math.Round(oPlan.LinearToMeters, 4)))
 											)
 										{
 											lbInsert = false;
 										}
 										else
 										{
-											loSite.Asset = loSite1.Asset;
+											loSite.Asset = loSourceSite.Asset;
 											loSite.Type = ApplicationSiteOption.Asset;
-											loSite.BuildingFloor.FloorDetailKey = loSite1.BuildingFloor.FloorDetailKey;
-											loSite.BuildingRoom.RoomDetailKey = loSite1.BuildingRoom.RoomDetailKey;
-											loSite.LinearFromFeet = loSite1.LinearFromFeet;
-											loSite.LinearFromMeters = loSite1.LinearFromMeters;
-											loSite.LinearToFeet = loSite1.LinearToFeet;
-											loSite.LinearToMeters = loSite1.LinearToMeters;
+											loSite.BuildingFloor.FloorDetailKey = loSourceSite.BuildingFloor.FloorDetailKey;
+											loSite.BuildingRoom.RoomDetailKey = loSourceSite.BuildingRoom.RoomDetailKey;
+											loSite.LinearFromFeet = loSourceSite.LinearFromFeet;
+											loSite.LinearFromMeters = loSourceSite.LinearFromMeters;
+											loSite.LinearToFeet = loSourceSite.LinearToFeet;
+											loSite.LinearToMeters = loSourceSite.LinearToMeters;
 									}
 										break;
 								}
@@ -287,18 +287,18 @@ namespace Welririx.CDR.Planning
 								if (lbInsert == true)
 								{
 									// copy remaining fields
-									loSite.SiteRelationship.Code = loSite1.SiteRelationship.Code;
-									loSite.SiteStatus.Code = loSite1.SiteStatus.Code;
-									loSite.StartDateTime = loSite1.StartDateTime;
-									loSite.EndDateTime = loSite1.EndDateTime;
-									loSite.Comments = loSite1.Comments;
+									loSite.SiteRelationship.Code = loSourceSite.SiteRelationship.Code;
+									loSite.SiteStatus.Code = loSourceSite.SiteStatus.Code;
+									loSite.StartDateTime = loSourceSite.StartDateTime;
+									loSite.EndDateTime = loSourceSite.EndDateTime;
+									loSite.Comments = loSourceSite.Comments;
 
 									// find out whether there are duplicates
-									loNewDuplicateSite = oPlan.isAssocPropADuplicate(loSite);
+									loDuplicateResult = oPlan.isAssocPropADuplicate(loSite);
 									// A site is added only when the duplicate check reports no
 									// data found. Any other outcome leaves the target unchanged
 									// for this site.
-									if (loNewDuplicateSite.IsNoDataFound)
+									if (loDuplicateResult.IsNoDataFound)
 									{
 										// Results accumulate with +=. Once one add fails, the
 										// IsSuccess check above stops every later site from being
@@ -357,53 +357,53 @@ namespace Welririx.CDR.Planning
 				if (bCopyAssociated == true)
 				{
 					bool lbInsert;
-					Result loNewDuplicateSite = Result.Success;
+					Result loDuplicateResult = Result.Success;
 
 					//Iterate current associated properties and insert into building associated properties
 					Welririx.CDR.Building.IAssociatedProperty loSite;
 
-					foreach( IAssociatedProperty loSite1 in this.AssociatedSites)
+					foreach( IAssociatedProperty loSourceSite in this.AssociatedSites)
 					{
 						lbInsert = true;
-						loNewDuplicateSite = Result.Success;
+						loDuplicateResult = Result.Success;
 
 						// create new site
 						loSite = (Welririx.CDR.Building.IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty",this.UserInfo);
 					
 						if (loSite != null && loResult.IsSuccess)
 						{
-							switch (loSite1.Type)
+							switch (loSourceSite.Type)
 							{
 								case ApplicationSiteOption.Address:
-									if (loSite1.Address.AddressKey == oBldg.Address.AddressKey)
+									if (loSourceSite.Address.AddressKey == oBldg.Address.AddressKey)
 									{
 										lbInsert = false;
 									}
 									else
 									{
-										loSite.Address = loSite1.Address;
+										loSite.Address = loSourceSite.Address;
 										loSite.Type = ApplicationSiteOption.Address;
 									}
 									break;
 								case ApplicationSiteOption.Parcel:
-									if (loSite1.Parcel.ParcelKey == oBldg.Parcel.ParcelKey)
+									if (loSourceSite.Parcel.ParcelKey == oBldg.Parcel.ParcelKey)
 									{
 										lbInsert = false;
 									}
 									else
 									{
-										loSite.Parcel = loSite1.Parcel;
+										loSite.Parcel = loSourceSite.Parcel;
 										loSite.Type = ApplicationSiteOption.Parcel;
 									}
 									break;
 								case ApplicationSiteOption.Property:
-									if (loSite1.Property.PropertyKey == oBldg.Property.PropertyKey)
+									if (loSourceSite.Property.PropertyKey == oBldg.Property.PropertyKey)
 									{
 										lbInsert = false;
 									}
 									else
 									{
-										loSite.Property = loSite1.Property;
+										loSite.Property = loSourceSite.Property;
 										loSite.Type = ApplicationSiteOption.Property;
 									}
 									break;
@@ -412,21 +412,21 @@ namespace Welririx.CDR.Planning
 									// the Building family. Linear measures are compared after
 									// rounding to 4 decimals.
 									if ((this.HasAssetInBuilding == false) ||
-										((loSite1.Asset.AssetKey == oBldg.Asset.AssetKey) && (loSite1.BuildingFloor.FloorDetailKey == oBldg.BuildingFloor.FloorDetailKey) && (loSite1.BuildingRoom.RoomDetailKey == oBldg.BuildingRoom.RoomDetailKey) && (Math.Round(loSite1.LinearFromFeet, 4) == Math.Round(oBldg.LinearFromFeet, 4)) && (Math.Round(loSite1.LinearFromMeters, 4) == Math.Round(oBldg.LinearFromMeters, 4)) && (Math.Round(loSite1.LinearToFeet, 4) == Math.Round(oBldg.LinearToFeet, 4)) && (Math.Round(loSite1.LinearToMeters, 4) == Math.Round(oBldg.LinearToMeters, 4)))
+										((loSourceSite.Asset.AssetKey == oBldg.Asset.AssetKey) && (loSourceSite.BuildingFloor.FloorDetailKey == oBldg.BuildingFloor.FloorDetailKey) && (loSourceSite.BuildingRoom.RoomDetailKey == oBldg.BuildingRoom.RoomDetailKey) && (Math.Round(loSourceSite.LinearFromFeet, 4) == Math.Round(oBldg.LinearFromFeet, 4)) && (Math.Round(loSourceSite.LinearFromMeters, 4) == Math.Round(oBldg.LinearFromMeters, 4)) && (Math.Round(loSourceSite.LinearToFeet, 4) == Math.Round(oBldg.LinearToFeet, 4)) && (Math.Round(loSourceSite.LinearToMeters, 4) == Math.Round(oBldg.LinearToMeters, 4)))
 										)
 									{
 										lbInsert = false;
 									}
 									else
 									{
-										loSite.Asset = loSite1.Asset;
+										loSite.Asset = loSourceSite.Asset;
 										loSite.Type = ApplicationSiteOption.Asset;
-										loSite.BuildingFloor.FloorDetailKey = loSite1.BuildingFloor.FloorDetailKey;
-										loSite.BuildingRoom.RoomDetailKey = loSite1.BuildingRoom.RoomDetailKey;
-										loSite.LinearFromFeet = loSite1.LinearFromFeet;
-										loSite.LinearFromMeters = loSite1.LinearFromMeters;
-										loSite.LinearToFeet = loSite1.LinearToFeet;
-										loSite.LinearToMeters = loSite1.LinearToMeters;
+										loSite.BuildingFloor.FloorDetailKey = loSourceSite.BuildingFloor.FloorDetailKey;
+										loSite.BuildingRoom.RoomDetailKey = loSourceSite.BuildingRoom.RoomDetailKey;
+										loSite.LinearFromFeet = loSourceSite.LinearFromFeet;
+										loSite.LinearFromMeters = loSourceSite.LinearFromMeters;
+										loSite.LinearToFeet = loSourceSite.LinearToFeet;
+										loSite.LinearToMeters = loSourceSite.LinearToMeters;
 								}
 									break;
 							}
@@ -434,18 +434,18 @@ namespace Welririx.CDR.Planning
 							if (lbInsert == true)
 							{
 								// copy remaining fields
-								loSite.SiteRelationship.Code = loSite1.SiteRelationship.Code;
-								loSite.SiteStatus.Code = loSite1.SiteStatus.Code;
-								loSite.StartDateTime = loSite1.StartDateTime;
-								loSite.EndDateTime = loSite1.EndDateTime;
-								loSite.Comments = loSite1.Comments;
+								loSite.SiteRelationship.Code = loSourceSite.SiteRelationship.Code;
+								loSite.SiteStatus.Code = loSourceSite.SiteStatus.Code;
+								loSite.StartDateTime = loSourceSite.StartDateTime;
+								loSite.EndDateTime = loSourceSite.EndDateTime;
+								loSite.Comments = loSourceSite.Comments;
 
 								// find out whether there are duplicates
-								loNewDuplicateSite = oBldg.isAssocPropADuplicate(loSite);
+								loDuplicateResult = oBldg.isAssocPropADuplicate(loSite);
 								// A site is added only when the duplicate check reports no data
 								// found. Any other outcome leaves the target unchanged for this
 								// site.
-								if (loNewDuplicateSite.IsNoDataFound)
+								if (loDuplicateResult.IsNoDataFound)
 								{
 									// Results accumulate with +=. After a failure, the loop still
 									// runs but no later site is copied.
