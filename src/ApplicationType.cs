@@ -275,15 +275,15 @@ namespace Welririx.CDR.Planning
 			}
 
 			// effective and expire date condition
-			DBOperativeCollection	inner1Col = new DBOperativeCollection();
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.EffectiveDate", ComparisonOperator.Is, "null" ) );
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner1Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	effectiveDateCol = new DBOperativeCollection();
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.EffectiveDate", ComparisonOperator.Is, "null" ) );
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(effectiveDateCol, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection	inner2Col = new DBOperativeCollection();
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.ExpireDate", ComparisonOperator.Is, "null" ) );
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner2Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	expireDateCol = new DBOperativeCollection();
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.ExpireDate", ComparisonOperator.Is, "null" ) );
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(expireDateCol, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection	orderByCol = new DBOperativeCollection();
 			orderByCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ConditionType.Code" ) );
@@ -516,15 +516,15 @@ namespace Welririx.CDR.Planning
 			}
 
 			// effective and expire date condition
-			DBOperativeCollection	inner1Col = new DBOperativeCollection();
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.EffectiveDate", ComparisonOperator.Is, "null" ) );
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner1Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	effectiveDateCol = new DBOperativeCollection();
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.EffectiveDate", ComparisonOperator.Is, "null" ) );
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(effectiveDateCol, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection	inner2Col = new DBOperativeCollection();
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.ExpireDate", ComparisonOperator.Is, "null" ) );
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner2Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	expireDateCol = new DBOperativeCollection();
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.ExpireDate", ComparisonOperator.Is, "null" ) );
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(expireDateCol, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection	orderByCol = new DBOperativeCollection();
             orderByCol.Add( new IDOperativeByCommonID( "CDR.Planning", "InspectionType.Code" ) );
@@ -595,15 +595,15 @@ namespace Welririx.CDR.Planning
 			}
 
 			// effective and expire date condition
-			DBOperativeCollection	inner1Col = new DBOperativeCollection();
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.EffectiveDate", ComparisonOperator.Is, "null" ) );
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner1Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	effectiveDateCol = new DBOperativeCollection();
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.EffectiveDate", ComparisonOperator.Is, "null" ) );
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(effectiveDateCol, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection	inner2Col = new DBOperativeCollection();
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.ExpireDate", ComparisonOperator.Is, "null" ) );
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner2Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	expireDateCol = new DBOperativeCollection();
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.ExpireDate", ComparisonOperator.Is, "null" ) );
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(expireDateCol, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection	orderByCol = new DBOperativeCollection();
             orderByCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ReviewType.Code" ) );
@@ -687,17 +687,17 @@ namespace Welririx.CDR.Planning
 			}
 
 			// effective and expire date condition
-			DBOperativeCollection	inner1Col = new DBOperativeCollection();
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.EffectiveDate", ComparisonOperator.Is, "null" ) );
+			DBOperativeCollection	effectiveDateCol = new DBOperativeCollection();
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.EffectiveDate", ComparisonOperator.Is, "null" ) );
 			// Detail types are compared by calendar date only, using today's date without the
 			// time. The other lists compare against the full current date and time.
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.EffectiveDate", ComparisonOperator.LessThanOrEqualByDate, ServerApplication.GetDateNow().Date ) );
-			whereCol.Add(new IDOpNestCollection(inner1Col, Concatinator.Or, Concatinator.And));
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.EffectiveDate", ComparisonOperator.LessThanOrEqualByDate, ServerApplication.GetDateNow().Date ) );
+			whereCol.Add(new IDOpNestCollection(effectiveDateCol, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection	inner2Col = new DBOperativeCollection();
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.ExpireDate", ComparisonOperator.Is, "null" ) );
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.ExpireDate", ComparisonOperator.GreaterThanOrEqualByDate, ServerApplication.GetDateNow().Date ) );
-			whereCol.Add(new IDOpNestCollection(inner2Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	expireDateCol = new DBOperativeCollection();
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.ExpireDate", ComparisonOperator.Is, "null" ) );
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "ApplicationDetailType.ExpireDate", ComparisonOperator.GreaterThanOrEqualByDate, ServerApplication.GetDateNow().Date ) );
+			whereCol.Add(new IDOpNestCollection(expireDateCol, Concatinator.Or, Concatinator.And));
 
             DBOperativeCollection orderByCol = new DBOperativeCollection();
             // prepare the order by condition to preserve the sequence of the records that are loaded into the collection
@@ -777,15 +777,15 @@ namespace Welririx.CDR.Planning
 			}
 
 			// effective and expire date condition
-			DBOperativeCollection	inner1Col = new DBOperativeCollection();
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.EffectiveDate", ComparisonOperator.Is, "null" ) );
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner1Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	effectiveDateCol = new DBOperativeCollection();
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.EffectiveDate", ComparisonOperator.Is, "null" ) );
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(effectiveDateCol, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection	inner2Col = new DBOperativeCollection();
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.ExpireDate", ComparisonOperator.Is, "null" ) );
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner2Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	expireDateCol = new DBOperativeCollection();
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.ExpireDate", ComparisonOperator.Is, "null" ) );
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "FeeType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(expireDateCol, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection	orderByCol = new DBOperativeCollection();
             // The order is CalculationOrder, then surcharges after non-surcharges within the same
@@ -859,15 +859,15 @@ namespace Welririx.CDR.Planning
 			}
 
 			// effective and expire date condition
-			DBOperativeCollection	inner1Col = new DBOperativeCollection();
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.EffectiveDate", ComparisonOperator.Is, "null" ) );
-			inner1Col.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner1Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	effectiveDateCol = new DBOperativeCollection();
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.EffectiveDate", ComparisonOperator.Is, "null" ) );
+			effectiveDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.EffectiveDate", ComparisonOperator.LessThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(effectiveDateCol, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection	inner2Col = new DBOperativeCollection();
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.ExpireDate", ComparisonOperator.Is, "null" ) );
-			inner2Col.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
-			whereCol.Add(new IDOpNestCollection(inner2Col, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection	expireDateCol = new DBOperativeCollection();
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.ExpireDate", ComparisonOperator.Is, "null" ) );
+			expireDateCol.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.ExpireDate", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateNow() ) );
+			whereCol.Add(new IDOpNestCollection(expireDateCol, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection	orderByCol = new DBOperativeCollection();
 			orderByCol.Add( new IDOperativeByCommonID( "CDR.Planning", "PlanHearingType.HearingType" ) );
