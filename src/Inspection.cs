@@ -299,8 +299,8 @@ namespace Welririx.CDR.Planning
     public Result AddReInspection(IPlanningApplication oPlan, IInspection oSrcInsp, Boolean bTransferOpenCode) 
     {
         Result oResult = Result.Success;
-        Result oTmp    = Result.Success;
-        Boolean bReSchedule = false;
+        Result oScheduleResult = Result.Success;
+        Boolean bUpdatePrevious = false;
         if (oPlan != null)
         {
             oResult = oPlan.LoadByKey();
@@ -325,11 +325,11 @@ namespace Welririx.CDR.Planning
                 }
                 if (this.ScheduledDateTime > DateTime.MinValue)
                 {
-                    oTmp = this.CheckScheduleCondition();
+                    oScheduleResult = this.CheckScheduleCondition();
                     // Result code 4730992 from the schedule condition clears the schedule. Any
                     // other result keeps it and becomes oResult, so a different failure stops the
                     // rest of the reinspection.
-                    if (oTmp.Code == 4730992L)
+                    if (oScheduleResult.Code == 4730992L)
                     {
                         this.ScheduledBy = null;
                         this.IsScheduled = false;
@@ -339,7 +339,7 @@ namespace Welririx.CDR.Planning
                     {
                         this.ScheduledBy = this.UserInfo.Employee;
                         this.IsScheduled = true;
-                        oResult          = oTmp;
+                        oResult          = oScheduleResult;
                     }
                 }
                 else
@@ -362,7 +362,7 @@ namespace Welririx.CDR.Planning
                 {
                     this.InspectionTypeNumber   =(short)(oPrev.InspectionTypeNumber + 1);
                     oPrev.IsRelevantInspection  = false;
-                    bReSchedule                 = true;
+                    bUpdatePrevious             = true;
                 }
                 if (oSrcInsp.GetOpenCodeViolationCount() > 0)
                 {
@@ -415,7 +415,7 @@ namespace Welririx.CDR.Planning
                 oResult = this.AddWithDtls();
                 if (oResult.IsSuccess)
                 {
-                    if (bReSchedule)
+                    if (bUpdatePrevious)
                     {
                         if (oPrev != null)
                         {
@@ -442,9 +442,9 @@ namespace Welririx.CDR.Planning
                 }
             }
         }
-        // oTmp is appended even on success, so a schedule-condition message still reaches the
-        // caller after the reinspection is added.
-        oResult += oTmp;
+        // oScheduleResult is appended even on success, so a schedule-condition message still
+        // reaches the caller after the reinspection is added.
+        oResult += oScheduleResult;
         return oResult;
     }
     /// <summary>
@@ -483,10 +483,10 @@ namespace Welririx.CDR.Planning
     }
     protected override Result CheckChildrenInDatabase()
     {
-      Result oResult1 = Result.Success;
-      Result oResult2 = Result.Success;
+      Result oResult = Result.Success;
+      Result oTypeCheckResult = Result.Success;
       
-      oResult1  = base.CheckChildrenInDatabase();
+      oResult = base.CheckChildrenInDatabase();
       IInspectionType oType = (IInspectionType)ServerApplication.NewComponent
                                 ("Welririx.CDR.Planning.InspectionType", null, this.UserInfo);
       // The type/application-type relationship is checked only when a type code is set and the
@@ -497,19 +497,19 @@ namespace Welririx.CDR.Planning
       {// need to check the relationship
         oType = this.InspectionType;
         oType.ApplicationType = this.PlanningApplication.ApplicationType;
-        oResult2 = oType.CheckInDatabase();
+        oTypeCheckResult = oType.CheckInDatabase();
       }
-      if (!oResult2.IsSuccess)
+      if (!oTypeCheckResult.IsSuccess)
       {
-        oResult1 = oResult1.Add(oResult2);
-        oResult1 = oResult1.Add(new Result(4730999L, ResultSeverity.Error,
+        oResult = oResult.Add(oTypeCheckResult);
+        oResult = oResult.Add(new Result(4730999L, ResultSeverity.Error,
                             "Inspection Type is not valid for the Application Type"));
       }
       else
       {
         this.InspectionType = this.InspectionType;
       }
-      return oResult1;
+      return oResult;
     }
     public Result DataValidation()
     {
@@ -719,14 +719,14 @@ namespace Welririx.CDR.Planning
       {
         if (this.InspectionResult.ResultAction == PlanningInspectionResultAction.Reinspection)
         {
-            Boolean bRes = true;
+            Boolean bReinspectionRequired = true;
             // A Reinspection result passes only when sResult repeats the stored result code, which
             // confirms that a reinspection is intended.
             if (sResult != null && sResult == InspectionResult.Code)
             {
-                bRes = false;
+                bReinspectionRequired = false;
             }
-            if (bRes)
+            if (bReinspectionRequired)
             {
                 oResult              = new Result(4730994L, ResultSeverity.Error,
                     "Reinspection is required");
