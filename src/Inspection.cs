@@ -432,8 +432,7 @@ namespace Welririx.CDR.Planning
                         oResult = this.CheckAddMaxInspectionFee(oPlan);
                         if (oResult.IsSuccess)
                         {
-                            DateTime dtNow = ServerApplication.GetDateNow();
-                            oPlan.LastActivityDateTime = dtNow;
+                            oPlan.LastActivityDateTime = ServerApplication.GetDateNow();
                             oPlan.ProcessCollectionsRecursively = true;
                             oPlan.Application.ProcessCollectionsRecursively = true ;
                             oResult = oPlan.Update();
@@ -886,8 +885,7 @@ namespace Welririx.CDR.Planning
               oResult = PlanningApplication.LoadByKey();
               if (oResult.IsSuccess)
               {
-                DateTime dtNow = ServerApplication.GetDateNow();
-                PlanningApplication.LastActivityDateTime = dtNow;
+                PlanningApplication.LastActivityDateTime = ServerApplication.GetDateNow();
                 oResult += PlanningApplication.Update();
               }
             }
