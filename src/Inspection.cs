@@ -165,9 +165,8 @@ namespace Welririx.CDR.Planning
     public Result SetCallDate(DateTime dt)
     {
       Result oResult = Result.Success;
-      // DateTime(1,1,1) is DateTime.MinValue and means clear. Clearing the call date leaves
-      // TakenBy unchanged.
-      DateTime dEmpty = new DateTime(1, 1, 1);
+      // DateTime.MinValue means clear. Clearing the call date leaves TakenBy unchanged.
+      DateTime dEmpty = DateTime.MinValue;
       this.LoadByKey();
       if (dt.CompareTo(dEmpty) != 0)
       {
@@ -184,7 +183,7 @@ namespace Welririx.CDR.Planning
     public Result ScheduleInspection(DateTime dt)
     {
       Result oResult = Result.Success;
-      DateTime dEmpty = new DateTime(1, 1, 1);
+      DateTime dEmpty = DateTime.MinValue;
 
       this.LoadByKey();
       Object oRet = null;
