@@ -132,10 +132,10 @@ namespace Welririx.CDR.Planning
 			ds							= new DataSource();
 
 			Welririx.Core.Data.Paging.DataSetPager	dataSet				=	null;
-			SchemaLoader				schemalaoder				=	ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
+			SchemaLoader				schemaLoader				=	ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema					schemaInspectionType		=	null;
 
-			lRet = schemalaoder.GenerateSchemaByCommonID("CDR.Planning", "InspectionType", out schemaInspectionType);
+			lRet = schemaLoader.GenerateSchemaByCommonID("CDR.Planning", "InspectionType", out schemaInspectionType);
 			if (lRet.IsSuccess)
 			{
 				lRet = ds.Init(schemaInspectionType, UserInfo.UsersDefaultProvider);
