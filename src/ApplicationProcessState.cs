@@ -53,25 +53,25 @@ namespace Welririx.CDR.Planning
             Result result = Result.Success;
             // Slot i holds the display name for the constraint built in loop pass i, so the order
             // here must match the switch cases below.
-            string[] sColumns = new string[12];
-            result += LoadLocalString(ref sColumns[0], "PrimarySite");
-            result += LoadLocalString(ref sColumns[1], "AssociatedSites");
-            result += LoadLocalString(ref sColumns[2], "DeclaredValuation");
-            result += LoadLocalString(ref sColumns[3], "CalculatedValuation");
-            result += LoadLocalString(ref sColumns[4], "WorkType");
-            result += LoadLocalString(ref sColumns[5], "OccupancyType");
-            result += LoadLocalString(ref sColumns[6], "SquareFootage");
-            result += LoadLocalString(ref sColumns[7], "Priority");
-            result += LoadLocalString(ref sColumns[8], "Plans");
-            result += LoadLocalString(ref sColumns[9], "Pages");
-            result += LoadLocalString(ref sColumns[10], "DescriptionOfProject");
-            result += LoadLocalString(ref sColumns[11], "Applicants");
+            string[] sConstraintNames = new string[12];
+            result += LoadLocalString(ref sConstraintNames[0], "PrimarySite");
+            result += LoadLocalString(ref sConstraintNames[1], "AssociatedSites");
+            result += LoadLocalString(ref sConstraintNames[2], "DeclaredValuation");
+            result += LoadLocalString(ref sConstraintNames[3], "CalculatedValuation");
+            result += LoadLocalString(ref sConstraintNames[4], "WorkType");
+            result += LoadLocalString(ref sConstraintNames[5], "OccupancyType");
+            result += LoadLocalString(ref sConstraintNames[6], "SquareFootage");
+            result += LoadLocalString(ref sConstraintNames[7], "Priority");
+            result += LoadLocalString(ref sConstraintNames[8], "Plans");
+            result += LoadLocalString(ref sConstraintNames[9], "Pages");
+            result += LoadLocalString(ref sConstraintNames[10], "DescriptionOfProject");
+            result += LoadLocalString(ref sConstraintNames[11], "Applicants");
             // Nothing is created unless all twelve names loaded.
             if (result.IsSuccess)
             {
                 // One constraint per name: twelve are built, but only eleven are added because the
                 // Fees one is skipped below.
-                for (int i = 0; i < sColumns.Length; ++i)
+                for (int i = 0; i < sConstraintNames.Length; ++i)
                 {
                     // The batch flag is set before the null check below, so a null component here
                     // throws rather than being skipped.
@@ -81,7 +81,7 @@ namespace Welririx.CDR.Planning
                     if (obj != null)
                     {
                         // The index, not the loaded string, picks the control type, so reordering
-                        // sColumns changes which name goes with which control.
+                        // sConstraintNames changes which name goes with which control.
                         switch (i)
                         {
                             case 0:
@@ -164,7 +164,7 @@ namespace Welririx.CDR.Planning
                         obj.Setting = CDRConstraintsEnum.YesImplicit;
                         // The loaded local string becomes the constraint's name, paired with the
                         // control type chosen by the same index.
-                        obj.ConstraintName = sColumns[i];
+                        obj.ConstraintName = sConstraintNames[i];
                         // A Fees constraint is built and configured but never added to the
                         // collection, so it is not saved.
                         if (obj.ConstraintControlType != CDRConstraintControlEnum.Fees)
