@@ -124,7 +124,7 @@ public class HearingDetail : HearingDetailBase, IHearingDetail {
         try {
 
         ArrayList alClassNames = new ArrayList();
-        AgencyPageExtensionColl apeClassNames = null;
+        AgencyPageExtensionColl apeExtensions = null;
         IEnhancedComponent ecChild = null;
 
         // The detail type class name selects the page extension; with an empty name no extension
@@ -135,13 +135,13 @@ public class HearingDetail : HearingDetailBase, IHearingDetail {
 
         //Page Extensions
         if(alClassNames.Count > 0) {
-            rResult=ServerApplication.GetPageExtensionCollection(alClassNames, ref apeClassNames);
+            rResult=ServerApplication.GetPageExtensionCollection(alClassNames, ref apeExtensions);
             // Only the first extension returned is used, and only when it names a child component.
-            if (apeClassNames != null && apeClassNames.List.Count > 0 && apeClassNames[0].ChildMoniker.Length > 0) {
-                ecChild = (IEnhancedComponent)ServerApplication.NewComponent(apeClassNames[0].ChildMoniker, null, UserInfo);
+            if (apeExtensions != null && apeExtensions.List.Count > 0 && apeExtensions[0].ChildMoniker.Length > 0) {
+                ecChild = (IEnhancedComponent)ServerApplication.NewComponent(apeExtensions[0].ChildMoniker, null, UserInfo);
                 if (ecChild != null) {
-                    ecChild.ChildProperty = apeClassNames[0].ChildProperty;
-                    ecChild.ParentProperty = apeClassNames[0].ParentProperty;
+                    ecChild.ChildProperty = apeExtensions[0].ChildProperty;
+                    ecChild.ParentProperty = apeExtensions[0].ParentProperty;
                     // A failed or empty load skips the child delete; the load result still
                     // replaces any earlier result, so it gates the history step below.
                     rResult = ecChild.LoadForParent(this.HearingDetailKey);

@@ -155,7 +155,7 @@ namespace Welririx.CDR.Planning
         {
           ArrayList classNames = new ArrayList();
           AgencyPageExtensionColl extensions = null; 
-          IComponent destroyer = null;
+          IComponent extensionChild = null;
       
           // Extensions are looked up only when the detail type names a class. An empty class name
           // skips extension cleanup.
@@ -163,7 +163,7 @@ namespace Welririx.CDR.Planning
           //Only need to look for extensions if the class name existed on one of the valid object types
           if ( classNames.Count > 0 )
           {
-            //Find all the Planning Extensions for classNames and set the destroyer to the child moniker
+            //Find all the Planning Extensions for classNames and set the extension child to the child moniker
             result = ServerApplication.GetPageExtensionCollection( classNames, ref extensions );
 
             // Only the first extension found is used to delete related records.
@@ -174,17 +174,17 @@ namespace Welririx.CDR.Planning
               {
                 // The child component is linked through the extension's parent and child
                 // properties, then loads the rows keyed to this detail.
-                destroyer = (IComponent)( (IEnhancedComponent) ServerApplication.NewComponent( extensions[0].ChildMoniker, null, UserInfo ) );
-                if ( destroyer != null )
+                extensionChild = (IComponent)( (IEnhancedComponent) ServerApplication.NewComponent( extensions[0].ChildMoniker, null, UserInfo ) );
+                if ( extensionChild != null )
                 {
-                  ((IEnhancedComponent)destroyer).ChildProperty = extensions[0].ChildProperty;
-                  ((IEnhancedComponent)destroyer).ParentProperty = extensions[0].ParentProperty;
+                  ((IEnhancedComponent)extensionChild).ChildProperty = extensions[0].ChildProperty;
+                  ((IEnhancedComponent)extensionChild).ParentProperty = extensions[0].ParentProperty;
              
                   // Load all related extensions 
-                  result = ((IEnhancedComponent)destroyer).LoadForParent(InspectionDetailKey);
+                  result = ((IEnhancedComponent)extensionChild).LoadForParent(InspectionDetailKey);
                   // Delete each Related Extension
                   if (result.IsSuccess && !result.IsNoDataFound)
-                    result += destroyer.Delete();
+                    result += extensionChild.Delete();
                 }
               }
             }
