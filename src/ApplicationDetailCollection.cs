@@ -32,17 +32,17 @@ namespace Welririx.CDR.Planning
 		{
 			Result oResult = Result.Success;
 
-			bool transaction = true;
+			bool bCanAdd = true;
 			foreach(IApplicationDetail detail in this)
 			{
 				if(detail.ApplicationDetailType.ApplicationDetailTypeKey == ((IApplicationDetail)o).ApplicationDetailType.ApplicationDetailTypeKey)
 				{
-					transaction = false;
+					bCanAdd = false;
 					break;
 				}
 			}
 
-			if(transaction)
+			if(bCanAdd)
 			{
 				oResult = base.Add(o);
 			}
@@ -87,25 +87,25 @@ namespace Welririx.CDR.Planning
 						int tot = GetTotalCount ();
 						for(;itr < tot; itr++)
 						{
-							IApplicationDetail test = (IApplicationDetail) detailList[0];
+							IApplicationDetail lowest = (IApplicationDetail) detailList[0];
 							int index = 0;
 							int cnt = detailList.Count;
 							if(cnt > 1)
 							{
 								for(int i = 0; i < cnt; i++)
 								{
-									if(((IApplicationDetail)detailList[i]).ApplicationDetailType.DisplayOrder < test.ApplicationDetailType.DisplayOrder)
+									if(((IApplicationDetail)detailList[i]).ApplicationDetailType.DisplayOrder < lowest.ApplicationDetailType.DisplayOrder)
 									{
-										test = (IApplicationDetail)detailList[i];
+										lowest = (IApplicationDetail)detailList[i];
 										index = i;
 									}
 								}
-								SortDetails.Add(test);
+								SortDetails.Add(lowest);
 								detailList.RemoveAt(index);
 							}
 							else if(cnt == 1)
 							{
-								SortDetails.Add(test);
+								SortDetails.Add(lowest);
 							}
 						}
 					}
