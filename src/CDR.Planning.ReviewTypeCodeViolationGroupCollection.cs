@@ -86,15 +86,15 @@ namespace Welririx.CDR.Planning
                         if( result.IsSuccess )
                         {
                             // go through collection and save off the App Type Review Type CV Group records. 
-                            foreach (IReviewTypeCodeViolationGroup oNewOrOldItem in this)
+                            foreach (IReviewTypeCodeViolationGroup oOldItem in this)
                             {
                                 // After the first failure the remaining items are skipped, and the
                                 // whole copy is rolled back below.
                                 if (!result.IsSuccess)
                                     break;
                                 // Load the New Component.
-                                oReviewType.Code = oNewOrOldItem.ReviewType.Code;
-                                oReviewType.Description = oNewOrOldItem.ReviewType.Description;
+                                oReviewType.Code = oOldItem.ReviewType.Code;
+                                oReviewType.Description = oOldItem.ReviewType.Description;
                                 oReviewType.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
                                 // Attempt to load it.
                                 result += oReviewType.LoadByID();
@@ -109,7 +109,7 @@ namespace Welririx.CDR.Planning
                                     // the copy keeps its code violation group and links to the new
                                     // application type.
                                     IComponent outVal = null;
-                                    result += oNewOrOldItem.Clone(oRule, ref outVal);
+                                    result += oOldItem.Clone(oRule, ref outVal);
                                 }
                             }
                             if (result.IsSuccess)

@@ -53,7 +53,7 @@ namespace Welririx.CDR.Planning
                     // empty transaction is still committed.
                     if (objReviewType != null && objFeeType != null)
                     {
-                        foreach (IFeeType objAtCostFeeTypeLinkFeeType in objAtCostFees)
+                        foreach (IFeeType objAtCostFee in objAtCostFees)
                         {
                             // Stops at the first failure so the rollback below undoes all earlier
                             // adds.
@@ -64,7 +64,7 @@ namespace Welririx.CDR.Planning
                             //for each fee review type load the applicationtype of the new cloned permit type
                             //if the  application type is loaded for the review type
                             // Create a new fee review type link record
-                            foreach (IFeeReviewTypeLink objFeeReviewTypeLink in objAtCostFeeTypeLinkFeeType.ReviewTypes)
+                            foreach (IFeeReviewTypeLink objFeeReviewTypeLink in objAtCostFee.ReviewTypes)
                             {
                                 if (!oResult.IsSuccess)
                                     break;
@@ -90,7 +90,7 @@ namespace Welririx.CDR.Planning
                                     //review type is loaded
                                     //set the new cloned app type for fee type
                                     //fee type details from looped object
-                                    objFeeType.FeeLibraryType.FeeTypeKey = objAtCostFeeTypeLinkFeeType.FeeLibraryType.FeeTypeKey;
+                                    objFeeType.FeeLibraryType.FeeTypeKey = objAtCostFee.FeeLibraryType.FeeTypeKey;
                                     //new cloned app type for fee type
                                     objFeeType.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
                                     //load the fee type
