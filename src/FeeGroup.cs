@@ -99,7 +99,7 @@ namespace Welririx.CDR.Planning
 					// An exception still rolls back, and both the rollback result and the
 					// exception are returned rather than rethrown.
 					oRetVal += this.RollBackTransaction("A_1033_3472");
-					oRetVal += new Result((long)(2031), ResultSeverity.Error, e);
+					oRetVal += new Result(2031, ResultSeverity.Error, e);
 				}
       }
 
@@ -129,7 +129,7 @@ namespace Welririx.CDR.Planning
 				catch(Exception e)
 				{
 					oRetVal += this.RollBackTransaction("U_1033_3472");
-					oRetVal += new Result((long)(2032), ResultSeverity.Error, e);
+					oRetVal += new Result(2032, ResultSeverity.Error, e);
 				}
       }
 
@@ -158,7 +158,7 @@ namespace Welririx.CDR.Planning
 				catch(Exception e)
 				{
 					oRetVal += this.RollBackTransaction("D_1033_3472");
-					oRetVal += new Result((long)(2033), ResultSeverity.Error, e);
+					oRetVal += new Result(2033, ResultSeverity.Error, e);
 				}
       }
 

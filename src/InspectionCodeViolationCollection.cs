@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Resources;
@@ -56,7 +55,7 @@ namespace Welririx.CDR.Planning
 
                 if (resultantResult.IsSuccess)
                 {
-                    foreach (InspectionCodeViolation oInspectionCodeViolation in ((IEnumerable)this))
+                    foreach (InspectionCodeViolation oInspectionCodeViolation in this)
                     {
 
                         // The loop stops at the first failing item, and later items are never
@@ -113,7 +112,7 @@ namespace Welririx.CDR.Planning
 
                 if (resultantResult.IsSuccess)
                 {
-                    foreach (InspectionCodeViolation oInspectionCodeViolation in ((IEnumerable)this))
+                    foreach (InspectionCodeViolation oInspectionCodeViolation in this)
                     {
                         if (resultantResult.IsSuccess == false)
                         {

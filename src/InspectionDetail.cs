@@ -174,7 +174,7 @@ namespace Welririx.CDR.Planning
               {
                 // The child component is linked through the extension's parent and child
                 // properties, then loads the rows keyed to this detail.
-                extensionChild = (IComponent)( (IEnhancedComponent) ServerApplication.NewComponent( extensions[0].ChildMoniker, null, UserInfo ) );
+                extensionChild = (IEnhancedComponent) ServerApplication.NewComponent( extensions[0].ChildMoniker, null, UserInfo );
                 if ( extensionChild != null )
                 {
                   ((IEnhancedComponent)extensionChild).ChildProperty = extensions[0].ChildProperty;
