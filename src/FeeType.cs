@@ -665,8 +665,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				// Version-specific getters fall back to defaults when no current fee version
 				// exists: FIXED calc types, zero amounts, false flags and null formulas.
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
@@ -685,8 +683,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).ValueFormula;
@@ -702,8 +698,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).Value;
@@ -719,8 +713,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).QuantityCalculationType;
@@ -736,8 +728,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).QuantityFormula;
@@ -753,8 +743,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).Quantity;
@@ -770,8 +758,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).MinimumBalanceCalculationType;
@@ -788,8 +774,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).MinimumBalanceFormula;
@@ -805,8 +789,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).MinimumBalance;
@@ -822,8 +804,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).UseMinimumFeeAmount;
@@ -839,8 +819,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).MinimumFeeAmount;
@@ -856,8 +834,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).UseMaximumFeeAmount;
@@ -873,8 +849,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).MaximumFeeAmount;
@@ -912,8 +886,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).ValueRateTableFormula;
@@ -929,8 +901,6 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				Result result = Result.Success;
-
 				if(this.FeeLibraryType.CurrentFeeTypeVersion != null)
 				{
 					return ((IFeeTypeVersionBase)this.FeeLibraryType.CurrentFeeTypeVersion).ValueRateCode;
