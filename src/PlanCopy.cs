@@ -1,5 +1,4 @@
 using System;
-using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Resources;
 using System.Collections;
@@ -55,14 +54,14 @@ namespace Welririx.CDR.Planning
 				// last name exists.
 				m_ReviewerName = "";
 
-                if (((IEmployeeBase)Reviewer).EmployeeID.Length > 0)
+                if (Reviewer.EmployeeID.Length > 0)
 				{
-                    if (((IContactIdentityBase)((IContactBase)((IEmployeeBase)Reviewer).Contact).Identity).FirstName.Length > 0)
+                    if (Reviewer.Contact.Identity.FirstName.Length > 0)
 					{
-                        m_ReviewerName += ((IContactIdentityBase)((IContactBase)((IEmployeeBase)Reviewer).Contact).Identity).FirstName;
+                        m_ReviewerName += Reviewer.Contact.Identity.FirstName;
 					}
 
-                    if (((IContactIdentityBase)((IContactBase)((IEmployeeBase)Reviewer).Contact).Identity).LastName.Length > 0)
+                    if (Reviewer.Contact.Identity.LastName.Length > 0)
 					{
 						// The space is added only when a first name is already present. So "Ann" +
 						// "Lee" gives "Ann Lee", and a last name alone gives "Lee" with no leading
@@ -72,13 +71,13 @@ namespace Welririx.CDR.Planning
 							m_ReviewerName += " ";
 						}
 
-                        m_ReviewerName += ((IContactIdentityBase)((IContactBase)((IEmployeeBase)Reviewer).Contact).Identity).LastName;
+                        m_ReviewerName += Reviewer.Contact.Identity.LastName;
 					}
 
 					// This falls back to the EmployeeID only when both name parts are empty.
 					if (m_ReviewerName.Length == 0)
 					{
-                        m_ReviewerName = ((IEmployeeBase)Reviewer).EmployeeID;
+                        m_ReviewerName = Reviewer.EmployeeID;
 					}
 				}
 
@@ -214,7 +213,7 @@ namespace Welririx.CDR.Planning
 				log.Location = CurrentLocation;
 				log.LogDateTime = CopyStatusDateTime;
 
-				result = ((IComponent)log).Add();
+				result = log.Add();
 			}
 
 			return result;
@@ -686,7 +685,7 @@ namespace Welririx.CDR.Planning
 						        {
 							        // The first failed log delete stops the loop. The rollback
 							        // further down then undoes any logs already deleted.
-							        result = ((IComponent)planCopyLog).Delete();
+							        result = planCopyLog.Delete();
 
 							        if (!result.IsSuccess)
 							        {

@@ -111,7 +111,7 @@ namespace Welririx.CDR.Planning
 								PlanHearing.HearingDetailMoniker,null, this.UserInfo);
 							if(oHearingDetail != null)
 							{
-								oHearingDetail.PlanHearing = (IPlanHearing) this;
+								oHearingDetail.PlanHearing = this;
 								// Each detail is linked to this hearing and its type before Add,
 								// so it is written against the already-added master row.
 								oHearingDetail.HearingDetailType = oCurrent;
@@ -258,7 +258,7 @@ namespace Welririx.CDR.Planning
 					if(oPlanHearingAttendee != null)
 					{  
 						oPlanHearingAttendee.HearingAttendeeKey = iHearingAttendeeKeyCount;
-						oPlanHearingAttendee.PlanHearing = (IPlanHearing) this;
+						oPlanHearingAttendee.PlanHearing = this;
 						oPlanHearingAttendee.Name = oPlanHearingTypeAttendee.Name;
 						oPlanHearingAttendee.Title = oPlanHearingTypeAttendee.Title;
 						oPlanHearingAttendee.Comments = oPlanHearingTypeAttendee.Comments;

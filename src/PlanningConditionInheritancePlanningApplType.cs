@@ -46,7 +46,7 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public string GridPropAppType {
 			get {
-				return ((IApplicationTypeBase)this.ApplicationType).ApplicationType;
+				return this.ApplicationType.ApplicationType;
 			}
         }
 

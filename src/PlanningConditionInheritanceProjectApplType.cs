@@ -38,7 +38,7 @@ namespace Welririx.CDR.Planning
 		/// <summary>
 		/// Grid Application Type Property
 		/// </summary>
-		public string GridPropAppType { get { return ((Welririx.CDR.Project.IApplicationType)ApplicationType).ApplicationType; } }
+		public string GridPropAppType { get { return ApplicationType.ApplicationType; } }
 		/// <summary>
 		/// Grid CDRType Property
 		/// </summary>

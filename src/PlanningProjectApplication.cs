@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Data;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using Welririx.CDR.Project;
@@ -546,7 +545,7 @@ namespace Welririx.CDR.Planning
 					null,
 					this.UserInfo);
 				objBldgCondtion.PlanningConditionKey = iConditionKey;
-				result = (objBldgCondtion as IReadOnlyComponent).Load ();
+				result = objBldgCondtion.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
                     // The duplicate test key is the condition type key followed by the title. Type
@@ -570,7 +569,7 @@ namespace Welririx.CDR.Planning
 					null,
 					this.UserInfo);
 				objPlanCondtion.PlanningConditionKey = iConditionKey;
-				result = (objPlanCondtion as IReadOnlyComponent).Load ();
+				result = objPlanCondtion.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
                     string title = objPlanCondtion.PlanningConditionType.PlanningConditionTypeKey.ToString() + objPlanCondtion.ConditionTitle;
@@ -589,7 +588,7 @@ namespace Welririx.CDR.Planning
 					null,
 					this.UserInfo);
 				objProjCondtion.PlanningConditionKey = iConditionKey;
-				result = (objProjCondtion as IReadOnlyComponent).Load ();
+				result = objProjCondtion.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
                     string title = objProjCondtion.PlanningConditionType.PlanningConditionTypeKey.ToString() + objProjCondtion.ConditionTitle;
@@ -619,13 +618,13 @@ namespace Welririx.CDR.Planning
 				"Welririx.CDR.Project.PlanningConditionCollection",
 				null,
 				this.UserInfo);
-			(existingConditions as Welririx.CDR.Project.IPlanningConditionCollectionBase).ProjectApplication = this.ProjectApplication.ProjectApplicationKey;
-			(existingConditions as IReadOnlyComponent).Load ();
+			existingConditions.ProjectApplication = this.ProjectApplication.ProjectApplicationKey;
+			existingConditions.Load ();
 			// Hashtable.Add throws if two existing project conditions share the same type key and
 			// title.
 			foreach (Welririx.CDR.Project.IPlanningCondition id in existingConditions)
 			{
-                string title = (id as Welririx.CDR.Project.IPlanningCondition).PlanningConditionType.PlanningConditionTypeKey.ToString() + (id as Welririx.CDR.Project.IPlanningCondition).ConditionTitle;
+                string title = id.PlanningConditionType.PlanningConditionTypeKey.ToString() + id.ConditionTitle;
 				addedTypes.Add (title, true);
 			}
 			return addedTypes;
@@ -647,7 +646,7 @@ namespace Welririx.CDR.Planning
 				null,
 				this.UserInfo);
 			//Set the application
-			(objProjCondtion.ProjectApplication as IProjectApplicationBase).ProjectApplicationKey = this.ProjectApplication.ProjectApplicationKey;
+			objProjCondtion.ProjectApplication.ProjectApplicationKey = this.ProjectApplication.ProjectApplicationKey;
 			//add them
 			objProjCondtion.StatusDate = ServerApplication.GetDateNow();
 			// Marks the copy as inherited instead of setting a user name.
@@ -673,7 +672,7 @@ namespace Welririx.CDR.Planning
 					null,
 					this.UserInfo);
 				objBldgCondition.PlanningConditionKey = iConditionKey;
-				result = (objBldgCondition as IReadOnlyComponent).Load ();
+				result = objBldgCondition.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
 					objProjCondtion.PlanningAutoStatusFormula.HandlerKey = objBldgCondition.PlanningAutoStatusFormula.HandlerKey;
@@ -710,7 +709,7 @@ namespace Welririx.CDR.Planning
 					null,
 					this.UserInfo);
 				objPlanCondition.PlanningConditionKey = iConditionKey;
-				result = (objPlanCondition as IReadOnlyComponent).Load ();
+				result = objPlanCondition.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
 					objProjCondtion.PlanningAutoStatusFormula.HandlerKey = objPlanCondition.PlanningAutoStatusFormula.HandlerKey;
@@ -746,7 +745,7 @@ namespace Welririx.CDR.Planning
 					null,
 					this.UserInfo);
 				objProjCondition.PlanningConditionKey = iConditionKey;
-				result = (objProjCondition as IReadOnlyComponent).Load ();
+				result = objProjCondition.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
 					objProjCondtion.PlanningAutoStatusFormula.HandlerKey = objProjCondition.PlanningAutoStatusFormula.HandlerKey;

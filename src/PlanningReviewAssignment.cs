@@ -115,7 +115,7 @@ namespace Welririx.CDR.Planning
 					oResult += base.RollBackTransaction("DeleteAssignmentByKey");
 					// The rollback result is kept and the exception is added on top, so the caller
 					// sees both.
-					oResult += new Result(3989999L, (ResultSeverity)ResultSeverity.Fatal, e.Message, e);
+					oResult += new Result(3989999L, ResultSeverity.Fatal, e.Message, e);
 				}
 			}
 			return oResult;
@@ -178,7 +178,7 @@ namespace Welririx.CDR.Planning
 				catch (Exception e)
 				{
 					oResult += base.RollBackTransaction("ReassignReviewer");
-					oResult += new Result(3989998L, (ResultSeverity)ResultSeverity.Fatal, e.Message, e);
+					oResult += new Result(3989998L, ResultSeverity.Fatal, e.Message, e);
 				}
 			}
 			return oResult;
@@ -240,7 +240,7 @@ namespace Welririx.CDR.Planning
 					oResult += base.RollBackTransaction("ReassignArea");
 					// This reuses the same fatal result code as ReassignReviewer, so the code
 					// alone does not tell the two methods apart.
-					oResult += new Result(3989998L, (ResultSeverity)ResultSeverity.Fatal, e.Message, e);
+					oResult += new Result(3989998L, ResultSeverity.Fatal, e.Message, e);
 				}
 			}
 			return oResult;
@@ -324,7 +324,7 @@ namespace Welririx.CDR.Planning
 			}
 			catch (Exception e)
 			{
-				oResult += new Result(3989996L, (ResultSeverity)ResultSeverity.Fatal, e.Message, e);
+				oResult += new Result(3989996L, ResultSeverity.Fatal, e.Message, e);
 			}
 
 
@@ -364,7 +364,7 @@ namespace Welririx.CDR.Planning
 			}
 			catch (Exception e)
 			{
-				oResult += new Result(3989996L, (ResultSeverity)ResultSeverity.Fatal, e.Message, e);
+				oResult += new Result(3989996L, ResultSeverity.Fatal, e.Message, e);
 			}	
 
 

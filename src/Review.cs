@@ -598,7 +598,7 @@ namespace Welririx.CDR.Planning
             // result's action is Transfer, and the source is still the relevant review of its
             // type. Otherwise the call returns the plan load result and adds nothing.
             if (result.IsSuccess && (oSrcReview.ReviewResult.Code).Length > 0 && (oSrcReview.ReviewResult.Code).CompareTo(" ") != 0 &&
-                (PlanningReviewResultAction)oSrcReview.ReviewResult.ResultAction == PlanningReviewResultAction.Transfer &&
+                oSrcReview.ReviewResult.ResultAction == PlanningReviewResultAction.Transfer &&
                 (oSrcReview.IsRelevantReview == true))
             {
                 result = PerformReReviewOnSource(oSrcReview, bTransferOpenCode);
@@ -1144,7 +1144,7 @@ namespace Welririx.CDR.Planning
                 {
                     // A due date is calculated only when none is set, so an explicit due date is
                     // kept.
-                    if ((DateTime)this.DueDate <= DateTime.MinValue)
+                    if (this.DueDate <= DateTime.MinValue)
                     {
                         result = this.CalculateDueDate();
                     }
