@@ -107,21 +107,21 @@ namespace Welririx.CDR.Planning
             Hashtable addTypes = FindPreAddedConditions();
 
             // Find all planning condition types and their planning condition indcies
-            Hashtable types = new Hashtable();
-            Hashtable keys = new Hashtable();
-            result += this.ParentApplication.FindAllPlanningConditions(ref types, ref keys);
+            Hashtable conditions = new Hashtable();
+            Hashtable processedApplications = new Hashtable();
+            result += this.ParentApplication.FindAllPlanningConditions(ref conditions, ref processedApplications);
 
             // Visits entries in ascending order of the int value stored against each key, so
             // conditions are inherited in the parent's numbering order. Only keys whose value
             // equals the loop counter are taken, so a value outside 1..Count is never reached. The
             // scan is quadratic in the number of conditions.
-            for (int i = 1; i <= types.Count; i++)
+            for (int i = 1; i <= conditions.Count; i++)
             {
-                foreach (Object x in types.Keys)
+                foreach (Object x in conditions.Keys)
                 {
-                    // Keys in types are expected to be "<condition key><4-letter source tag>",
+                    // Keys in conditions are expected to be "<condition key><4-letter source tag>",
                     // e.g. "1234BLDG" gives key 1234 from the building source.
-                    if (x is string && (int)types[x] == i)
+                    if (x is string && (int)conditions[x] == i)
                     {
                         string sKey = (string)x;
 
@@ -153,13 +153,13 @@ namespace Welririx.CDR.Planning
 
             // Query parent for the next Planning Condition
             string sStrippedType = sKey.Substring(sKey.Length - 4);
-            int index = int.Parse(sKey.Substring(0, sKey.Length - 4));
+            int iConditionKey = int.Parse(sKey.Substring(0, sKey.Length - 4));
 
             if (sStrippedType == "BLDG")
             {
                 Welririx.CDR.Building.IPlanningCondition bCondition;
                 bCondition = (Welririx.CDR.Building.IPlanningCondition)Welririx.Core.ServerApplication.NewComponent( "Welririx.CDR.Building.PlanningCondition", null, this.UserInfo );
-                bCondition.PlanningConditionKey = index;
+                bCondition.PlanningConditionKey = iConditionKey;
                 result = bCondition.Load();
 
                 if (!result.IsNoDataFound && result.IsSuccess)
@@ -185,7 +185,7 @@ namespace Welririx.CDR.Planning
             {
                 IPlanningCondition pCondition;
                 pCondition = (IPlanningCondition)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningCondition", null, this.UserInfo);
-                pCondition.PlanningConditionKey = index;
+                pCondition.PlanningConditionKey = iConditionKey;
                 result = pCondition.Load();
 
                 if (!result.IsNoDataFound && result.IsSuccess)
@@ -204,7 +204,7 @@ namespace Welririx.CDR.Planning
             {
                 BPAProject.IPlanningCondition prCondition;
                 prCondition = (BPAProject.IPlanningCondition)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Project.PlanningCondition", null, this.UserInfo);
-                prCondition.PlanningConditionKey = index;
+                prCondition.PlanningConditionKey = iConditionKey;
                 result = prCondition.Load();
 
                 if (!result.IsNoDataFound && result.IsSuccess)
@@ -257,7 +257,7 @@ namespace Welririx.CDR.Planning
             Result result = Result.Success;
             // Query parent for the next Planning Condition
             string sStrippedType = sKey.Substring(sKey.Length - 4);
-            int index = int.Parse(sKey.Substring(0, sKey.Length - 4));
+            int iConditionKey = int.Parse(sKey.Substring(0, sKey.Length - 4));
 
             IPlanningCondition nCondition;
             nCondition = (IPlanningCondition)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningCondition", null, this.UserInfo);
@@ -287,7 +287,7 @@ namespace Welririx.CDR.Planning
             {
                 Welririx.CDR.Building.IPlanningCondition bCondition;
                 bCondition = (Welririx.CDR.Building.IPlanningCondition)Welririx.Core.ServerApplication.NewComponent( "Welririx.CDR.Building.PlanningCondition", null, this.UserInfo );
-                bCondition.PlanningConditionKey = index;
+                bCondition.PlanningConditionKey = iConditionKey;
                 result = bCondition.Load();
                 if (!result.IsNoDataFound && result.IsSuccess)
                 {
@@ -325,7 +325,7 @@ namespace Welririx.CDR.Planning
             {
                 Planning.IPlanningCondition pCondition;
                 pCondition = (Planning.IPlanningCondition)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningCondition", null, this.UserInfo);
-                pCondition.PlanningConditionKey = index;
+                pCondition.PlanningConditionKey = iConditionKey;
                 result = pCondition.Load();
                 if (!result.IsNoDataFound && result.IsSuccess)
                 {
@@ -358,7 +358,7 @@ namespace Welririx.CDR.Planning
             {
                 BPAProject.IPlanningCondition prCondition;
                 prCondition = (BPAProject.IPlanningCondition)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Project.PlanningCondition", null, this.UserInfo);
-                prCondition.PlanningConditionKey = index;
+                prCondition.PlanningConditionKey = iConditionKey;
                 result = prCondition.Load();
                 if (!result.IsNoDataFound && result.IsSuccess)
                 {
@@ -415,7 +415,7 @@ namespace Welririx.CDR.Planning
         {
             Result result = Result.Success;
             Hashtable types = new Hashtable();
-            Hashtable keys = new Hashtable();
+            Hashtable processedApplications = new Hashtable();
             result = this.LoadByKey();
             if ( result.IsSuccess )
             {
@@ -426,7 +426,7 @@ namespace Welririx.CDR.Planning
                     {
                         // Collects the parent's condition types. The child then removes only
                         // conditions whose parent is this planning application.
-                        result += this.ParentApplication.FindAllPlanningConditionTypes(ref types, ref keys, true);
+                        result += this.ParentApplication.FindAllPlanningConditionTypes(ref types, ref processedApplications, true);
                         if (result.IsSuccess)
                             result += this.ChildApplication.DeleteInheritedPlanningConditions(types,
                                 Welririx.CDR.CDRProductFamily.LandManagement, this.ParentApplication.PlanningApplicationKey);
@@ -462,14 +462,14 @@ namespace Welririx.CDR.Planning
             int targetConditionsCount = 0;
             Result result = Result.Success;
             Hashtable sourceConditions = new Hashtable();
-            Hashtable types = new Hashtable();
+            Hashtable processedApplications = new Hashtable();
             result = this.LoadByKey();
             if ( result.IsSuccess )
             {
-                result += this.ParentApplication.FindAllPlanningConditionTypes(ref sourceConditions, ref types, false);
+                result += this.ParentApplication.FindAllPlanningConditionTypes(ref sourceConditions, ref processedApplications, false);
                 if (result.IsSuccess)
                     result += this.ChildApplication.GetInheritedPlanningConditionCount(sourceConditions,
-                        ref types, ref targetConditionsCount);
+                        ref processedApplications, ref targetConditionsCount);
             }
             return targetConditionsCount;
         }
