@@ -57,14 +57,14 @@ namespace Welririx.CDR.Planning
 				if(functionReturn.IsSuccess)
 				{
 				
-					bool addCollection;				
+					bool bAdd;				
 					object oResult;
 					IHearingDetail oHearingDetail;
 
 					foreach (IHearingDetailType oCurrent in oHearingDetailTypeCollection)
 					{
 						// We will assume we will add unless we have reason not to
-						addCollection = true;
+						bAdd = true;
 						
 						// Check the effective and expire dates
 						if(oCurrent.EffectiveDate == DateTime.MinValue || oCurrent.EffectiveDate < ServerApplication.GetDateNow())
@@ -79,7 +79,7 @@ namespace Welririx.CDR.Planning
 								{
 									// The formula receives the application. Only a successful call
 									// that returns an actual bool can stop the add; any other
-									// outcome leaves addCollection true.
+									// outcome leaves bAdd true.
 									functionReturn = ServerApplication.InvokeSpecificEvent(
 										oCurrent.AddOnConditionFormula.HandlerKey, base.UserInfo,out oResult, new object[]{ this.Application });									
                             
@@ -87,7 +87,7 @@ namespace Welririx.CDR.Planning
 									if ( functionReturn.IsSuccess && oResult != null && oResult.GetType() == typeof(bool))
 									{
 										// We got something back
-										addCollection= (bool) oResult;
+										bAdd= (bool) oResult;
 									}
 								}								
 							}
@@ -95,17 +95,17 @@ namespace Welririx.CDR.Planning
 							{
 								// Expired detail types are skipped, but the loop carries on with
 								// the remaining types.
-								addCollection = false;
+								bAdd = false;
 							}
 						}
 						else
 						{
 							// A future effective date keeps the type out; a MinValue effective
 							// date counts as always effective.
-							addCollection = false;
+							bAdd = false;
 						}
 						// Initialize our hearing detail
-						if(addCollection)
+						if(bAdd)
 						{
 							oHearingDetail = (IHearingDetail)ServerApplication.NewComponent(
 								PlanHearing.HearingDetailMoniker,null, this.UserInfo);
@@ -694,7 +694,7 @@ namespace Welririx.CDR.Planning
 
 
 									// verify the value
-									bool bIsModified = true;
+									bool bResultCodeValid = true;
 									// The code is checked on every action, not only "Result", so a
 									// loaded hearing whose stored code is now invalid lands in the
 									// list and is not saved.
@@ -705,12 +705,12 @@ namespace Welririx.CDR.Planning
 											oPlanHearing.HearingType.HearingTypeKey, 
 											oPlanHearing.HearingResult.Code, this.UserInfo))
 										{
-											bIsModified = false;
+											bResultCodeValid = false;
 										}	
 									}
 
 									// update to the DB if it pass the verification
-									if(bIsModified)
+									if(bResultCodeValid)
 									{
 										// ProcessNextState runs only after a successful save,
 										// inside the same transaction.
