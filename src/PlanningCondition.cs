@@ -326,10 +326,10 @@ namespace Welririx.CDR.Planning
             {
                 newBA.BuildingApplicationKey = key;
                 newBA.LoadByKey();
-                int baKey = newBA.ApplicationType.ApplicationTypeKey;
+                int appTypeKey = newBA.ApplicationType.ApplicationTypeKey;
                 foreach(IPlanningConditionInheritanceBuildingApplType appType in InheritanceRule.BuildingApplicationTypes)
                 {
-                    if(appType.ApplicationType.ApplicationTypeKey == baKey)
+                    if(appType.ApplicationType.ApplicationTypeKey == appTypeKey)
                     {
                         inherit = true;
                         break;
@@ -350,10 +350,10 @@ namespace Welririx.CDR.Planning
             {
                 newPA.PlanningApplicationKey = key;
                 newPA.Load();
-                int paKey = newPA.ApplicationType.ApplicationTypeKey;
+                int appTypeKey = newPA.ApplicationType.ApplicationTypeKey;
                 foreach(IPlanningConditionInheritancePlanningApplType appType in InheritanceRule.PlanningApplicationTypes)
                 {
-                    if(appType.ApplicationType.ApplicationTypeKey == paKey)
+                    if(appType.ApplicationType.ApplicationTypeKey == appTypeKey)
                     {
                         inherit = true;
                         break;
@@ -370,15 +370,15 @@ namespace Welririx.CDR.Planning
         public bool CheckProjectTypes(int key)
         {
             bool inherit = false;
-            IProjectApplication newPA = (IProjectApplication)ServerApplication.NewComponent(Welririx.CDR.Project.ProjectApplication.ClassName, null, UserInfo);
-            if(newPA != null)
+            IProjectApplication newProj = (IProjectApplication)ServerApplication.NewComponent(Welririx.CDR.Project.ProjectApplication.ClassName, null, UserInfo);
+            if(newProj != null)
             {
-                newPA.ProjectApplicationKey = key;
-                newPA.Load();
-                int paKey = newPA.ApplicationType.ApplicationTypeKey;
+                newProj.ProjectApplicationKey = key;
+                newProj.Load();
+                int appTypeKey = newProj.ApplicationType.ApplicationTypeKey;
                 foreach(IPlanningConditionInheritanceProjectApplType appType in InheritanceRule.ProjectApplicationTypes)
                 {
-                    if(appType.ApplicationType.ApplicationTypeKey == paKey)
+                    if(appType.ApplicationType.ApplicationTypeKey == appTypeKey)
                     {
                         inherit = true;
                         break;
@@ -404,12 +404,12 @@ namespace Welririx.CDR.Planning
                 if(InheritanceRule.BuildingInheritanceRuleFormula.Event.MethodSignature.IndexOf(typeof(IBuildingApplication).ToString()) != -1)
                 {
                     //Invoke the Event
-                    object result;
-                    Result r_Result = ServerApplication.InvokeSpecificEvent(InheritanceRule.BuildingInheritanceRuleFormula.HandlerKey, UserInfo, out result, new object[]{newBA});
+                    object formulaResult;
+                    Result res = ServerApplication.InvokeSpecificEvent(InheritanceRule.BuildingInheritanceRuleFormula.HandlerKey, UserInfo, out formulaResult, new object[]{newBA});
                     // A failed call or a null result leaves the answer false. Any non-null result
                     // must be a boxed bool, or the cast throws.
-                    if (r_Result.IsSuccess && result != null)
-                        inherit = (bool)result;
+                    if (res.IsSuccess && formulaResult != null)
+                        inherit = (bool)formulaResult;
                 }
             }
             return inherit;
@@ -429,10 +429,10 @@ namespace Welririx.CDR.Planning
                 if(InheritanceRule.PlanningInheritanceRuleFormula.Event.MethodSignature.IndexOf(typeof(IPlanningApplication).ToString()) != -1)
                 {
                     //Invoke the Event
-                    object result;
-                    Result r_Result = ServerApplication.InvokeSpecificEvent(InheritanceRule.PlanningInheritanceRuleFormula.HandlerKey, UserInfo, out result, new object[]{newPA});
-                    if (r_Result.IsSuccess && result != null)
-                        inherit = (bool)result;
+                    object formulaResult;
+                    Result res = ServerApplication.InvokeSpecificEvent(InheritanceRule.PlanningInheritanceRuleFormula.HandlerKey, UserInfo, out formulaResult, new object[]{newPA});
+                    if (res.IsSuccess && formulaResult != null)
+                        inherit = (bool)formulaResult;
                 }
             }
             return inherit;
@@ -444,18 +444,18 @@ namespace Welririx.CDR.Planning
         public bool CheckFormulaPROJ(int key)
         {
             bool inherit = false;
-            IProjectApplication newPA = (IProjectApplication)ServerApplication.NewComponent(Welririx.CDR.Project.ProjectApplication.ClassName, null, UserInfo);
-            if(newPA != null)
+            IProjectApplication newProj = (IProjectApplication)ServerApplication.NewComponent(Welririx.CDR.Project.ProjectApplication.ClassName, null, UserInfo);
+            if(newProj != null)
             {
-                newPA.ProjectApplicationKey=key;
-                newPA.Load();
+                newProj.ProjectApplicationKey=key;
+                newProj.Load();
                 if(InheritanceRule.ProjectInheritanceRuleFormula.Event.MethodSignature.IndexOf(typeof(Welririx.CDR.Project.IProjectApplication).ToString()) != -1)
                 {
                     //Invoke the Event
-                    object result;
-                    Result r_Result = ServerApplication.InvokeSpecificEvent(InheritanceRule.ProjectInheritanceRuleFormula.HandlerKey, UserInfo, out result, new object[]{newPA});
-                    if (r_Result.IsSuccess && result != null)
-                        inherit = (bool)result;
+                    object formulaResult;
+                    Result res = ServerApplication.InvokeSpecificEvent(InheritanceRule.ProjectInheritanceRuleFormula.HandlerKey, UserInfo, out formulaResult, new object[]{newProj});
+                    if (res.IsSuccess && formulaResult != null)
+                        inherit = (bool)formulaResult;
                 }
             }
             return inherit;
