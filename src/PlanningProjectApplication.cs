@@ -297,12 +297,12 @@ namespace Welririx.CDR.Planning
 				{
 					// A second instance loads the stored row, so the old planning and project keys
 					// can be compared with the new ones on this object.
-					IPlanningProjectApplication obj = (IPlanningProjectApplication)ServerApplication.NewComponent ("Welririx.CDR.Planning.PlanningProjectApplication", this.UserInfo);
+					IPlanningProjectApplication stored = (IPlanningProjectApplication)ServerApplication.NewComponent ("Welririx.CDR.Planning.PlanningProjectApplication", this.UserInfo);
 
-					if (obj != null)
+					if (stored != null)
 					{
-						obj.PlanningProjectApplicationKey = this.PlanningProjectApplicationKey;
-						result = obj.LoadByKey ();
+						stored.PlanningProjectApplicationKey = this.PlanningProjectApplicationKey;
+						result = stored.LoadByKey ();
                         if (result.IsSuccess && !result.IsNoDataFound)
 						{
 							result = base.UpdateInternal();
@@ -329,18 +329,18 @@ namespace Welririx.CDR.Planning
 										{
 											result = applRelLink.Clear ();
 											// No link exists for the new pair. The link for the
-											// old pair, taken from obj, is searched for so it can
+											// old pair, taken from stored, is searched for so it can
 											// be moved to the new keys.
-											applRelLink.Application1.ApplicationKey = obj.PlanningApplication.Application.ApplicationKey;
-											applRelLink.Application2.ApplicationKey = obj.ProjectApplication.Application.ApplicationKey;
+											applRelLink.Application1.ApplicationKey = stored.PlanningApplication.Application.ApplicationKey;
+											applRelLink.Application2.ApplicationKey = stored.ProjectApplication.Application.ApplicationKey;
 											result = result + applRelLink.Load ();
 											if (result.IsSuccess && result.IsNoDataFound)
 											{
 												// The old pair was not found planning-first, so the
 												// project-first order is tried.
 												result = applRelLink.Clear ();	//remove what was loaded
-												applRelLink.Application1.ApplicationKey = obj.ProjectApplication.Application.ApplicationKey;
-												applRelLink.Application2.ApplicationKey = obj.PlanningApplication.Application.ApplicationKey;
+												applRelLink.Application1.ApplicationKey = stored.ProjectApplication.Application.ApplicationKey;
+												applRelLink.Application2.ApplicationKey = stored.PlanningApplication.Application.ApplicationKey;
 												result = result + applRelLink.Load ();
 												if (result.IsSuccess && !result.IsNoDataFound)
 												{
@@ -498,9 +498,9 @@ namespace Welririx.CDR.Planning
 			// find out if there is any assocoated conditions.
 			System.Collections.Hashtable conditionTypes = this.FindPreAddedConditions ();
 			System.Collections.Hashtable cacheConditions = new System.Collections.Hashtable ();
-			System.Collections.Hashtable allowedConditions = new System.Collections.Hashtable ();
+			System.Collections.Hashtable processedApplications = new System.Collections.Hashtable ();
 			//find out if there are any allowed conditions that have cached.
-			result = result + this.PlanningApplication.FindAllPlanningConditions (ref cacheConditions, ref allowedConditions);
+			result = result + this.PlanningApplication.FindAllPlanningConditions (ref cacheConditions, ref processedApplications);
 			// cacheConditions maps each key string to its position, counted from 1. The outer loop
 			// picks the key whose value equals i, so conditions are inherited in that order. For
 			// example, {"12PLAN":2, "7BLDG":1} inherits 7BLDG first and then 12PLAN. Keys that are
@@ -511,10 +511,10 @@ namespace Welririx.CDR.Planning
 				{
 					if (key is string && (int)cacheConditions[key] == i)
 					{
-						string str = (string)key;
+						string sKey = (string)key;
 						//Check if we are allowed to inherit it.
-						if (this.AllowInheritance(str, conditionTypes))
-							result = result + this.InheritCondition (str, ref conditionTypes);
+						if (this.AllowInheritance(sKey, conditionTypes))
+							result = result + this.InheritCondition (sKey, ref conditionTypes);
 					}
 				}
 			}
@@ -622,9 +622,9 @@ namespace Welririx.CDR.Planning
 			existingConditions.Load ();
 			// Hashtable.Add throws if two existing project conditions share the same type key and
 			// title.
-			foreach (Welririx.CDR.Project.IPlanningCondition id in existingConditions)
+			foreach (Welririx.CDR.Project.IPlanningCondition cond in existingConditions)
 			{
-                string title = id.PlanningConditionType.PlanningConditionTypeKey.ToString() + id.ConditionTitle;
+                string title = cond.PlanningConditionType.PlanningConditionTypeKey.ToString() + cond.ConditionTitle;
 				addedTypes.Add (title, true);
 			}
 			return addedTypes;
@@ -641,16 +641,16 @@ namespace Welririx.CDR.Planning
 			Result result = Result.Success;
 			string sTablePostFix = sKey.Substring (sKey.Length - 4);
 			int iConditionKey = int.Parse (sKey.Substring (0, sKey.Length - 4));
-			Welririx.CDR.Project.IPlanningCondition objProjCondtion = (Welririx.CDR.Project.IPlanningCondition)ServerApplication.NewComponent(
+			Welririx.CDR.Project.IPlanningCondition objNewCondition = (Welririx.CDR.Project.IPlanningCondition)ServerApplication.NewComponent(
 				"Welririx.CDR.Project.PlanningCondition",
 				null,
 				this.UserInfo);
 			//Set the application
-			objProjCondtion.ProjectApplication.ProjectApplicationKey = this.ProjectApplication.ProjectApplicationKey;
+			objNewCondition.ProjectApplication.ProjectApplicationKey = this.ProjectApplication.ProjectApplicationKey;
 			//add them
-			objProjCondtion.StatusDate = ServerApplication.GetDateNow();
+			objNewCondition.StatusDate = ServerApplication.GetDateNow();
 			// Marks the copy as inherited instead of setting a user name.
-			objProjCondtion.StatusBy = "Inherited";
+			objNewCondition.StatusBy = "Inherited";
 			//Find GreatestNumber
 			string SQL = "SELECT MAX(plancondno)";
 			SQL = SQL + " FROM cdr_project.projplcond";
@@ -662,7 +662,7 @@ namespace Welririx.CDR.Planning
 			int max = this.GetProvider().GetInt(ds.Tables[0].Rows[0][0]);
 			max ++;
 			//Add 1 to number
-			objProjCondtion.PlanningConditionNumber = max;
+			objNewCondition.PlanningConditionNumber = max;
 			//Get All the information about the condition.
 			if (sTablePostFix == "BLDG")
 			{//from the building task
@@ -675,27 +675,27 @@ namespace Welririx.CDR.Planning
 				result = objBldgCondition.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
-					objProjCondtion.PlanningAutoStatusFormula.HandlerKey = objBldgCondition.PlanningAutoStatusFormula.HandlerKey;
-					objProjCondtion.BuildingAutoStatusFormula.HandlerKey = objBldgCondition.BuildingAutoStatusFormula.HandlerKey;
-					objProjCondtion.ProjectAutoStatusFormula.HandlerKey = objBldgCondition.ProjectAutoStatusFormula.HandlerKey;
-					objProjCondtion.InheritanceRule.PlanningConditionInheritanceRuleKey = objBldgCondition.InheritanceRule.PlanningConditionInheritanceRuleKey;
-					objProjCondtion.MilestoneRule.PlanningConditionMilestoneRuleKey = objBldgCondition.MilestoneRule.PlanningConditionMilestoneRuleKey;
-					objProjCondtion.MilestoneDate = objBldgCondition.MilestoneDate;
-					objProjCondtion.OriginCDRType = objBldgCondition.OriginCDRType;
-					objProjCondtion.OriginApplicationKey = objBldgCondition.OriginApplicationKey;
-					objProjCondtion.Status.PlanningConditionStatusKey = objBldgCondition.Status.PlanningConditionStatusKey;
-					objProjCondtion.ConditionText = objBldgCondition.ConditionText;
-					objProjCondtion.ConditionTitle = objBldgCondition.ConditionTitle;
-					objProjCondtion.Department.Code = objBldgCondition.Department.Code;
-					objProjCondtion.EffectiveDate = objBldgCondition.EffectiveDate;
-					objProjCondtion.ExpireDate = objBldgCondition.ExpireDate;
-					objProjCondtion.HasConditionTextChanged = objBldgCondition.HasConditionTextChanged;
-					objProjCondtion.ConditionType = objBldgCondition.ConditionType;
-					objProjCondtion.PlanningConditionType.PlanningConditionTypeKey = objBldgCondition.PlanningConditionType.PlanningConditionTypeKey;
+					objNewCondition.PlanningAutoStatusFormula.HandlerKey = objBldgCondition.PlanningAutoStatusFormula.HandlerKey;
+					objNewCondition.BuildingAutoStatusFormula.HandlerKey = objBldgCondition.BuildingAutoStatusFormula.HandlerKey;
+					objNewCondition.ProjectAutoStatusFormula.HandlerKey = objBldgCondition.ProjectAutoStatusFormula.HandlerKey;
+					objNewCondition.InheritanceRule.PlanningConditionInheritanceRuleKey = objBldgCondition.InheritanceRule.PlanningConditionInheritanceRuleKey;
+					objNewCondition.MilestoneRule.PlanningConditionMilestoneRuleKey = objBldgCondition.MilestoneRule.PlanningConditionMilestoneRuleKey;
+					objNewCondition.MilestoneDate = objBldgCondition.MilestoneDate;
+					objNewCondition.OriginCDRType = objBldgCondition.OriginCDRType;
+					objNewCondition.OriginApplicationKey = objBldgCondition.OriginApplicationKey;
+					objNewCondition.Status.PlanningConditionStatusKey = objBldgCondition.Status.PlanningConditionStatusKey;
+					objNewCondition.ConditionText = objBldgCondition.ConditionText;
+					objNewCondition.ConditionTitle = objBldgCondition.ConditionTitle;
+					objNewCondition.Department.Code = objBldgCondition.Department.Code;
+					objNewCondition.EffectiveDate = objBldgCondition.EffectiveDate;
+					objNewCondition.ExpireDate = objBldgCondition.ExpireDate;
+					objNewCondition.HasConditionTextChanged = objBldgCondition.HasConditionTextChanged;
+					objNewCondition.ConditionType = objBldgCondition.ConditionType;
+					objNewCondition.PlanningConditionType.PlanningConditionTypeKey = objBldgCondition.PlanningConditionType.PlanningConditionTypeKey;
 					// The parent records which product family and application the copy came from,
 					// here the building application.
-					objProjCondtion.ParentCDRType = CDRProductFamily.Building;
-					objProjCondtion.ParentApplicationKey = objBldgCondition.BuildingApplication.BuildingApplicationKey;
+					objNewCondition.ParentCDRType = CDRProductFamily.Building;
+					objNewCondition.ParentApplicationKey = objBldgCondition.BuildingApplication.BuildingApplicationKey;
 					//save the new title
                     string title = objBldgCondition.PlanningConditionType.PlanningConditionTypeKey.ToString() + objBldgCondition.ConditionTitle;
 					addTypes.Add (title, true);
@@ -712,25 +712,25 @@ namespace Welririx.CDR.Planning
 				result = objPlanCondition.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
-					objProjCondtion.PlanningAutoStatusFormula.HandlerKey = objPlanCondition.PlanningAutoStatusFormula.HandlerKey;
-					objProjCondtion.BuildingAutoStatusFormula.HandlerKey = objPlanCondition.BuildingAutoStatusFormula.HandlerKey;
-					objProjCondtion.ProjectAutoStatusFormula.HandlerKey = objPlanCondition.ProjectAutoStatusFormula.HandlerKey;
-					objProjCondtion.InheritanceRule.PlanningConditionInheritanceRuleKey = objPlanCondition.InheritanceRule.PlanningConditionInheritanceRuleKey;
-					objProjCondtion.MilestoneRule.PlanningConditionMilestoneRuleKey = objPlanCondition.MilestoneRule.PlanningConditionMilestoneRuleKey;
-					objProjCondtion.MilestoneDate = objPlanCondition.MilestoneDate;
-					objProjCondtion.OriginCDRType = objPlanCondition.OriginCDRType;
-					objProjCondtion.OriginApplicationKey = objPlanCondition.OriginApplicationKey;
-					objProjCondtion.Status.PlanningConditionStatusKey = objPlanCondition.Status.PlanningConditionStatusKey;
-					objProjCondtion.ConditionText = objPlanCondition.ConditionText;
-					objProjCondtion.ConditionTitle = objPlanCondition.ConditionTitle;
-					objProjCondtion.Department.Code = objPlanCondition.Department.Code;
-					objProjCondtion.EffectiveDate = objPlanCondition.EffectiveDate;
-					objProjCondtion.ExpireDate = objPlanCondition.ExpireDate;
-					objProjCondtion.HasConditionTextChanged = objPlanCondition.HasConditionTextChanged;
-					objProjCondtion.ConditionType = objPlanCondition.ConditionType;
-					objProjCondtion.PlanningConditionType.PlanningConditionTypeKey = objPlanCondition.PlanningConditionType.PlanningConditionTypeKey;
-					objProjCondtion.ParentCDRType = CDRProductFamily.PlanningApplication;
-					objProjCondtion.ParentApplicationKey = objPlanCondition.PlanningApplication.PlanningApplicationKey;
+					objNewCondition.PlanningAutoStatusFormula.HandlerKey = objPlanCondition.PlanningAutoStatusFormula.HandlerKey;
+					objNewCondition.BuildingAutoStatusFormula.HandlerKey = objPlanCondition.BuildingAutoStatusFormula.HandlerKey;
+					objNewCondition.ProjectAutoStatusFormula.HandlerKey = objPlanCondition.ProjectAutoStatusFormula.HandlerKey;
+					objNewCondition.InheritanceRule.PlanningConditionInheritanceRuleKey = objPlanCondition.InheritanceRule.PlanningConditionInheritanceRuleKey;
+					objNewCondition.MilestoneRule.PlanningConditionMilestoneRuleKey = objPlanCondition.MilestoneRule.PlanningConditionMilestoneRuleKey;
+					objNewCondition.MilestoneDate = objPlanCondition.MilestoneDate;
+					objNewCondition.OriginCDRType = objPlanCondition.OriginCDRType;
+					objNewCondition.OriginApplicationKey = objPlanCondition.OriginApplicationKey;
+					objNewCondition.Status.PlanningConditionStatusKey = objPlanCondition.Status.PlanningConditionStatusKey;
+					objNewCondition.ConditionText = objPlanCondition.ConditionText;
+					objNewCondition.ConditionTitle = objPlanCondition.ConditionTitle;
+					objNewCondition.Department.Code = objPlanCondition.Department.Code;
+					objNewCondition.EffectiveDate = objPlanCondition.EffectiveDate;
+					objNewCondition.ExpireDate = objPlanCondition.ExpireDate;
+					objNewCondition.HasConditionTextChanged = objPlanCondition.HasConditionTextChanged;
+					objNewCondition.ConditionType = objPlanCondition.ConditionType;
+					objNewCondition.PlanningConditionType.PlanningConditionTypeKey = objPlanCondition.PlanningConditionType.PlanningConditionTypeKey;
+					objNewCondition.ParentCDRType = CDRProductFamily.PlanningApplication;
+					objNewCondition.ParentApplicationKey = objPlanCondition.PlanningApplication.PlanningApplicationKey;
 					//save the new title
                     string title = objPlanCondition.PlanningConditionType.PlanningConditionTypeKey.ToString() + objPlanCondition.ConditionTitle;
 					addTypes.Add (title, true);
@@ -748,25 +748,25 @@ namespace Welririx.CDR.Planning
 				result = objProjCondition.Load ();
 				if (!result.IsNoDataFound && result.IsSuccess)
 				{
-					objProjCondtion.PlanningAutoStatusFormula.HandlerKey = objProjCondition.PlanningAutoStatusFormula.HandlerKey;
-					objProjCondtion.BuildingAutoStatusFormula.HandlerKey = objProjCondition.BuildingAutoStatusFormula.HandlerKey;
-					objProjCondtion.ProjectAutoStatusFormula.HandlerKey = objProjCondition.ProjectAutoStatusFormula.HandlerKey;
-					objProjCondtion.InheritanceRule.PlanningConditionInheritanceRuleKey = objProjCondition.InheritanceRule.PlanningConditionInheritanceRuleKey;
-					objProjCondtion.MilestoneRule.PlanningConditionMilestoneRuleKey = objProjCondition.MilestoneRule.PlanningConditionMilestoneRuleKey;
-					objProjCondtion.MilestoneDate = objProjCondition.MilestoneDate;
-					objProjCondtion.OriginCDRType = objProjCondition.OriginCDRType;
-					objProjCondtion.OriginApplicationKey = objProjCondition.OriginApplicationKey;
-					objProjCondtion.Status.PlanningConditionStatusKey = objProjCondition.Status.PlanningConditionStatusKey;
-					objProjCondtion.ConditionText = objProjCondition.ConditionText;
-					objProjCondtion.ConditionTitle = objProjCondition.ConditionTitle;
-					objProjCondtion.Department.Code = objProjCondition.Department.Code;
-					objProjCondtion.EffectiveDate = objProjCondition.EffectiveDate;
-					objProjCondtion.ExpireDate = objProjCondition.ExpireDate;
-					objProjCondtion.HasConditionTextChanged = objProjCondition.HasConditionTextChanged;
-					objProjCondtion.ConditionType = objProjCondition.ConditionType;
-					objProjCondtion.PlanningConditionType.PlanningConditionTypeKey = objProjCondition.PlanningConditionType.PlanningConditionTypeKey;
-					objProjCondtion.ParentCDRType = CDRProductFamily.ProjectApplication;
-					objProjCondtion.ParentApplicationKey = objProjCondition.ProjectApplication.ProjectApplicationKey;
+					objNewCondition.PlanningAutoStatusFormula.HandlerKey = objProjCondition.PlanningAutoStatusFormula.HandlerKey;
+					objNewCondition.BuildingAutoStatusFormula.HandlerKey = objProjCondition.BuildingAutoStatusFormula.HandlerKey;
+					objNewCondition.ProjectAutoStatusFormula.HandlerKey = objProjCondition.ProjectAutoStatusFormula.HandlerKey;
+					objNewCondition.InheritanceRule.PlanningConditionInheritanceRuleKey = objProjCondition.InheritanceRule.PlanningConditionInheritanceRuleKey;
+					objNewCondition.MilestoneRule.PlanningConditionMilestoneRuleKey = objProjCondition.MilestoneRule.PlanningConditionMilestoneRuleKey;
+					objNewCondition.MilestoneDate = objProjCondition.MilestoneDate;
+					objNewCondition.OriginCDRType = objProjCondition.OriginCDRType;
+					objNewCondition.OriginApplicationKey = objProjCondition.OriginApplicationKey;
+					objNewCondition.Status.PlanningConditionStatusKey = objProjCondition.Status.PlanningConditionStatusKey;
+					objNewCondition.ConditionText = objProjCondition.ConditionText;
+					objNewCondition.ConditionTitle = objProjCondition.ConditionTitle;
+					objNewCondition.Department.Code = objProjCondition.Department.Code;
+					objNewCondition.EffectiveDate = objProjCondition.EffectiveDate;
+					objNewCondition.ExpireDate = objProjCondition.ExpireDate;
+					objNewCondition.HasConditionTextChanged = objProjCondition.HasConditionTextChanged;
+					objNewCondition.ConditionType = objProjCondition.ConditionType;
+					objNewCondition.PlanningConditionType.PlanningConditionTypeKey = objProjCondition.PlanningConditionType.PlanningConditionTypeKey;
+					objNewCondition.ParentCDRType = CDRProductFamily.ProjectApplication;
+					objNewCondition.ParentApplicationKey = objProjCondition.ProjectApplication.ProjectApplicationKey;
 					//save the new title
                     string title = objProjCondition.PlanningConditionType.PlanningConditionTypeKey.ToString() + objProjCondition.ConditionTitle;
 					addTypes.Add (title, true);
@@ -782,12 +782,12 @@ namespace Welririx.CDR.Planning
 			{
 				// The new condition is saved under its own transaction name on the condition
 				// object. Any failure rolls back only this add and is returned in result.
-				result = result + objProjCondtion.BeginTransaction ("AddingPlanningCondition");
-				result = result + objProjCondtion.Add ();
+				result = result + objNewCondition.BeginTransaction ("AddingPlanningCondition");
+				result = result + objNewCondition.Add ();
 				if (result.IsSuccess)
-					objProjCondtion.CommitTransaction ("AddingPlanningCondition");
+					objNewCondition.CommitTransaction ("AddingPlanningCondition");
 				else
-					objProjCondtion.RollBackTransaction ("AddingPlanningCondition");
+					objNewCondition.RollBackTransaction ("AddingPlanningCondition");
 			}
 			return result;
 		}
@@ -798,7 +798,7 @@ namespace Welririx.CDR.Planning
 			Result result = Result.Success;
 			// CONTRACT
 			System.Collections.Hashtable planningConditiontypeList = new System.Collections.Hashtable();
-			System.Collections.Hashtable cachedTypeList = new System.Collections.Hashtable();
+			System.Collections.Hashtable processedApplications = new System.Collections.Hashtable();
 			// Reloads the row so that PlanningApplication and ProjectApplication reflect the
 			// stored link.
 			result = LoadByKey ();
@@ -813,7 +813,7 @@ namespace Welririx.CDR.Planning
 						// Only the condition types of this planning application are collected. The
 						// project then removes the inherited conditions of those types that came
 						// from this planning application.
-						result = result + this.PlanningApplication.FindAllPlanningConditionTypes (ref planningConditiontypeList, ref cachedTypeList);
+						result = result + this.PlanningApplication.FindAllPlanningConditionTypes (ref planningConditiontypeList, ref processedApplications);
 						if (result.IsSuccess)
 						{
 							result = result + this.ProjectApplication.DeleteInheritedPlanningConditions (planningConditiontypeList, CDRProductFamily.PlanningApplication, this.PlanningApplication.PlanningApplicationKey);
@@ -856,16 +856,16 @@ namespace Welririx.CDR.Planning
 			int iCount = 0;
 			Result result = Result.Success;
 			System.Collections.Hashtable planningConditiontypeList = new System.Collections.Hashtable();
-			System.Collections.Hashtable cachedTypeList = new System.Collections.Hashtable();
+			System.Collections.Hashtable processedApplications = new System.Collections.Hashtable();
 			result = LoadByKey ();
 			if (result.IsSuccess)
 			{
-				result = result + this.PlanningApplication.FindAllPlanningConditionTypes (ref planningConditiontypeList, ref cachedTypeList);
+				result = result + this.PlanningApplication.FindAllPlanningConditionTypes (ref planningConditiontypeList, ref processedApplications);
 				if (result.IsSuccess)
 				{
 					// Counts the conditions the project would inherit from this planning
 					// application's condition types. Nothing is written.
-					result = result + this.ProjectApplication.GetInheritedPlanningConditionCount(planningConditiontypeList, ref cachedTypeList, ref iCount);
+					result = result + this.ProjectApplication.GetInheritedPlanningConditionCount(planningConditiontypeList, ref processedApplications, ref iCount);
 				}
 			}
 			return iCount;
