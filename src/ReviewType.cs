@@ -202,14 +202,14 @@ namespace Welririx.CDR.Planning
       //first, check assignments...
       if (result.IsSuccess)
       {
-        IPlanningReviewAssignmentCollection prasc = (IPlanningReviewAssignmentCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningReviewAssignmentCollection", null, UserInfo);
+        IPlanningReviewAssignmentCollection assignments = (IPlanningReviewAssignmentCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.PlanningReviewAssignmentCollection", null, UserInfo);
         // If the component cannot be created, this check is skipped and treated as having no
         // linked records.
-        if (prasc != null)
+        if (assignments != null)
         {
-          prasc.ReviewType = this.ReviewTypeKey;
-          result = prasc.Load();
-          if (result.IsSuccess && prasc.Count > 0)
+          assignments.ReviewType = this.ReviewTypeKey;
+          result = assignments.Load();
+          if (result.IsSuccess && assignments.Count > 0)
           {          
             relatedchildren.Add("Assignments");
           }
@@ -219,12 +219,12 @@ namespace Welririx.CDR.Planning
       //fee types
       if (result.IsSuccess)        
       {
-        IFeeReviewTypeLinkCollection frtlc = (IFeeReviewTypeLinkCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.FeeReviewTypeLinkCollection", null, UserInfo);
-        if (frtlc != null)
+        IFeeReviewTypeLinkCollection feeTypeLinks = (IFeeReviewTypeLinkCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.FeeReviewTypeLinkCollection", null, UserInfo);
+        if (feeTypeLinks != null)
         {
-          frtlc.ReviewType = this.ReviewTypeKey;
-          result = frtlc.Load();
-          if (result.IsSuccess && frtlc.Count > 0)
+          feeTypeLinks.ReviewType = this.ReviewTypeKey;
+          result = feeTypeLinks.Load();
+          if (result.IsSuccess && feeTypeLinks.Count > 0)
           {          
             relatedchildren.Add("fee types");          
           }
@@ -234,12 +234,12 @@ namespace Welririx.CDR.Planning
       //status checks
       if (result.IsSuccess)        
       {
-        IProcessStateReviewStatusCheckCollection pssrscc = (IProcessStateReviewStatusCheckCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.ProcessStateReviewStatusCheckCollection", null, UserInfo);
-        if (pssrscc != null)
+        IProcessStateReviewStatusCheckCollection statusChecks = (IProcessStateReviewStatusCheckCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.ProcessStateReviewStatusCheckCollection", null, UserInfo);
+        if (statusChecks != null)
         {
-          pssrscc.ReviewType = this.ReviewTypeKey;
-          result = pssrscc.Load();
-          if (result.IsSuccess && pssrscc.Count > 0)
+          statusChecks.ReviewType = this.ReviewTypeKey;
+          result = statusChecks.Load();
+          if (result.IsSuccess && statusChecks.Count > 0)
           {            
             relatedchildren.Add("status checks");          
           }
@@ -250,12 +250,12 @@ namespace Welririx.CDR.Planning
       //code violations
       if (result.IsSuccess)        
       {
-        IReviewTypeCodeViolationGroupCollection rtcvgc = (IReviewTypeCodeViolationGroupCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection", null, UserInfo);
-        if (rtcvgc != null)
+        IReviewTypeCodeViolationGroupCollection codeViolationGroups = (IReviewTypeCodeViolationGroupCollection)ServerApplication.NewComponent("Welririx.CDR.Planning.ReviewTypeCodeViolationGroupCollection", null, UserInfo);
+        if (codeViolationGroups != null)
         {
-          rtcvgc.ReviewType = this.ReviewTypeKey;
-          result = rtcvgc.Load();
-          if (result.IsSuccess && rtcvgc.Count > 0)
+          codeViolationGroups.ReviewType = this.ReviewTypeKey;
+          result = codeViolationGroups.Load();
+          if (result.IsSuccess && codeViolationGroups.Count > 0)
           {
             relatedchildren.Add("code violations");          
           }
