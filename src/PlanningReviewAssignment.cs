@@ -70,7 +70,7 @@ namespace Welririx.CDR.Planning
 
 				try
 				{
-					foreach (object oAssKey in oToBeDeletedList)
+					foreach (object oAssignmentKey in oToBeDeletedList)
 					{
 
 						// Clear resets the fields before each key, so nothing from the previous
@@ -79,7 +79,7 @@ namespace Welririx.CDR.Planning
 
 						if (oResult.IsSuccess)
 						{
-							this.AssignmentKey = Converter.CastToInt(oAssKey);
+							this.AssignmentKey = Converter.CastToInt(oAssignmentKey);
 							
 
 							oResult = LoadByKey();
@@ -137,14 +137,14 @@ namespace Welririx.CDR.Planning
 
 				try
 				{
-					foreach (object oAssKey in oAssignmentKeyList)
+					foreach (object oAssignmentKey in oAssignmentKeyList)
 					{
 
 						oResult = Clear();
 
 						if (oResult.IsSuccess)
 						{
-							this.AssignmentKey = Converter.CastToInt(oAssKey);
+							this.AssignmentKey = Converter.CastToInt(oAssignmentKey);
 							
 
 							oResult = LoadByKey();
@@ -199,14 +199,14 @@ namespace Welririx.CDR.Planning
 
 				try
 				{
-					foreach (object oAssKey in oAssignmentKeyList)
+					foreach (object oAssignmentKey in oAssignmentKeyList)
 					{
 
 						oResult = Clear();
 
 						if (oResult.IsSuccess)
 						{
-							this.AssignmentKey = Converter.CastToInt(oAssKey);
+							this.AssignmentKey = Converter.CastToInt(oAssignmentKey);
 							
 
 							oResult = LoadByKey();
@@ -267,11 +267,11 @@ namespace Welririx.CDR.Planning
 
 
 
-				DBOperativeCollection oSetOp = new DBOperativeCollection();
+				DBOperativeCollection oWhereFilter = new DBOperativeCollection();
 
-				oSetOp.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.ReviewType.ReviewTypeKey", ComparisonOperator.Equal, nReviewTypeKey));
-				oSetOp.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.AssignmentGroup.AssignmentGroup", ComparisonOperator.Equal, sAssignmentGroup));
-				oSetOp.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.AssignmentArea", ComparisonOperator.Equal, sAssignmentArea));
+				oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.ReviewType.ReviewTypeKey", ComparisonOperator.Equal, nReviewTypeKey));
+				oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.AssignmentGroup.AssignmentGroup", ComparisonOperator.Equal, sAssignmentGroup));
+				oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.AssignmentArea", ComparisonOperator.Equal, sAssignmentArea));
 
                 // Add assignment key with not equals as a search condition 
                 if (nAssignKey > NullDefault.IntDefault)
@@ -279,7 +279,7 @@ namespace Welririx.CDR.Planning
                     // When editing an existing assignment, its own row is excluded so it does not
                     // count as a clash with itself. A key at or below the default (new record)
                     // adds no exclusion.
-                    oSetOp.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.AssignmentKey", ComparisonOperator.NotEqual, nAssignKey));
+                    oWhereFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningReviewAssignment.AssignmentKey", ComparisonOperator.NotEqual, nAssignKey));
                 }
 
 				DataSource oDS = new DataSource();
@@ -313,7 +313,7 @@ namespace Welririx.CDR.Planning
 
 				if (oResult.IsSuccess)
 				{
-					oResult = oDS.Select_AsSingleTable(oColumn, oSetOp, ref oPager);
+					oResult = oDS.Select_AsSingleTable(oColumn, oWhereFilter, ref oPager);
 				}
 
 				// oPager is read only after a successful select. On failure it may still be null.
