@@ -24,9 +24,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
         public Result AddParentChildRelationship()
         {
-            Result result = Result.Success;
-            result = this.Add();
-            return result;
+            return this.Add();
         } 
         
         /// <summary>
@@ -36,9 +34,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateParentChildRelationship()
         {
-            Result result = Result.Success;
-            result = this.Update();
-            return result;
+            return this.Update();
         }
 
         /// <summary>

@@ -118,11 +118,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateCopy()
         {
-            Result result = Result.Success;
-
-            result = Update();
-
-            return result;
+            return Update();
         }
 
 		/// <summary>
@@ -175,11 +171,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>A result</returns>
 		public Result CreateCopy()
 		{
-			Result result = Result.Success;
-
-			result = Add();
-
-			return result;
+			return Add();
 		}
 
 		/// <summary>

@@ -30,10 +30,8 @@ namespace Welririx.CDR.Planning
         /// <returns>Welririx.Core.Result</returns>
         public Welririx.Core.Result AddLog()
         {
-            Welririx.Core.Result oResult = Welririx.Core.Result.Success;            
             // Delegates entirely to Add, so it gets the same transaction and rollback handling.
-            oResult = Add();            
-            return oResult;
+            return Add();
         }
 
         /// <summary>

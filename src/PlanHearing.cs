@@ -523,12 +523,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>Result</returns>
 		public Result AddHearing()
 		{
-			// We start by returning a successful functionReturn
-			Result functionReturn = Result.Success;  
-
-			functionReturn = this.Add();
-
-			return functionReturn;
+			return this.Add();
 		}
 		/// <summary>
 		/// This method updates one PlanHearingKey in the master table and all
@@ -611,12 +606,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>Result</returns>
 		public Result UpdateHearing()
 		{
-			// We start by returning a successful functionReturn
-			Result functionReturn = Result.Success;
-
-			functionReturn = this.Update();
-
-			return functionReturn; 
+			return this.Update();
 		}
 
 		/// <summary>
@@ -831,12 +821,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>Result</returns>
 		public Result DeleteHearing()
 		{
-			// We start by returning a successful functionReturn
-			Result functionReturn = Result.Success;
-
-			functionReturn = this.Delete();
-
-			return functionReturn;
+			return this.Delete();
 		}
 
 		/// <summary>

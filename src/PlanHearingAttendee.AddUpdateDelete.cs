@@ -28,34 +28,21 @@ namespace Welririx.CDR.Planning
         #region CRUD Methods
 
         /// <summary>
-        /// Thin wrapper over Add; the initial Success is always overwritten, so the result is
-        /// whatever Add returns.
+        /// Thin wrapper over Add: the result is whatever Add returns.
         /// </summary>
         public Result AddHearingAttendee()
         {
-            Result result = Result.Success;
-
-            result = Add();
-
-            return result;
+            return Add();
         }
 
         public Result UpdateHearingAttendee()
         {
-            Result result = Result.Success;
-
-            result = Update();
-
-            return result;
+            return Update();
         }
 
         public Result DeleteHearingAttendee()
         {
-            Result result = Result.Success;
-
-            result = Delete();
-
-            return result;
+            return Delete();
         }
 
         /// <summary>

@@ -27,29 +27,17 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public Result AddHearingLog()
 		{		
-			Result oResult = Result.Success;
-			
-			oResult = Add();
-			
-			return oResult;
+			return Add();
 		}
 		
 		public Result UpdateHearingLog()
 		{		
-			Result oResult = Result.Success;
-			
-			oResult = Update();
-			
-			return oResult;
+			return Update();
 		}
 				
 		public Result DeleteHearingLog()
 		{		
-			Result oResult = Result.Success;
-			
-			oResult = Delete();
-			
-			return oResult;
+			return Delete();
 		}		
 
 		#region Overrides

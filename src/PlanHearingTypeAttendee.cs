@@ -36,12 +36,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>A <see cref="Welririx.Core.Result" /> indicating success, failure or a warning state</returns>
         public Result AddHearingTypeAttendee()
         {
-            // This initial value is always replaced by the result of the call below.
-            Result result = Result.Success;
-
-            result = this.Add();
-
-            return result;
+            return this.Add();
         }
 
 
@@ -51,11 +46,7 @@ namespace Welririx.CDR.Planning
 /// <returns>A <see cref="Welririx.Core.Result" /> indicating success, failure or a warning state</returns>
         public Result UpdateHearingTypeAttendee()
         {
-            Result result = Result.Success;
-
-            result = this.Update();
-
-            return result;
+            return this.Update();
         }
 
 
@@ -65,11 +56,7 @@ namespace Welririx.CDR.Planning
 /// <returns>A <see cref="Welririx.Core.Result" /> indicating success, failure or a warning state</returns>
         public Result DeleteHearingTypeAttendee()
         {
-            Result result = Result.Success;
-
-            result = this.Delete();
-
-            return result;
+            return this.Delete();
         }
 
         #endregion

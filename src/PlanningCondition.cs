@@ -235,17 +235,13 @@ namespace Welririx.CDR.Planning
 		[Obsolete("This method has been deprecated, use the Add method")]
 		public Result AddPlanningCondition()
 		{
-			Result result = Result.Success;
-			result = Add();
-			return result;
+			return Add();
 		}
 
 		[Obsolete("This method has been deprecated, use the Update method")]
 		public Result UpdatePlanningCondition()
 		{
-			Result result = Result.Success;
-			result = Update();
- 			return result;
+			return Update();
 		}
 
 		/// <summary>

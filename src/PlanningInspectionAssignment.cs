@@ -56,11 +56,7 @@ namespace Welririx.CDR.Planning
     public Result AddInspectionAssignment()
     {
       // Kept only as a wrapper; all behaviour lives in Add.
-      Result oResult = Result.Success;
-
-      oResult = this.Add();
-      
-      return oResult;
+      return this.Add();
     }
 
     /// <summary>
@@ -71,11 +67,7 @@ namespace Welririx.CDR.Planning
     [Obsolete("This method has been deprecated, use the Update method")]
     public Result UpdateInspectionAssignment()
     {
-      Result oResult = Result.Success;
-
-      oResult = this.Update();
-      
-      return oResult;
+      return this.Update();
     }
 
     /// <summary>
@@ -86,11 +78,7 @@ namespace Welririx.CDR.Planning
     {
       // Wrapper over Delete, so it inherits that method's rule of doing nothing when the key is
       // not positive.
-      Result oResult = Result.Success;
-
-      oResult = this.Delete();
-      
-      return oResult;
+      return this.Delete();
     }
 
     /// <summary>

@@ -56,12 +56,9 @@ namespace Welririx.CDR.Planning
 		[Obsolete("This method has been deprecated, use the Add method")]
 		public Result AddPlanningProjectApplication()
 		{
-			Result result = Result.Success;
-
 			// Only forwards to Add, which includes condition inheritance and the related-link
 			// sync.
-			result = Add ();
-			return result;
+			return Add ();
 		}
 
 		// -----------------------------------------------------------------
@@ -86,11 +83,8 @@ namespace Welririx.CDR.Planning
 		[Obsolete("This method has been deprecated, use the Update method")]
 		public Result UpdatePlanningProjectApplication()
 		{
-			Result result = Result.Success;
-
 			// Only forwards to Update.
-			result = Update ();
-			return result;
+			return Update ();
 		}
 
 		// -----------------------------------------------------------------

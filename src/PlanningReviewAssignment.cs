@@ -27,32 +27,17 @@ namespace Welririx.CDR.Planning
 
 		public  Result AddReviewAssignment()
 		{
-			Result oResult = Result.Success;
-
-			oResult = Add();
-			
-			return oResult;
-
+			return Add();
 		}
 
 		public  Result UpdateReviewAssignment()
 		{
-			Result oResult = Result.Success;
-
-			oResult = Update();
-			
-			return oResult;
-
+			return Update();
 		}
 
 		public  Result DeleteReviewAssignment()
 		{
-			Result oResult = Result.Success;
-
-			oResult = Delete();
-			
-			return oResult;
-
+			return Delete();
 		}
 
 		/// <summary>

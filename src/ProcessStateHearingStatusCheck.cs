@@ -104,10 +104,7 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public Result AddProcessStateStatusCheck()
 		{
-			Result result = Result.Success;
-
-			result = Add();
-			return result;
+			return Add();
 		}
 
 		/// <summary>
@@ -115,10 +112,7 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public Result UpdateProcessStateStatusCheck()
 		{
-			Result result = Result.Success;
-
-			result = Update();
-			return result;
+			return Update();
 		}
 
 		/// <summary>
@@ -126,10 +120,7 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public Result DeleteProcessStateStatusCheck()
 		{
-			Result result = Result.Success;
-
-			result = Delete();
-			return result;
+			return Delete();
 		}
 
 		/// <summary>

@@ -1257,20 +1257,12 @@ namespace Welririx.CDR.Planning
 
         public Result AddWithDtls()
         {
-            Result oResult = Result.Success;
-
-            oResult = this.Add();
-
-            return oResult;
+            return this.Add();
         }
 
         public Result AddReviewDetailsWithOverride()
         {
-            Result oResult = Result.Success;
-
-            oResult = this.AddReviewDetails();
-
-            return oResult;
+            return this.AddReviewDetails();
         }
 
         public Result CheckAddAtCostFees()
@@ -1328,11 +1320,9 @@ namespace Welririx.CDR.Planning
         {
             StringBuilder strBldr = new StringBuilder();
 
-            string FormatId = FormatID;
-
             // Icon and sub-type formats give an empty string, and any unlisted format also gives
             // an empty string. Street-search and postal-code formats throw.
-            switch (FormatId)
+            switch (FormatID)
             {
                 case "GISIcon":
                     strBldr.AppendFormat("");

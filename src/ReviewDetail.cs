@@ -158,11 +158,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
         public Result AddReviewDetail()
         {
-            Result result = new Result();
-
-            result = Add();
-
-            return result;
+            return Add();
         }
 
         /// <summary>
@@ -171,11 +167,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateReviewDetail()
         {
-            Result result = new Result();
-
-            result = Update();
-
-            return result;
+            return Update();
         }
 
         /// <summary>

@@ -38,28 +38,18 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
         public Result AddReviewProblem()
         {
-            Result result = Result.Success;
-            result = this.Add();
-
-            return result;
-
+            return this.Add();
         }
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateReviewProblem()
         {
-            Result result = Result.Success;
-            result = this.Update();
-
-            return result;
+            return this.Update();
         }
 
         [Obsolete("This method has been deprecated, use the Delete method")]
         public Result DeleteReviewProblem()
         {
-            Result result = Result.Success;
-            result = this.Delete();
-
-            return result;
+            return this.Delete();
         }
 
         /// <summary>

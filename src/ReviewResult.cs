@@ -40,10 +40,8 @@ namespace Welririx.CDR.Planning
 		public new Result AddReviewResult(
 		)
 		{
-			Result res = Result.Success;
 			// Only forwards to Add, so it gets the same transaction handling.
-			res = this.Add();
-			return res;
+			return this.Add();
 		}
 
 		/// <summary>
@@ -54,9 +52,7 @@ namespace Welririx.CDR.Planning
 		public new Result UpdateReviewResult(
 		)
 		{
-			Result res = Result.Success;
-			res = this.Update();
-			return res;
+			return this.Update();
 		}
 
 		/// <summary>
@@ -67,9 +63,7 @@ namespace Welririx.CDR.Planning
 		public new Result DeleteReviewResult(
 		)
 		{
-			Result res = Result.Success;
-			res = this.Delete();
-			return res;
+			return this.Delete();
 		}
 		#endregion
 		#region Add/Update/Delete Methods

@@ -40,11 +40,7 @@ namespace Welririx.CDR.Planning
        #endregion
       public Result AddStatusLink()
       {
-         Result result = Result.Success;
-
-         result = Add();
-
-         return result;
+         return Add();
       }
 
       /// <summary>
