@@ -471,7 +471,7 @@ namespace Welririx.CDR.Planning
         protected override Welririx.Core.Result CheckAllRequired()
         {
             Core.Result oRes = Welririx.Core.Result.Success;
-            Core.Result CSRes = Welririx.Core.Result.Success;
+            Core.Result oChildRes = Welririx.Core.Result.Success;
             oRes = base.CheckAllRequired();
 
             if (IsNull("PLANHEARDTLKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.MissingProtoDisplay)
@@ -480,11 +480,11 @@ namespace Welririx.CDR.Planning
             }
             if (this.PlanHearing != null)
             {
-                CSRes = this.PlanHearing.CheckRequiredIDs();
+                oChildRes = this.PlanHearing.CheckRequiredIDs();
             }
-            if (this.PlanHearing == null || this.PlanHearing.IsNullRec == true || IsNull("PLANHEARKEY") || !CSRes.IsSuccess)
+            if (this.PlanHearing == null || this.PlanHearing.IsNullRec == true || IsNull("PLANHEARKEY") || !oChildRes.IsSuccess)
             {
-                oRes = oRes.Add(CSRes);
+                oRes = oRes.Add(oChildRes);
                 oRes = oRes.Add(new Welririx.Core.Result(4070002, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] { "PlanHearing", LoadLocalString("HearingDetail_Alias") })));
             }
 
@@ -495,16 +495,16 @@ namespace Welririx.CDR.Planning
         protected override Welririx.Core.Result CheckChildrenInDatabase()
         {
             Core.Result oRes = Welririx.Core.Result.Success;
-            Core.Result CSRes = Welririx.Core.Result.Success;
+            Core.Result oChildRes = Welririx.Core.Result.Success;
 
             oRes = base.CheckChildrenInDatabase();
             if (this.HearingDetailType != null)
             {
-                CSRes = this.HearingDetailType.CheckInDatabase();
-                if (!CSRes.IsSuccess)
+                oChildRes = this.HearingDetailType.CheckInDatabase();
+                if (!oChildRes.IsSuccess)
                 {
                     oRes = oRes.Add(new Welririx.Core.Result(4070001, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "HearingDetailType" })));
-                    oRes = oRes.Add(CSRes);
+                    oRes = oRes.Add(oChildRes);
                 }
                 else if (IsDirty("PLANHEARDTLTYPEKEY") && !this.HearingDetailType.IsEffective && this.HearingDetailType.IsLoaded)
                 {
@@ -514,11 +514,11 @@ namespace Welririx.CDR.Planning
             }
             if (this.PlanHearing != null)
             {
-                CSRes = this.PlanHearing.CheckInDatabase();
-                if (!CSRes.IsSuccess)
+                oChildRes = this.PlanHearing.CheckInDatabase();
+                if (!oChildRes.IsSuccess)
                 {
                     oRes = oRes.Add(new Welririx.Core.Result(4070003, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "PlanHearing" })));
-                    oRes = oRes.Add(CSRes);
+                    oRes = oRes.Add(oChildRes);
                 }
                 else if (IsDirty("PLANHEARKEY") && !this.PlanHearing.IsEffective && this.PlanHearing.IsLoaded)
                 {

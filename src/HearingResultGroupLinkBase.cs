@@ -304,21 +304,21 @@ namespace Welririx.CDR.Planning
         {
             Result oRetVal = Result.Success;
             
-            Result oIRetVal = Result.Success;
+            Result oChildRetVal = Result.Success;
             oRetVal = base.CheckAllRequired();
             
             if (FilterGroup != null)
-	            oIRetVal = FilterGroup.CheckRequiredIDs();
-            if (FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP") || !oIRetVal.IsSuccess)
+	            oChildRetVal = FilterGroup.CheckRequiredIDs();
+            if (FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP") || !oChildRetVal.IsSuccess)
             {
-                oRetVal = oRetVal.Add(oIRetVal);
+                oRetVal = oRetVal.Add(oChildRetVal);
 	            oRetVal = oRetVal.Add(new Result(4606000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "FilterGroup", "HearingResultGroupLink")));
             }
             if (HearingResult != null)
-	            oIRetVal = HearingResult.CheckRequiredIDs();
-            if (HearingResult == null || HearingResult.IsNullRec || IsNull("HEARRES") || !oIRetVal.IsSuccess)
+	            oChildRetVal = HearingResult.CheckRequiredIDs();
+            if (HearingResult == null || HearingResult.IsNullRec || IsNull("HEARRES") || !oChildRetVal.IsSuccess)
             {
-                oRetVal = oRetVal.Add(oIRetVal);
+                oRetVal = oRetVal.Add(oChildRetVal);
 	            oRetVal = oRetVal.Add(new Result(4606002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "HearingResult", "HearingResultGroupLink")));
             }
                         
@@ -332,15 +332,15 @@ namespace Welririx.CDR.Planning
         protected override Result CheckChildrenInDatabase()
         {
             Result oRetVal = Result.Success;
-            Result oIRetVal = Result.Success;
+            Result oChildRetVal = Result.Success;
             oRetVal = base.CheckChildrenInDatabase();
             if (FilterGroup != null)
             {
-                oIRetVal = FilterGroup.CheckInDatabase();
-                if (!oIRetVal.IsSuccess)
+                oChildRetVal = FilterGroup.CheckInDatabase();
+                if (!oChildRetVal.IsSuccess)
                 {
                     oRetVal = oRetVal.Add(new Result(4606001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "FilterGroup")));
-                    oRetVal = oRetVal.Add(oIRetVal);
+                    oRetVal = oRetVal.Add(oChildRetVal);
                 }
                 else
                 {
@@ -357,11 +357,11 @@ namespace Welririx.CDR.Planning
             }
             if (HearingResult != null)
             {
-                oIRetVal = HearingResult.CheckInDatabase();
-                if (!oIRetVal.IsSuccess)
+                oChildRetVal = HearingResult.CheckInDatabase();
+                if (!oChildRetVal.IsSuccess)
                 {
                     oRetVal = oRetVal.Add(new Result(4606003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "HearingResult")));
-                    oRetVal = oRetVal.Add(oIRetVal);
+                    oRetVal = oRetVal.Add(oChildRetVal);
                 }
                 else
                 {

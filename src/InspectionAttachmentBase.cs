@@ -336,7 +336,7 @@ namespace Welririx.CDR.Planning
 		protected override Result CheckAllRequired()
 		{
 			Result _result = Result.Success;
-			Result _r = Result.Success;
+			Result _childResult = Result.Success;
 
 			_result = base.CheckAllRequired();
 
@@ -344,29 +344,29 @@ namespace Welririx.CDR.Planning
 			// IsNull check below sees the key after that step.
 			if ( Attachment != null )
 			{
-				_r = Attachment.CheckRequiredIDs();
+				_childResult = Attachment.CheckRequiredIDs();
 			}
 
-			// _r still holds the attachment's CheckRequiredIDs result, or Success when there was
+			// _childResult still holds the attachment's CheckRequiredIDs result, or Success when there was
 			// no attachment; it is added together with the required-field error so both reach the
 			// caller.
-			if ( this.Attachment == null || this.Attachment.IsNullRec || this.IsNull("ATTCHMTKEY") || !_r.IsSuccess )
+			if ( this.Attachment == null || this.Attachment.IsNullRec || this.IsNull("ATTCHMTKEY") || !_childResult.IsSuccess )
 			{
-				_result = _result.Add( _r );
+				_result = _result.Add( _childResult );
 				// The two required checks run independently, so a record missing both links
 				// reports both errors, 4731002 for the attachment and 4731000 for the inspection.
 				_result = _result.Add( new Result( 4731002, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired", "Attachment","InspectionAttachment") ) );				
 			}
 			if ( Inspection != null )
 			{
-				_r = Inspection.CheckRequiredIDs();
+				_childResult = Inspection.CheckRequiredIDs();
 			}
 
-			// _r is reused from the attachment check when Inspection is null, so a failed
+			// _childResult is reused from the attachment check when Inspection is null, so a failed
 			// attachment result can be added again under the inspection error.
-			if ( this.Inspection == null || this.Inspection.IsNullRec || this.IsNull("APPLANINSPKEY") || !_r.IsSuccess )
+			if ( this.Inspection == null || this.Inspection.IsNullRec || this.IsNull("APPLANINSPKEY") || !_childResult.IsSuccess )
 			{
-				_result = _result.Add( _r );
+				_result = _result.Add( _childResult );
 				_result = _result.Add( new Result( 4731000, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired", "Inspection","InspectionAttachment") ) );				
 			}
 
@@ -377,17 +377,17 @@ namespace Welririx.CDR.Planning
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result _result = Result.Success;
-			Result _r = Result.Success;
+			Result _childResult = Result.Success;
 
 			_result = base.CheckChildrenInDatabase();
 
 			if ( Attachment != null )
 			{
-				_r = Attachment.CheckInDatabase();
-				if ( !_r.IsSuccess )
+				_childResult = Attachment.CheckInDatabase();
+				if ( !_childResult.IsSuccess )
 				{
 					_result = _result.Add( new Result( 4731003, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord", "Attachment") ) );
-					_result = _result.Add( _r );
+					_result = _result.Add( _childResult );
 				}
 				else if ( IsDirty("ATTCHMTKEY") && ! Attachment.IsEffective && Attachment.IsLoaded )
 				{
@@ -404,11 +404,11 @@ namespace Welririx.CDR.Planning
 
 			if ( this.Inspection != null )
 			{
-				_r = Inspection.CheckInDatabase();
-				if ( !_r.IsSuccess )
+				_childResult = Inspection.CheckInDatabase();
+				if ( !_childResult.IsSuccess )
 				{
 					_result = _result.Add( new Result( 4731001, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord", "Inspection") ) );
-					_result = _result.Add( _r );
+					_result = _result.Add( _childResult );
 				}
 				else if ( IsDirty("APPLANINSPKEY") && ! Inspection.IsEffective && Inspection.IsLoaded )
 				{

@@ -282,9 +282,9 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			// define result and success
+			// define result and child result
 			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
+			Result oChildResult = Result.Success;
 
 			oResult = base.CheckAllRequired();
 			if (!oResult.IsSuccess)
@@ -302,20 +302,20 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
-			// define result and success
+			// define result and child result
 			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
+			Result oChildResult = Result.Success;
 
 			oResult = base.CheckChildrenInDatabase();
 
 
 			if (PlanningConditionMilestoneRule != null)
 			{
-				oSuccess = PlanningConditionMilestoneRule.CheckInDatabase();
-				if (!oSuccess.IsSuccess)
+				oChildResult = PlanningConditionMilestoneRule.CheckInDatabase();
+				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Welririx.Core.Result(Welririx.CDR.CDRExceptions.InvalidRecord, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "PlanningConditionMilestoneRule")));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("PLANPLCNDMLSTNRULEKEY") && !PlanningConditionMilestoneRule.IsEffective && PlanningConditionMilestoneRule.IsLoaded)
 				{
@@ -329,11 +329,11 @@ namespace Welririx.CDR.Planning
 			}
 			if (ProcessState != null)
 			{
-				oSuccess = ProcessState.CheckInDatabase();
-				if (!oSuccess.IsSuccess)
+				oChildResult = ProcessState.CheckInDatabase();
+				if (!oChildResult.IsSuccess)
 				{
 					oResult = oResult.Add(new Welririx.Core.Result(Welririx.CDR.CDRExceptions.InvalidRecord, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ProcessState")));
-					oResult = oResult.Add(oSuccess);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("APPROJPROCESSSTATEKEY") && !ProcessState.IsEffective && ProcessState.IsLoaded)
 				{

@@ -353,7 +353,7 @@ namespace Welririx.CDR.Planning
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result chd    = Result.Success;
+            Result childResult    = Result.Success;
             //Cycle through the inherited class first
             result = base.CheckAllRequired();
 
@@ -363,11 +363,11 @@ namespace Welririx.CDR.Planning
 
             if(ProcessStateStatusCheck != null)
             {
-                 chd = ProcessStateStatusCheck.CheckRequiredIDs();                
+                 childResult = ProcessStateStatusCheck.CheckRequiredIDs();                
             }
-            if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !chd.IsSuccess )
+            if (ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !childResult.IsSuccess )
             {
-                    result = result.Add(chd);
+                    result = result.Add(childResult);
                     result = result.Add(
                     new Result(4743002L, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[] { "ProcessStateStatusCheck", "ProcessStateInspectionStatusCheck" })));
             }

@@ -982,18 +982,18 @@ namespace Welririx.CDR.Planning
         protected override Result CheckAllRequired()
         {
             Result res = Result.Success;
-            Result reschi = Result.Success;
+            Result childRes = Result.Success;
             res = base.CheckAllRequired();
 
             if (IsNull("CHECKTITLE")) res = res.Add(new Result(3570004, Welririx.Core.ResultSeverity.Stop, LoadLocalString("Component_ErrorRequired", new String[] { "CheckTitle", "ProcessStateStatusCheck" })));
 
             if (ProcessState != null)
             {
-                reschi = ProcessState.CheckRequiredIDs();
+                childRes = ProcessState.CheckRequiredIDs();
             }
-            if ( ProcessState == null || ProcessState.IsNullRec || IsNull("APPLANPROCESSSTATEKEY") || !reschi.IsSuccess)
+            if ( ProcessState == null || ProcessState.IsNullRec || IsNull("APPLANPROCESSSTATEKEY") || !childRes.IsSuccess)
             {
-                res = res.Add(reschi);
+                res = res.Add(childRes);
                 res = res.Add(new Result(3570000, Welririx.Core.ResultSeverity.Stop, LoadLocalString("Component_ErrorRequired", new String[] { "ProcessState", "ProcessStateStatusCheck" })));
             }
             
@@ -1015,15 +1015,15 @@ namespace Welririx.CDR.Planning
         protected override Result CheckChildrenInDatabase()
         {
             Result res = Result.Success;
-            Result reschi = Result.Success;
+            Result childRes = Result.Success;
             res = base.CheckChildrenInDatabase();
             if (CheckFormula != null)
             {
-                reschi = CheckFormula.CheckInDatabase();
-                if (!reschi.IsSuccess)
+                childRes = CheckFormula.CheckInDatabase();
+                if (!childRes.IsSuccess)
                 {
                     res = res.Add(new Result(3570003, Welririx.Core.ResultSeverity.Stop, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "CheckFormula" })));
-                    res = res.Add(reschi);
+                    res = res.Add(childRes);
                 }
                 else if (IsDirty("CHECKFRMLA") && 
                     !CheckFormula.IsEffective && 
@@ -1036,11 +1036,11 @@ namespace Welririx.CDR.Planning
             }
             if (ProcessState != null)
             {
-                reschi = ProcessState.CheckInDatabase();
-                if (!reschi.IsSuccess)
+                childRes = ProcessState.CheckInDatabase();
+                if (!childRes.IsSuccess)
                 {
                     res = res.Add(new Result(3570001, Welririx.Core.ResultSeverity.Stop, LoadLocalString("Component_ErrorInvalidRecord", new String[] { "ProcessState" })));
-                    res = res.Add(reschi);
+                    res = res.Add(childRes);
                 }
                 else if (IsDirty("APPLANPROCESSSTATEKEY") && 
                     !ProcessState.IsEffective && 
