@@ -323,121 +323,121 @@ namespace Welririx.CDR.Planning
             oTable.Moniker = "Welririx.CDR.Planning.ApplicationDetailLog";
             oTable.TableType = Welririx.Core.Data.TableType.Data;
             // Column: ADDBY
-            Welririx.Core.Data.SchemaColumn oATTrxHold0 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold0.Name = "ADDBY";
-            oATTrxHold0.CommonID = "AddedBy";
-            oATTrxHold0.DataType = "V";
-            oATTrxHold0.ParentObject = oTable;
-            oATTrxHold0.Length = Convert.ToInt16("30");
-            oATTrxHold0.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold0.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold0.DefaultValue = "";
-            oATTrxHold0.HasCheckConstraint = false;
-            oTable.Columns.Add("ADDBY", oATTrxHold0);
+            Welririx.Core.Data.SchemaColumn oColADDBY = new Welririx.Core.Data.SchemaColumn();
+            oColADDBY.Name = "ADDBY";
+            oColADDBY.CommonID = "AddedBy";
+            oColADDBY.DataType = "V";
+            oColADDBY.ParentObject = oTable;
+            oColADDBY.Length = Convert.ToInt16("30");
+            oColADDBY.UseSearchOrder = Convert.ToInt16("0");
+            oColADDBY.ShowSearchOrder = Convert.ToInt16("0");
+            oColADDBY.DefaultValue = "";
+            oColADDBY.HasCheckConstraint = false;
+            oTable.Columns.Add("ADDBY", oColADDBY);
 
 
             // Column: ADDDTTM
-            Welririx.Core.Data.SchemaColumn oATTrxHold1 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold1.Name = "ADDDTTM";
-            oATTrxHold1.CommonID = "AddedDateTime";
-            oATTrxHold1.DataType = "T";
-            oATTrxHold1.ParentObject = oTable;
-            oATTrxHold1.Length = Convert.ToInt16("0");
-            oATTrxHold1.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold1.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold1.DefaultValue = "GETDATE()";
-            oATTrxHold1.HasCheckConstraint = false;
-            oTable.Columns.Add("ADDDTTM", oATTrxHold1);
+            Welririx.Core.Data.SchemaColumn oColADDDTTM = new Welririx.Core.Data.SchemaColumn();
+            oColADDDTTM.Name = "ADDDTTM";
+            oColADDDTTM.CommonID = "AddedDateTime";
+            oColADDDTTM.DataType = "T";
+            oColADDDTTM.ParentObject = oTable;
+            oColADDDTTM.Length = Convert.ToInt16("0");
+            oColADDDTTM.UseSearchOrder = Convert.ToInt16("0");
+            oColADDDTTM.ShowSearchOrder = Convert.ToInt16("0");
+            oColADDDTTM.DefaultValue = "GETDATE()";
+            oColADDDTTM.HasCheckConstraint = false;
+            oTable.Columns.Add("ADDDTTM", oColADDDTTM);
 
 
             // Column: APPLANAPPLDTLKEY
-            Welririx.Core.Data.SchemaColumn oATTrxHold2 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold2.Name = "APPLANAPPLDTLKEY";
-            oATTrxHold2.CommonID = "ApplicationDetail";
-            oATTrxHold2.DataType = "I";
-            oATTrxHold2.ParentObject = oTable;
-            oATTrxHold2.Length = Convert.ToInt16("0");
-            oATTrxHold2.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold2.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold2.DefaultValue = "1";
-            oATTrxHold2.HasCheckConstraint = false;
-            oATTrxHold2.FKey = "CDR.Planning.PLANAPPLDETAIL";
-            oATTrxHold2.FKeyAsCommonID = "CDR.Planning.ApplicationDetail";
-            oATTrxHold2.FKeyColName = "PLANAPPLDETAILKEY";
-            oTable.Columns.Add("APPLANAPPLDTLKEY", oATTrxHold2);
+            Welririx.Core.Data.SchemaColumn oColAPPLANAPPLDTLKEY = new Welririx.Core.Data.SchemaColumn();
+            oColAPPLANAPPLDTLKEY.Name = "APPLANAPPLDTLKEY";
+            oColAPPLANAPPLDTLKEY.CommonID = "ApplicationDetail";
+            oColAPPLANAPPLDTLKEY.DataType = "I";
+            oColAPPLANAPPLDTLKEY.ParentObject = oTable;
+            oColAPPLANAPPLDTLKEY.Length = Convert.ToInt16("0");
+            oColAPPLANAPPLDTLKEY.UseSearchOrder = Convert.ToInt16("0");
+            oColAPPLANAPPLDTLKEY.ShowSearchOrder = Convert.ToInt16("0");
+            oColAPPLANAPPLDTLKEY.DefaultValue = "1";
+            oColAPPLANAPPLDTLKEY.HasCheckConstraint = false;
+            oColAPPLANAPPLDTLKEY.FKey = "CDR.Planning.PLANAPPLDETAIL";
+            oColAPPLANAPPLDTLKEY.FKeyAsCommonID = "CDR.Planning.ApplicationDetail";
+            oColAPPLANAPPLDTLKEY.FKeyColName = "PLANAPPLDETAILKEY";
+            oTable.Columns.Add("APPLANAPPLDTLKEY", oColAPPLANAPPLDTLKEY);
 
 
             // Column: PLANAPPLDETAILLOGKEY
-            Welririx.Core.Data.SchemaColumn oATTrxHold3 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold3.Name = "PLANAPPLDETAILLOGKEY";
-            oATTrxHold3.CommonID = "ApplicationDetailLogKey";
-            oATTrxHold3.DataType = "I";
-            oATTrxHold3.ParentObject = oTable;
-            oATTrxHold3.Length = Convert.ToInt16("0");
-            oATTrxHold3.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold3.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold3.DefaultValue = "";
-            oATTrxHold3.HasCheckConstraint = false;
-            oATTrxHold3.Key = "PRIMARY";
-            oATTrxHold3.RefTable = "ZEQ_PLANAPPLDETAILLOG";
+            Welririx.Core.Data.SchemaColumn oColPLANAPPLDETAILLOGKEY = new Welririx.Core.Data.SchemaColumn();
+            oColPLANAPPLDETAILLOGKEY.Name = "PLANAPPLDETAILLOGKEY";
+            oColPLANAPPLDETAILLOGKEY.CommonID = "ApplicationDetailLogKey";
+            oColPLANAPPLDETAILLOGKEY.DataType = "I";
+            oColPLANAPPLDETAILLOGKEY.ParentObject = oTable;
+            oColPLANAPPLDETAILLOGKEY.Length = Convert.ToInt16("0");
+            oColPLANAPPLDETAILLOGKEY.UseSearchOrder = Convert.ToInt16("0");
+            oColPLANAPPLDETAILLOGKEY.ShowSearchOrder = Convert.ToInt16("0");
+            oColPLANAPPLDETAILLOGKEY.DefaultValue = "";
+            oColPLANAPPLDETAILLOGKEY.HasCheckConstraint = false;
+            oColPLANAPPLDETAILLOGKEY.Key = "PRIMARY";
+            oColPLANAPPLDETAILLOGKEY.RefTable = "ZEQ_PLANAPPLDETAILLOG";
             oTable.PrimaryKeyColl.Add("PLANAPPLDETAILLOGKEY");
-            oTable.Columns.Add("PLANAPPLDETAILLOGKEY", oATTrxHold3);
+            oTable.Columns.Add("PLANAPPLDETAILLOGKEY", oColPLANAPPLDETAILLOGKEY);
 
 
             // Column: DTLMODBY
-            Welririx.Core.Data.SchemaColumn oATTrxHold4 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold4.Name = "DTLMODBY";
-            oATTrxHold4.CommonID = "DetailLastModifiedBy";
-            oATTrxHold4.DataType = "V";
-            oATTrxHold4.ParentObject = oTable;
-            oATTrxHold4.Length = Convert.ToInt16("30");
-            oATTrxHold4.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold4.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold4.DefaultValue = "";
-            oATTrxHold4.HasCheckConstraint = false;
-            oTable.Columns.Add("DTLMODBY", oATTrxHold4);
+            Welririx.Core.Data.SchemaColumn oColDTLMODBY = new Welririx.Core.Data.SchemaColumn();
+            oColDTLMODBY.Name = "DTLMODBY";
+            oColDTLMODBY.CommonID = "DetailLastModifiedBy";
+            oColDTLMODBY.DataType = "V";
+            oColDTLMODBY.ParentObject = oTable;
+            oColDTLMODBY.Length = Convert.ToInt16("30");
+            oColDTLMODBY.UseSearchOrder = Convert.ToInt16("0");
+            oColDTLMODBY.ShowSearchOrder = Convert.ToInt16("0");
+            oColDTLMODBY.DefaultValue = "";
+            oColDTLMODBY.HasCheckConstraint = false;
+            oTable.Columns.Add("DTLMODBY", oColDTLMODBY);
 
 
             // Column: DTLMODDTTM
-            Welririx.Core.Data.SchemaColumn oATTrxHold5 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold5.Name = "DTLMODDTTM";
-            oATTrxHold5.CommonID = "DetailLastModifiedDateTime";
-            oATTrxHold5.DataType = "T";
-            oATTrxHold5.ParentObject = oTable;
-            oATTrxHold5.Length = Convert.ToInt16("0");
-            oATTrxHold5.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold5.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold5.DefaultValue = "";
-            oATTrxHold5.HasCheckConstraint = false;
-            oTable.Columns.Add("DTLMODDTTM", oATTrxHold5);
+            Welririx.Core.Data.SchemaColumn oColDTLMODDTTM = new Welririx.Core.Data.SchemaColumn();
+            oColDTLMODDTTM.Name = "DTLMODDTTM";
+            oColDTLMODDTTM.CommonID = "DetailLastModifiedDateTime";
+            oColDTLMODDTTM.DataType = "T";
+            oColDTLMODDTTM.ParentObject = oTable;
+            oColDTLMODDTTM.Length = Convert.ToInt16("0");
+            oColDTLMODDTTM.UseSearchOrder = Convert.ToInt16("0");
+            oColDTLMODDTTM.ShowSearchOrder = Convert.ToInt16("0");
+            oColDTLMODDTTM.DefaultValue = "";
+            oColDTLMODDTTM.HasCheckConstraint = false;
+            oTable.Columns.Add("DTLMODDTTM", oColDTLMODDTTM);
 
 
             // Column: MODBY
-            Welririx.Core.Data.SchemaColumn oATTrxHold6 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold6.Name = "MODBY";
-            oATTrxHold6.CommonID = "LastModifiedBy";
-            oATTrxHold6.DataType = "V";
-            oATTrxHold6.ParentObject = oTable;
-            oATTrxHold6.Length = Convert.ToInt16("30");
-            oATTrxHold6.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold6.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold6.DefaultValue = "";
-            oATTrxHold6.HasCheckConstraint = false;
-            oTable.Columns.Add("MODBY", oATTrxHold6);
+            Welririx.Core.Data.SchemaColumn oColMODBY = new Welririx.Core.Data.SchemaColumn();
+            oColMODBY.Name = "MODBY";
+            oColMODBY.CommonID = "LastModifiedBy";
+            oColMODBY.DataType = "V";
+            oColMODBY.ParentObject = oTable;
+            oColMODBY.Length = Convert.ToInt16("30");
+            oColMODBY.UseSearchOrder = Convert.ToInt16("0");
+            oColMODBY.ShowSearchOrder = Convert.ToInt16("0");
+            oColMODBY.DefaultValue = "";
+            oColMODBY.HasCheckConstraint = false;
+            oTable.Columns.Add("MODBY", oColMODBY);
 
 
             // Column: MODDTTM
-            Welririx.Core.Data.SchemaColumn oATTrxHold7 = new Welririx.Core.Data.SchemaColumn();
-            oATTrxHold7.Name = "MODDTTM";
-            oATTrxHold7.CommonID = "LastModifiedDateTime";
-            oATTrxHold7.DataType = "T";
-            oATTrxHold7.ParentObject = oTable;
-            oATTrxHold7.Length = Convert.ToInt16("0");
-            oATTrxHold7.UseSearchOrder = Convert.ToInt16("0");
-            oATTrxHold7.ShowSearchOrder = Convert.ToInt16("0");
-            oATTrxHold7.DefaultValue = "";
-            oATTrxHold7.HasCheckConstraint = false;
-            oTable.Columns.Add("MODDTTM", oATTrxHold7);
+            Welririx.Core.Data.SchemaColumn oColMODDTTM = new Welririx.Core.Data.SchemaColumn();
+            oColMODDTTM.Name = "MODDTTM";
+            oColMODDTTM.CommonID = "LastModifiedDateTime";
+            oColMODDTTM.DataType = "T";
+            oColMODDTTM.ParentObject = oTable;
+            oColMODDTTM.Length = Convert.ToInt16("0");
+            oColMODDTTM.UseSearchOrder = Convert.ToInt16("0");
+            oColMODDTTM.ShowSearchOrder = Convert.ToInt16("0");
+            oColMODDTTM.DefaultValue = "";
+            oColMODDTTM.HasCheckConstraint = false;
+            oTable.Columns.Add("MODDTTM", oColMODDTTM);
 
 
             m_SchemaTable = oTable;
@@ -467,14 +467,14 @@ namespace Welririx.CDR.Planning
 
       if (oFKRelationships.ContainsKey("FK_PLANAPPLDETAILLOG_DTLKEY1") == false)
         {
-        Welririx.Core.Data.CRelation oATTrxHold0 = new Welririx.Core.Data.CRelation();
-        oATTrxHold0.Name = "FK_PLANAPPLDETAILLOG_DTLKEY";
-        oATTrxHold0.FromProdFamAndTable = "CDR.Planning.PLANAPPLDETAILLOG";
-        oATTrxHold0.FromKey = "APPLANAPPLDTLKEY";
-        oATTrxHold0.ToProdFamAndTable = "CDR.Planning.PLANAPPLDETAIL";
-        oATTrxHold0.ToKey = "PLANAPPLDETAILKEY";
-        oATTrxHold0.CommonID = "ApplicationDetail";
-        oFKRelationships.Add("FK_PLANAPPLDETAILLOG_DTLKEY1", oATTrxHold0);
+        Welririx.Core.Data.CRelation oRelation = new Welririx.Core.Data.CRelation();
+        oRelation.Name = "FK_PLANAPPLDETAILLOG_DTLKEY";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANAPPLDETAILLOG";
+        oRelation.FromKey = "APPLANAPPLDTLKEY";
+        oRelation.ToProdFamAndTable = "CDR.Planning.PLANAPPLDETAIL";
+        oRelation.ToKey = "PLANAPPLDETAILKEY";
+        oRelation.CommonID = "ApplicationDetail";
+        oFKRelationships.Add("FK_PLANAPPLDETAILLOG_DTLKEY1", oRelation);
         }
       return oResult;
     }

@@ -1026,75 +1026,75 @@ namespace Welririx.CDR.Planning
 
       if (!oFKRelationships.ContainsKey("FK_PLANCOND_APPLDBY1"))
       {
-        CRelation relCADTable = new CRelation();
-        relCADTable.Name = "FK_PLANCOND_APPLDBY";
-        relCADTable.FromProdFamAndTable = "CDR.Planning.PLANCOND";
-        relCADTable.FromKey = "APPLDBY";
-        relCADTable.ToProdFamAndTable = "Resources.EMPLOYEE";
-        relCADTable.ToKey = "EMPID";
-        relCADTable.CommonID = "Conditions";
+        CRelation oRelation = new CRelation();
+        oRelation.Name = "FK_PLANCOND_APPLDBY";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANCOND";
+        oRelation.FromKey = "APPLDBY";
+        oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+        oRelation.ToKey = "EMPID";
+        oRelation.CommonID = "Conditions";
         
-        oFKRelationships.Add("FK_PLANCOND_APPLDBY1", relCADTable);
+        oFKRelationships.Add("FK_PLANCOND_APPLDBY1", oRelation);
       }
       if (!oFKRelationships.ContainsKey("FK_PLANCOND_APRV1"))
       {
-        CRelation relCADTable = new CRelation();
-        relCADTable.Name = "FK_PLANCOND_APRV";
-        relCADTable.FromProdFamAndTable = "CDR.Planning.PLANCOND";
-        relCADTable.FromKey = "APRV";
-        relCADTable.ToProdFamAndTable = "CDR.Planning.PLANCONDAPPROVAL";
-        relCADTable.ToKey = "CODE";
-        relCADTable.CommonID = "Conditions";
+        CRelation oRelation = new CRelation();
+        oRelation.Name = "FK_PLANCOND_APRV";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANCOND";
+        oRelation.FromKey = "APRV";
+        oRelation.ToProdFamAndTable = "CDR.Planning.PLANCONDAPPROVAL";
+        oRelation.ToKey = "CODE";
+        oRelation.CommonID = "Conditions";
         
-        oFKRelationships.Add("FK_PLANCOND_APRV1", relCADTable);
+        oFKRelationships.Add("FK_PLANCOND_APRV1", oRelation);
       }
       if (!oFKRelationships.ContainsKey("FK_PLANCOND_APRVBY1"))
       {
-        CRelation relCADTable = new CRelation();
-        relCADTable.Name = "FK_PLANCOND_APRVBY";
-        relCADTable.FromProdFamAndTable = "CDR.Planning.PLANCOND";
-        relCADTable.FromKey = "APRVBY";
-        relCADTable.ToProdFamAndTable = "Resources.EMPLOYEE";
-        relCADTable.ToKey = "EMPID";
-        relCADTable.CommonID = "Conditions";
+        CRelation oRelation = new CRelation();
+        oRelation.Name = "FK_PLANCOND_APRVBY";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANCOND";
+        oRelation.FromKey = "APRVBY";
+        oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+        oRelation.ToKey = "EMPID";
+        oRelation.CommonID = "Conditions";
         
-        oFKRelationships.Add("FK_PLANCOND_APRVBY1", relCADTable);
+        oFKRelationships.Add("FK_PLANCOND_APRVBY1", oRelation);
       }
       if (!oFKRelationships.ContainsKey("FK_PLANCOND_ASSIGNED1"))
       {
-        CRelation relCADTable = new CRelation();
-        relCADTable.Name = "FK_PLANCOND_ASSIGNED";
-        relCADTable.FromProdFamAndTable = "CDR.Planning.PLANCOND";
-        relCADTable.FromKey = "ASSIGNED";
-        relCADTable.ToProdFamAndTable = "Resources.EMPLOYEE";
-        relCADTable.ToKey = "EMPID";
-        relCADTable.CommonID = "Conditions";
+        CRelation oRelation = new CRelation();
+        oRelation.Name = "FK_PLANCOND_ASSIGNED";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANCOND";
+        oRelation.FromKey = "ASSIGNED";
+        oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
+        oRelation.ToKey = "EMPID";
+        oRelation.CommonID = "Conditions";
         
-        oFKRelationships.Add("FK_PLANCOND_ASSIGNED1", relCADTable);
+        oFKRelationships.Add("FK_PLANCOND_ASSIGNED1", oRelation);
       }
       if (!oFKRelationships.ContainsKey("FK_PLANCOND_APPLANCONDTYPEKEY1"))
       {
-        CRelation relCADTable = new CRelation();
-        relCADTable.Name = "FK_PLANCOND_APPLANCONDTYPEKEY";
-        relCADTable.FromProdFamAndTable = "CDR.Planning.PLANCOND";
-        relCADTable.FromKey = "APPLANCONDTYPEKEY";
-        relCADTable.ToProdFamAndTable = "CDR.Planning.PLANCONDTYPE";
-        relCADTable.ToKey = "APPLANCONDTYPEKEY";
-        relCADTable.CommonID = "Conditions";
+        CRelation oRelation = new CRelation();
+        oRelation.Name = "FK_PLANCOND_APPLANCONDTYPEKEY";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANCOND";
+        oRelation.FromKey = "APPLANCONDTYPEKEY";
+        oRelation.ToProdFamAndTable = "CDR.Planning.PLANCONDTYPE";
+        oRelation.ToKey = "APPLANCONDTYPEKEY";
+        oRelation.CommonID = "Conditions";
         
-        oFKRelationships.Add("FK_PLANCOND_APPLANCONDTYPEKEY1", relCADTable);
+        oFKRelationships.Add("FK_PLANCOND_APPLANCONDTYPEKEY1", oRelation);
       }
       if (!oFKRelationships.ContainsKey("FK_PLANCOND_APPLANKEY1"))
       {
-        CRelation relCADTable = new CRelation();
-        relCADTable.Name = "FK_PLANCOND_APPLANKEY";
-        relCADTable.FromProdFamAndTable = "CDR.Planning.PLANCOND";
-        relCADTable.FromKey = "APPLANKEY";
-        relCADTable.ToProdFamAndTable = "CDR.Planning.PLANAPPL";
-        relCADTable.ToKey = "APPLANKEY";
-        relCADTable.CommonID = "Conditions";
+        CRelation oRelation = new CRelation();
+        oRelation.Name = "FK_PLANCOND_APPLANKEY";
+        oRelation.FromProdFamAndTable = "CDR.Planning.PLANCOND";
+        oRelation.FromKey = "APPLANKEY";
+        oRelation.ToProdFamAndTable = "CDR.Planning.PLANAPPL";
+        oRelation.ToKey = "APPLANKEY";
+        oRelation.CommonID = "Conditions";
         
-        oFKRelationships.Add("FK_PLANCOND_APPLANKEY1", relCADTable);
+        oFKRelationships.Add("FK_PLANCOND_APPLANKEY1", oRelation);
       }
 			return result;
 		}

@@ -404,25 +404,25 @@ namespace Welririx.CDR.Planning
 			Result myRes = Result.Success;
 			if (!oFKRelationships.ContainsKey("FK_PLANPROCSTATECHKFEE_FEETYPE1"))
 			{
-				CRelation plan_plan_20001 = new CRelation();
-				plan_plan_20001.Name = "FK_PLANPROCSTATECHKFEE_FEETYPE";
-				plan_plan_20001.FromProdFamAndTable = "CDR.Planning.PLANPROCSTATECHKFEE";
-				plan_plan_20001.FromKey = "APPLANFEETYPEKEY";
-				plan_plan_20001.ToProdFamAndTable = "CDR.Planning.PLANFEETYPE";
-				plan_plan_20001.ToKey = "APPLANFEETYPEKEY";
-				plan_plan_20001.CommonID = "ProcessStateFeeStatusChecks";
-				oFKRelationships.Add("FK_PLANPROCSTATECHKFEE_FEETYPE1", plan_plan_20001);
+				CRelation relFeeType = new CRelation();
+				relFeeType.Name = "FK_PLANPROCSTATECHKFEE_FEETYPE";
+				relFeeType.FromProdFamAndTable = "CDR.Planning.PLANPROCSTATECHKFEE";
+				relFeeType.FromKey = "APPLANFEETYPEKEY";
+				relFeeType.ToProdFamAndTable = "CDR.Planning.PLANFEETYPE";
+				relFeeType.ToKey = "APPLANFEETYPEKEY";
+				relFeeType.CommonID = "ProcessStateFeeStatusChecks";
+				oFKRelationships.Add("FK_PLANPROCSTATECHKFEE_FEETYPE1", relFeeType);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANPROCSTATECHKFEE_CHKKEY1"))
 			{
-				CRelation plan_plan_20002 = new CRelation();
-				plan_plan_20002.Name = "FK_PLANPROCSTATECHKFEE_CHKKEY";
-				plan_plan_20002.FromProdFamAndTable = "CDR.Planning.PLANPROCSTATECHKFEE";
-				plan_plan_20002.FromKey = "APPLANPROCSTATECHKKEY";
-				plan_plan_20002.ToProdFamAndTable = "CDR.Planning.PLANPROCSTATECHECK";
-				plan_plan_20002.ToKey = "APPLANPROCSTATECHKKEY";
-				plan_plan_20002.CommonID = "ProcessStateFeeStatusChecks";
-				oFKRelationships.Add("FK_PLANPROCSTATECHKFEE_CHKKEY1", plan_plan_20002);
+				CRelation relStatusCheck = new CRelation();
+				relStatusCheck.Name = "FK_PLANPROCSTATECHKFEE_CHKKEY";
+				relStatusCheck.FromProdFamAndTable = "CDR.Planning.PLANPROCSTATECHKFEE";
+				relStatusCheck.FromKey = "APPLANPROCSTATECHKKEY";
+				relStatusCheck.ToProdFamAndTable = "CDR.Planning.PLANPROCSTATECHECK";
+				relStatusCheck.ToKey = "APPLANPROCSTATECHKKEY";
+				relStatusCheck.CommonID = "ProcessStateFeeStatusChecks";
+				oFKRelationships.Add("FK_PLANPROCSTATECHKFEE_CHKKEY1", relStatusCheck);
 			}
 			return myRes;
 		}

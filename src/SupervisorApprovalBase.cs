@@ -2028,146 +2028,146 @@ namespace Welririx.CDR.Planning
 
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_APBLACCTCHNGKEY1"))
 			{
-				CRelation s1 = new CRelation();
+				CRelation oRelation1 = new CRelation();
 
-				s1.Name = "FK_PLANSUPOVR_APBLACCTCHNGKEY";
-				s1.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s1.FromKey = "APBILLACCTCHNGLOGKEY";
-				s1.ToProdFamAndTable = "CDR.APBILLACCTCHNGLOG";
-				s1.ToKey = "APBILLACCTCHNGLOGKEY";
-				s1.CommonID = "SupervisorApprovals";
+				oRelation1.Name = "FK_PLANSUPOVR_APBLACCTCHNGKEY";
+				oRelation1.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation1.FromKey = "APBILLACCTCHNGLOGKEY";
+				oRelation1.ToProdFamAndTable = "CDR.APBILLACCTCHNGLOG";
+				oRelation1.ToKey = "APBILLACCTCHNGLOGKEY";
+				oRelation1.CommonID = "SupervisorApprovals";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_APBLACCTCHNGKEY1", s1);
+				oFKRelationships.Add("FK_PLANSUPOVR_APBLACCTCHNGKEY1", oRelation1);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_APDEFNKEY1"))
 			{
-				CRelation s2 = new CRelation();
+				CRelation oRelation2 = new CRelation();
 
-				s2.Name = "FK_PLANSUPOVR_APDEFNKEY";
-				s2.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s2.FromKey = "APPLANDEFNKEY";
-				s2.ToProdFamAndTable = "CDR.Planning.PLANAPPLTYPE";
-				s2.ToKey = "APPLANDEFNKEY";
-				s2.CommonID = "SupervisorApprovals";
+				oRelation2.Name = "FK_PLANSUPOVR_APDEFNKEY";
+				oRelation2.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation2.FromKey = "APPLANDEFNKEY";
+				oRelation2.ToProdFamAndTable = "CDR.Planning.PLANAPPLTYPE";
+				oRelation2.ToKey = "APPLANDEFNKEY";
+				oRelation2.CommonID = "SupervisorApprovals";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_APDEFNKEY1", s2);
+				oFKRelationships.Add("FK_PLANSUPOVR_APDEFNKEY1", oRelation2);
 			}
 			if (!oFKRelationships.ContainsKey("CDRPLANNINGSUPERVISORAPPROVALS1"))
 			{
-				CRelation s3 = new CRelation();
+				CRelation oRelation3 = new CRelation();
 
-				s3.Name = "CDRPLANNINGSUPERVISORAPPROVALS";
-				s3.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s3.FromKey = "BILLPAYKEY";
-				s3.ToProdFamAndTable = "Billing.PAYMENT";
-				s3.ToKey = "PAYKEY";
-				s3.CommonID = "CDRPlanningSupervisorApprovals";
+				oRelation3.Name = "CDRPLANNINGSUPERVISORAPPROVALS";
+				oRelation3.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation3.FromKey = "BILLPAYKEY";
+				oRelation3.ToProdFamAndTable = "Billing.PAYMENT";
+				oRelation3.ToKey = "PAYKEY";
+				oRelation3.CommonID = "CDRPlanningSupervisorApprovals";
 
-				oFKRelationships.Add("CDRPLANNINGSUPERVISORAPPROVALS1", s3);
+				oFKRelationships.Add("CDRPLANNINGSUPERVISORAPPROVALS1", oRelation3);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_PLANCONDITION1"))
 			{
-				CRelation s4 = new CRelation();
+				CRelation oRelation4 = new CRelation();
 
-				s4.Name = "FK_PLANSUPOVR_PLANCONDITION";
-				s4.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s4.FromKey = "APPLANCONDKEY";
-				s4.ToProdFamAndTable = "CDR.Planning.PLANCOND";
-				s4.ToKey = "APPLANCONDKEY";
-				s4.CommonID = "SupervisorApprovalPlanCondition";
+				oRelation4.Name = "FK_PLANSUPOVR_PLANCONDITION";
+				oRelation4.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation4.FromKey = "APPLANCONDKEY";
+				oRelation4.ToProdFamAndTable = "CDR.Planning.PLANCOND";
+				oRelation4.ToKey = "APPLANCONDKEY";
+				oRelation4.CommonID = "SupervisorApprovalPlanCondition";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_PLANCONDITION1", s4);
+				oFKRelationships.Add("FK_PLANSUPOVR_PLANCONDITION1", oRelation4);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_APFEEKEY1"))
 			{
-				CRelation s5 = new CRelation();
+				CRelation oRelation5 = new CRelation();
 
-				s5.Name = "FK_PLANSUPOVR_APFEEKEY";
-				s5.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s5.FromKey = "APFEEKEY";
-				s5.ToProdFamAndTable = "CDR.APFEE";
-				s5.ToKey = "APFEEKEY";
-				s5.CommonID = "SupervisorApprovals";
+				oRelation5.Name = "FK_PLANSUPOVR_APFEEKEY";
+				oRelation5.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation5.FromKey = "APFEEKEY";
+				oRelation5.ToProdFamAndTable = "CDR.APFEE";
+				oRelation5.ToKey = "APFEEKEY";
+				oRelation5.CommonID = "SupervisorApprovals";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_APFEEKEY1", s5);
+				oFKRelationships.Add("FK_PLANSUPOVR_APFEEKEY1", oRelation5);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_APPAYKEY1"))
 			{
-				CRelation s6 = new CRelation();
+				CRelation oRelation6 = new CRelation();
 
-				s6.Name = "FK_PLANSUPOVR_APPAYKEY";
-				s6.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s6.FromKey = "APPAYKEY";
-				s6.ToProdFamAndTable = "CDR.APPAYMENT";
-				s6.ToKey = "APPAYKEY";
-				s6.CommonID = "SupervisorApprovals";
+				oRelation6.Name = "FK_PLANSUPOVR_APPAYKEY";
+				oRelation6.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation6.FromKey = "APPAYKEY";
+				oRelation6.ToProdFamAndTable = "CDR.APPAYMENT";
+				oRelation6.ToKey = "APPAYKEY";
+				oRelation6.CommonID = "SupervisorApprovals";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_APPAYKEY1", s6);
+				oFKRelationships.Add("FK_PLANSUPOVR_APPAYKEY1", oRelation6);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_MSFROM1"))
 			{
-				CRelation s7 = new CRelation();
+				CRelation oRelation7 = new CRelation();
 
-				s7.Name = "FK_PLANSUPOVR_MSFROM";
-				s7.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s7.FromKey = "MSFROMKEY";
-				s7.ToProdFamAndTable = "CDR.Planning.PLANPROCESSSTATE";
-				s7.ToKey = "APPLANPROCESSSTATEKEY";
-				s7.CommonID = "MilestoneFrom";
+				oRelation7.Name = "FK_PLANSUPOVR_MSFROM";
+				oRelation7.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation7.FromKey = "MSFROMKEY";
+				oRelation7.ToProdFamAndTable = "CDR.Planning.PLANPROCESSSTATE";
+				oRelation7.ToKey = "APPLANPROCESSSTATEKEY";
+				oRelation7.CommonID = "MilestoneFrom";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_MSFROM1", s7);
+				oFKRelationships.Add("FK_PLANSUPOVR_MSFROM1", oRelation7);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_MSTO1"))
 			{
-				CRelation s8 = new CRelation();
+				CRelation oRelation8 = new CRelation();
 
-				s8.Name = "FK_PLANSUPOVR_MSTO";
-				s8.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s8.FromKey = "MSTOKEY";
-				s8.ToProdFamAndTable = "CDR.Planning.PLANPROCESSSTATE";
-				s8.ToKey = "APPLANPROCESSSTATEKEY";
-				s8.CommonID = "MilestoneTo";
+				oRelation8.Name = "FK_PLANSUPOVR_MSTO";
+				oRelation8.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation8.FromKey = "MSTOKEY";
+				oRelation8.ToProdFamAndTable = "CDR.Planning.PLANPROCESSSTATE";
+				oRelation8.ToKey = "APPLANPROCESSSTATEKEY";
+				oRelation8.CommonID = "MilestoneTo";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_MSTO1", s8);
+				oFKRelationships.Add("FK_PLANSUPOVR_MSTO1", oRelation8);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_APKEY1"))
 			{
-				CRelation s9 = new CRelation();
+				CRelation oRelation9 = new CRelation();
 
-				s9.Name = "FK_PLANSUPOVR_APKEY";
-				s9.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s9.FromKey = "APPLANKEY";
-				s9.ToProdFamAndTable = "CDR.Planning.PLANAPPL";
-				s9.ToKey = "APPLANKEY";
-				s9.CommonID = "SupervisorApprovals";
+				oRelation9.Name = "FK_PLANSUPOVR_APKEY";
+				oRelation9.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation9.FromKey = "APPLANKEY";
+				oRelation9.ToProdFamAndTable = "CDR.Planning.PLANAPPL";
+				oRelation9.ToKey = "APPLANKEY";
+				oRelation9.CommonID = "SupervisorApprovals";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_APKEY1", s9);
+				oFKRelationships.Add("FK_PLANSUPOVR_APKEY1", oRelation9);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_RFNDTRNNO1"))
 			{
-				CRelation s10 = new CRelation();
+				CRelation oRelation10 = new CRelation();
 
-				s10.Name = "FK_PLANSUPOVR_RFNDTRNNO";
-				s10.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s10.FromKey = "APRFNDTRNNO";
-				s10.ToProdFamAndTable = "CDR.APREFUNDTRN";
-				s10.ToKey = "APRFNDTRNNO";
-				s10.CommonID = "SupervisorApprovals";
+				oRelation10.Name = "FK_PLANSUPOVR_RFNDTRNNO";
+				oRelation10.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation10.FromKey = "APRFNDTRNNO";
+				oRelation10.ToProdFamAndTable = "CDR.APREFUNDTRN";
+				oRelation10.ToKey = "APRFNDTRNNO";
+				oRelation10.CommonID = "SupervisorApprovals";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_RFNDTRNNO1", s10);
+				oFKRelationships.Add("FK_PLANSUPOVR_RFNDTRNNO1", oRelation10);
 			}
 			if (!oFKRelationships.ContainsKey("FK_PLANSUPOVR_USERNAME1"))
 			{
-				CRelation s11 = new CRelation();
+				CRelation oRelation11 = new CRelation();
 
-				s11.Name = "FK_PLANSUPOVR_USERNAME";
-				s11.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
-				s11.FromKey = "SUPERVISOR";
-				s11.ToProdFamAndTable = "Core.AccessControl.ZACCUSR";
-				s11.ToKey = "USRKEY";
-				s11.CommonID = "SupervisorApprovalUserName";
+				oRelation11.Name = "FK_PLANSUPOVR_USERNAME";
+				oRelation11.FromProdFamAndTable = "CDR.Planning.PLANSUPOVR";
+				oRelation11.FromKey = "SUPERVISOR";
+				oRelation11.ToProdFamAndTable = "Core.AccessControl.ZACCUSR";
+				oRelation11.ToKey = "USRKEY";
+				oRelation11.CommonID = "SupervisorApprovalUserName";
 
-				oFKRelationships.Add("FK_PLANSUPOVR_USERNAME1", s11);
+				oFKRelationships.Add("FK_PLANSUPOVR_USERNAME1", oRelation11);
 			}
 
 			return oResult;
