@@ -56,7 +56,7 @@ namespace Welririx.CDR.Planning
       }
       set
       {
-        bool bChildEffort = false;
+        bool bNotifyParent = false;
         bool bFireOnPropertyChanged = false;
         
         if (_applicantBaseData.APPLANAPLKEY != value)
@@ -65,7 +65,7 @@ namespace Welririx.CDR.Planning
           bFireOnPropertyChanged = true;
           IsValid = false;
           IsLoaded = false; // Account for PK fields, so that a load will be triggered next time
-          bChildEffort = true;
+          bNotifyParent = true;
         }
         
         if (Component.IsEmptyValue(value))
@@ -79,7 +79,7 @@ namespace Welririx.CDR.Planning
           _applicantBaseData.APPLANAPLKEY = value;
         }
         
-        if (bChildEffort)
+        if (bNotifyParent)
         {
           NotifyParent();
         }

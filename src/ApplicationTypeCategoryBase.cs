@@ -73,14 +73,14 @@ namespace Welririx.CDR.Planning {
 				return _applicationTypeCategoryBaseData.PLANAPPLTYPECATKEY;
 			}
 			set {
-				bool _1_change = false; 
-				bool _2_change = false; 
+				bool _notifyParent = false; 
+				bool _changed = false; 
 				if (_applicationTypeCategoryBaseData.PLANAPPLTYPECATKEY != value) {
 					_applicationTypeCategoryBaseData.SetDirty("PLANAPPLTYPECATKEY");
-					_2_change = true; 
+					_changed = true; 
 					IsValid = false;
 					IsLoaded = false;
-					_1_change = true; 
+					_notifyParent = true; 
 				}
 				//
 				// This is the block that will handle the NULL value, if set.
@@ -92,11 +92,11 @@ namespace Welririx.CDR.Planning {
 					_applicationTypeCategoryBaseData.SetNotNull("PLANAPPLTYPECATKEY");
 					_applicationTypeCategoryBaseData.PLANAPPLTYPECATKEY = value;
 				}
-				if (_1_change) {
+				if (_notifyParent) {
 					NotifyParent();
 				}
 				
-				if (_2_change) {
+				if (_changed) {
 					InternalOnPropertyChanged("PLANAPPLTYPECATKEY", _applicationTypeCategoryBaseData.PLANAPPLTYPECATKEY);
 				}
 			}
@@ -116,10 +116,10 @@ namespace Welririx.CDR.Planning {
 				if (CanAutoLoad("CATNAME")) {
 					LoadByKey();
 				}
-				bool _3_change = false; 
+				bool _changed = false; 
 				if (_applicationTypeCategoryBaseData.CATNAME != value) {
 					_applicationTypeCategoryBaseData.SetDirty("CATNAME");
-					_3_change = true; 
+					_changed = true; 
 					IsValid = false;
 					if (Component.IsEmptyValue(value)) {
 						ApplicationTypeCategoryKey = NullDefault.IntDefault;
@@ -136,7 +136,7 @@ namespace Welririx.CDR.Planning {
 					_applicationTypeCategoryBaseData.CATNAME = value;
 				}
 				
-				if (_3_change) {
+				if (_changed) {
 					InternalOnPropertyChanged("CATNAME", _applicationTypeCategoryBaseData.CATNAME);
 				}
 			}
@@ -169,10 +169,10 @@ namespace Welririx.CDR.Planning {
 				if (CanAutoLoad("PARENT")) {
 					LoadByKey();
 				}
-				bool _6_change = false; 
+				bool _changed = false; 
 				if ((value == null && _applicationTypeCategoryBaseData.PARENT != NullDefault.IntDefault) || (value != null && _applicationTypeCategoryBaseData.PARENT != ((IApplicationTypeCategoryBase)value).ApplicationTypeCategoryKey)) {
 					_applicationTypeCategoryBaseData.SetDirty("PARENT");
-					_6_change = true; 
+					_changed = true; 
 					IsValid = false;
 					if (Component.IsEmptyValue(value)) {
 						ApplicationTypeCategoryKey = NullDefault.IntDefault;
@@ -190,7 +190,7 @@ namespace Welririx.CDR.Planning {
 				}
 				_applicationTypeCategoryBaseData.SetNotNull("PARENT");
 				
-				if (_6_change) {
+				if (_changed) {
 					InternalOnPropertyChanged("PARENT", _applicationTypeCategoryBaseData.PARENT);
 				}
 			}

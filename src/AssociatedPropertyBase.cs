@@ -207,12 +207,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("ADDRKEY"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.ADDRKEY == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.ADDRKEY == value.AddressKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -232,7 +232,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("ADDRKEY");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("ADDRKEY", _associatedPropertyBaseData.ADDRKEY);
 				}
@@ -270,12 +270,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("COMPKEY"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.COMPKEY == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.COMPKEY == ((Welririx.AssetManagement.IAssetBase)value).AssetKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -295,7 +295,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("COMPKEY");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("COMPKEY", _associatedPropertyBaseData.COMPKEY);
 				}
@@ -310,7 +310,7 @@ namespace Welririx.CDR.Planning
 			}
 			set 
 			{
-				bool oOldValIsEmpty = false;
+				bool oNotifyParent = false;
 				bool oValueChanged = false;
 
 				if(_associatedPropertyBaseData.APPLANASSOCPROPKEY != value)
@@ -318,7 +318,7 @@ namespace Welririx.CDR.Planning
 					_associatedPropertyBaseData.SetDirty("APPLANASSOCPROPKEY");
 					oValueChanged = true;
 					IsValid = IsLoaded = false;
-					oOldValIsEmpty = true;
+					oNotifyParent = true;
 				}
 
 				if(Component.IsEmptyValue(value))
@@ -332,7 +332,7 @@ namespace Welririx.CDR.Planning
 					_associatedPropertyBaseData.APPLANASSOCPROPKEY = value;
 				}
 
-				if(oOldValIsEmpty)
+				if(oNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -374,12 +374,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("BLDGFLOOR"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.BLDGFLOOR == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.BLDGFLOOR == ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -399,7 +399,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("BLDGFLOOR");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("BLDGFLOOR", _associatedPropertyBaseData.BLDGFLOOR);
 				}
@@ -437,12 +437,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("BLDGROOM"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.BLDGROOM == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.BLDGROOM == ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -462,7 +462,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("BLDGROOM");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("BLDGROOM", _associatedPropertyBaseData.BLDGROOM);
 				}
@@ -780,12 +780,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("PRCLKEY"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.PRCLKEY == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.PRCLKEY == ((Welririx.Property.IParcelBase)value).ParcelKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -805,7 +805,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("PRCLKEY");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("PRCLKEY", _associatedPropertyBaseData.PRCLKEY);
 				}
@@ -843,12 +843,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("APPLANKEY"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.APPLANKEY == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.APPLANKEY == ((IPlanningApplicationBase)value).PlanningApplicationKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -868,7 +868,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("APPLANKEY");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("APPLANKEY", _associatedPropertyBaseData.APPLANKEY);
 				}
@@ -906,12 +906,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("PROPKEY"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.PROPKEY == NullDefault.IntDefault ||
 					value != null && _associatedPropertyBaseData.PROPKEY == ((Welririx.Property.IPropertyInformationBase)value).PropertyKey)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -931,7 +931,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("PROPKEY");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("PROPKEY", _associatedPropertyBaseData.PROPKEY);
 				}
@@ -969,12 +969,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("SITERELATIONSHIP"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.SITERELATIONSHIP == NullDefault.StringDefault ||
 					value != null && _associatedPropertyBaseData.SITERELATIONSHIP == ((Welririx.Core.Business.IComponentCode)value).Code)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -994,7 +994,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("SITERELATIONSHIP");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("SITERELATIONSHIP", _associatedPropertyBaseData.SITERELATIONSHIP);
 				}
@@ -1032,12 +1032,12 @@ namespace Welririx.CDR.Planning
 				if(CanAutoLoad("SITESTATUS"))
 					LoadByKey();
 
-				bool oOldValIsEmpty = false;
+				bool oValueUnchanged = false;
 
 				if(value == null && _associatedPropertyBaseData.SITESTATUS == NullDefault.StringDefault ||
 					value != null && _associatedPropertyBaseData.SITESTATUS == ((Welririx.Core.Business.IComponentCode)value).Code)
 				{	// No real change in value
-					oOldValIsEmpty = true;
+					oValueUnchanged = true;
 				}
 				else
 				{
@@ -1057,7 +1057,7 @@ namespace Welririx.CDR.Planning
 				
 				_associatedPropertyBaseData.SetNotNull("SITESTATUS");
 
-				if(!oOldValIsEmpty)
+				if(!oValueUnchanged)
 				{
 					base.InternalOnPropertyChanged("SITESTATUS", _associatedPropertyBaseData.SITESTATUS);
 				}

@@ -295,7 +295,7 @@ namespace Welririx.CDR.Planning
             }
             set
             {
-                bool changedImat = false;
+                bool notifyParent = false;
                 bool changed = false;
                 if (_feeTypeBaseData.APPLANFEETYPEKEY != value)
                 {
@@ -303,7 +303,7 @@ namespace Welririx.CDR.Planning
                     changed = true;
                     IsValid = false;
                     IsLoaded = false;
-                    changedImat = true;
+                    notifyParent = true;
                 }
 				// Handle empty key values
 				if (IsEmptyValue(value))
@@ -316,7 +316,7 @@ namespace Welririx.CDR.Planning
 					_feeTypeBaseData.SetNotNull("APPLANFEETYPEKEY");
 					_feeTypeBaseData.APPLANFEETYPEKEY = value;
 				}
-                if (changedImat)
+                if (notifyParent)
                 {
                     // Notify parent to make sure any newly added children can update their foreign keys
                     NotifyParent();

@@ -101,14 +101,14 @@ namespace Welririx.CDR.Planning
 						LoadByKey();
 					}
                 
-                bool bProtometerChanged=false;
+                bool bValueChanged=false;
                 if ((value == null &&
                     _planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY != Welririx.Core.Business.NullDefault.IntDefault)
                     || (value != null &&
                     _planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY != value.HandlerKey))
                 {
                     _planningConditionInheritanceRuleBaseData.SetDirty("BLDGINHERITFRMLAKEY");
-                    bProtometerChanged = true;
+                    bValueChanged = true;
                 }
 				if (value == null || value.HandlerKey == 0)
                 {
@@ -121,7 +121,7 @@ namespace Welririx.CDR.Planning
 					_planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY = value.HandlerKey;
 				}
                 _planningConditionInheritanceRuleBaseData.SetNotNull("BLDGINHERITFRMLAKEY");
-                if (bProtometerChanged)
+                if (bValueChanged)
                     InternalOnPropertyChanged("BLDGINHERITFRMLAKEY", _planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY);
                 }
 		}
@@ -142,7 +142,7 @@ namespace Welririx.CDR.Planning
 			}
 			set 
 			{
-                bool bProtometerChanged = false;
+                bool bValueChanged = false;
                 if (CanAutoLoad("CDSYSTEMAPPLTYPE"))
 				{
 					LoadByKey();
@@ -151,7 +151,7 @@ namespace Welririx.CDR.Planning
 
 				{
 					_planningConditionInheritanceRuleBaseData.SetDirty("CDSYSTEMAPPLTYPE");
-                    bProtometerChanged = true;
+                    bValueChanged = true;
 				}
                 if (value == CDRProductFamily.NotSet)
                 {
@@ -163,7 +163,7 @@ namespace Welririx.CDR.Planning
                     _planningConditionInheritanceRuleBaseData.SetNotNull("CDSYSTEMAPPLTYPE");
                     _planningConditionInheritanceRuleBaseData.CDSYSTEMAPPLTYPE = (int)value;
                 }
-                if (bProtometerChanged)
+                if (bValueChanged)
                     InternalOnPropertyChanged("CDSYSTEMAPPLTYPE", _planningConditionInheritanceRuleBaseData.CDSYSTEMAPPLTYPE);
                 }
 		}
@@ -207,14 +207,14 @@ namespace Welririx.CDR.Planning
 						LoadByKey();
 					}
                 
-                bool bProtometerChanged=false;
+                bool bValueChanged=false;
                 if ((value == null &&
                     _planningConditionInheritanceRuleBaseData.INHERITFRMLA != Welririx.Core.Business.NullDefault.IntDefault)
                     || (value != null &&
                     _planningConditionInheritanceRuleBaseData.INHERITFRMLA != value.HandlerKey))
                 {
                     _planningConditionInheritanceRuleBaseData.SetDirty("INHERITFRMLA");
-                    bProtometerChanged = true;
+                    bValueChanged = true;
                 }
 				if (value == null || value.HandlerKey == 0)
                 {
@@ -227,7 +227,7 @@ namespace Welririx.CDR.Planning
 					_planningConditionInheritanceRuleBaseData.INHERITFRMLA = value.HandlerKey;
 				}
                 _planningConditionInheritanceRuleBaseData.SetNotNull("INHERITFRMLA");
-                if (bProtometerChanged)
+                if (bValueChanged)
                     InternalOnPropertyChanged("INHERITFRMLA", _planningConditionInheritanceRuleBaseData.INHERITFRMLA);
                 }
 		}
@@ -248,7 +248,7 @@ namespace Welririx.CDR.Planning
 			}
 			set 
 			{
-				bool bProtometerChanged=false;
+				bool bValueChanged=false;
 				if (CanAutoLoad("INHERITTITLE"))
 				{
 					LoadByKey();
@@ -257,7 +257,7 @@ namespace Welririx.CDR.Planning
 
 				{
 					_planningConditionInheritanceRuleBaseData.SetDirty("INHERITTITLE");
-					bProtometerChanged=true;
+					bValueChanged=true;
 					IsValid=false;
 					if (Welririx.Core.Business.Component.IsEmptyValue(value)){
 						PlanningConditionInheritanceRuleKey = Welririx.Core.Business.NullDefault.IntDefault;
@@ -273,7 +273,7 @@ namespace Welririx.CDR.Planning
 					_planningConditionInheritanceRuleBaseData.SetNotNull("INHERITTITLE");
 					_planningConditionInheritanceRuleBaseData.INHERITTITLE=value;
 				}
-				if (bProtometerChanged)
+				if (bValueChanged)
 					InternalOnPropertyChanged("INHERITTITLE", _planningConditionInheritanceRuleBaseData.INHERITTITLE);
 				}
 		}
@@ -293,7 +293,7 @@ namespace Welririx.CDR.Planning
 			}
 			set 
 			{
-                bool bProtometerChanged = false;
+                bool bValueChanged = false;
                 if (CanAutoLoad("INHERITRULETYPE"))
 				{
 					LoadByKey();
@@ -302,7 +302,7 @@ namespace Welririx.CDR.Planning
 
 				{
 					_planningConditionInheritanceRuleBaseData.SetDirty("INHERITRULETYPE");
-                    bProtometerChanged = true;
+                    bValueChanged = true;
 				}
                 if (value == InheritanceRuleTypeEnum.NotSet)
                 {
@@ -314,7 +314,7 @@ namespace Welririx.CDR.Planning
                     _planningConditionInheritanceRuleBaseData.SetNotNull("INHERITRULETYPE");
                     _planningConditionInheritanceRuleBaseData.INHERITRULETYPE = (int)value;
                 }
-                if (bProtometerChanged)
+                if (bValueChanged)
                     InternalOnPropertyChanged("INHERITRULETYPE", _planningConditionInheritanceRuleBaseData.INHERITRULETYPE);
                 }
 		}
@@ -350,16 +350,16 @@ namespace Welririx.CDR.Planning
 			}
 			set 
 			{
-				bool bProtometerChanged=false;
-				bool bProtometerInvalid=false;
+				bool bValueChanged=false;
+				bool bKeyChanged=false;
 				if(_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY!=value)
 
 				{
 					_planningConditionInheritanceRuleBaseData.SetDirty("APPLANPLCONDINHERITRULEKEY");
-					bProtometerInvalid = true;					
+					bKeyChanged = true;					
 					IsValid=false;
 					IsLoaded=false;
-					bProtometerChanged=true;
+					bValueChanged=true;
 				}
 				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
@@ -371,9 +371,9 @@ namespace Welririx.CDR.Planning
 					_planningConditionInheritanceRuleBaseData.SetNotNull("APPLANPLCONDINHERITRULEKEY");
 					_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY=value;
 				}
-				if (bProtometerChanged)
+				if (bValueChanged)
 					NotifyParent();
-				if (bProtometerInvalid)
+				if (bKeyChanged)
 					InternalOnPropertyChanged("APPLANPLCONDINHERITRULEKEY", _planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY);
 				}
 		}
@@ -436,14 +436,14 @@ namespace Welririx.CDR.Planning
 						LoadByKey();
 					}
                 
-                bool bProtometerChanged=false;
+                bool bValueChanged=false;
                 if ((value == null &&
                     _planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY != Welririx.Core.Business.NullDefault.IntDefault)
                     || (value != null &&
                     _planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY != value.HandlerKey))
                 {
                     _planningConditionInheritanceRuleBaseData.SetDirty("PLANINHERITFRMLAKEY");
-                    bProtometerChanged = true;
+                    bValueChanged = true;
                 }
 				if (value == null || value.HandlerKey == 0)
                 {
@@ -456,7 +456,7 @@ namespace Welririx.CDR.Planning
 					_planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY = value.HandlerKey;
 				}
                 _planningConditionInheritanceRuleBaseData.SetNotNull("PLANINHERITFRMLAKEY");
-                if (bProtometerChanged)
+                if (bValueChanged)
                     InternalOnPropertyChanged("PLANINHERITFRMLAKEY", _planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY);
                 }
 		}
@@ -519,14 +519,14 @@ namespace Welririx.CDR.Planning
 						LoadByKey();
 					}
                 
-                bool bProtometerChanged=false;
+                bool bValueChanged=false;
                 if ((value == null &&
                     _planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY != Welririx.Core.Business.NullDefault.IntDefault)
                     || (value != null &&
                     _planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY != value.HandlerKey))
                 {
                     _planningConditionInheritanceRuleBaseData.SetDirty("PROJINHERITFRMLAKEY");
-                    bProtometerChanged = true;
+                    bValueChanged = true;
                 }
 				if (value == null || value.HandlerKey == 0)
                 {
@@ -539,7 +539,7 @@ namespace Welririx.CDR.Planning
 					_planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY = value.HandlerKey;
 				}
                 _planningConditionInheritanceRuleBaseData.SetNotNull("PROJINHERITFRMLAKEY");
-                if (bProtometerChanged)
+                if (bValueChanged)
                     InternalOnPropertyChanged("PROJINHERITFRMLAKEY", _planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY);
                 }
 		}

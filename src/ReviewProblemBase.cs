@@ -169,11 +169,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if ((value == null && _reviewProblemBaseData.PROBLEM != NullDefault.StringDefault) || (value != null && _reviewProblemBaseData.PROBLEM != value.Code))
 				{
 					_reviewProblemBaseData.SetDirty("PROBLEM");
-					flag = true;
+					changed = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -186,7 +186,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.PROBLEM = value.Code;
 				}
 				_reviewProblemBaseData.SetNotNull("PROBLEM");
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("PROBLEM", _reviewProblemBaseData.PROBLEM);
 				}
@@ -209,11 +209,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (_reviewProblemBaseData.COMMENTS != value)
 				{
 					_reviewProblemBaseData.SetDirty("COMMENTS");
-					flag = true;
+					changed = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -225,7 +225,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.SetNotNull("COMMENTS");
 					_reviewProblemBaseData.COMMENTS = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("COMMENTS", _reviewProblemBaseData.COMMENTS);
 				}
@@ -265,11 +265,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if ((value == null && _reviewProblemBaseData.RECBY != NullDefault.StringDefault) || (value != null && _reviewProblemBaseData.RECBY != value.EmployeeID))
 				{
 					_reviewProblemBaseData.SetDirty("RECBY");
-					flag = true;
+					changed = true;
 				}
 				if (value == null || value.EmployeeID == "")
 				{
@@ -282,7 +282,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.RECBY = value.EmployeeID;
 				}
 				_reviewProblemBaseData.SetNotNull("RECBY");
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RECBY", _reviewProblemBaseData.RECBY);
 				}
@@ -305,11 +305,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (_reviewProblemBaseData.RECDT != value)
 				{
 					_reviewProblemBaseData.SetDirty("RECDT");
-					flag = true;
+					changed = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -321,7 +321,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.SetNotNull("RECDT");
 					_reviewProblemBaseData.RECDT = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RECDT", _reviewProblemBaseData.RECDT);
 				}
@@ -344,11 +344,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (_reviewProblemBaseData.RECVER != value)
 				{
 					_reviewProblemBaseData.SetDirty("RECVER");
-					flag = true;
+					changed = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -360,7 +360,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.SetNotNull("RECVER");
 					_reviewProblemBaseData.RECVER = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RECVER", _reviewProblemBaseData.RECVER);
 				}
@@ -400,11 +400,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if ((value == null && _reviewProblemBaseData.RESOLVECODE != NullDefault.StringDefault) || (value != null && _reviewProblemBaseData.RESOLVECODE != value.Code))
 				{
 					_reviewProblemBaseData.SetDirty("RESOLVECODE");
-					flag = true;
+					changed = true;
 				}
 				if (value == null || value.Code == "")
 				{
@@ -417,7 +417,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.RESOLVECODE = value.Code;
 				}
 				_reviewProblemBaseData.SetNotNull("RESOLVECODE");
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RESOLVECODE", _reviewProblemBaseData.RESOLVECODE);
 				}
@@ -440,11 +440,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (_reviewProblemBaseData.RESDT != value)
 				{
 					_reviewProblemBaseData.SetDirty("RESDT");
-					flag = true;
+					changed = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -456,7 +456,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.SetNotNull("RESDT");
 					_reviewProblemBaseData.RESDT = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RESDT", _reviewProblemBaseData.RESDT);
 				}
@@ -479,11 +479,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if (_reviewProblemBaseData.RESVER != value)
 				{
 					_reviewProblemBaseData.SetDirty("RESVER");
-					flag = true;
+					changed = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -495,7 +495,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.SetNotNull("RESVER");
 					_reviewProblemBaseData.RESVER = value;
 				}
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RESVER", _reviewProblemBaseData.RESVER);
 				}
@@ -535,11 +535,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if ((value == null && _reviewProblemBaseData.RESBY != NullDefault.StringDefault) || (value != null && _reviewProblemBaseData.RESBY != value.EmployeeID))
 				{
 					_reviewProblemBaseData.SetDirty("RESBY");
-					flag = true;
+					changed = true;
 				}
 				if (value == null || value.EmployeeID == "")
 				{
@@ -552,7 +552,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.RESBY = value.EmployeeID;
 				}
 				_reviewProblemBaseData.SetNotNull("RESBY");
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("RESBY", _reviewProblemBaseData.RESBY);
 				}
@@ -592,11 +592,11 @@ namespace Welririx.CDR.Planning
 				{
 					LoadByKey();
 				}
-				bool flag = false;
+				bool changed = false;
 				if ((value == null && _reviewProblemBaseData.APPLANREVIEWKEY != NullDefault.IntDefault) || (value != null && _reviewProblemBaseData.APPLANREVIEWKEY != value.ReviewKey))
 				{
 					_reviewProblemBaseData.SetDirty("APPLANREVIEWKEY");
-					flag = true;
+					changed = true;
 				}
 				if (value == null || value.ReviewKey == 0)
 				{
@@ -609,7 +609,7 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.APPLANREVIEWKEY = value.ReviewKey;
 				}
 				_reviewProblemBaseData.SetNotNull("APPLANREVIEWKEY");
-				if (flag)
+				if (changed)
 				{
 					InternalOnPropertyChanged("APPLANREVIEWKEY", _reviewProblemBaseData.APPLANREVIEWKEY);
 				}
@@ -624,15 +624,15 @@ namespace Welririx.CDR.Planning
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool changed = false;
 				if (_reviewProblemBaseData.APPLANPROBKEY != value)
 				{
 					_reviewProblemBaseData.SetDirty("APPLANPROBKEY");
-					flag2 = true;
+					changed = true;
 					IsValid = false;
 					IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -644,11 +644,11 @@ namespace Welririx.CDR.Planning
 					_reviewProblemBaseData.SetNotNull("APPLANPROBKEY");
 					_reviewProblemBaseData.APPLANPROBKEY = value;
 				}
-				if (flag)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
-				if (flag2)
+				if (changed)
 				{
 					InternalOnPropertyChanged("APPLANPROBKEY", _reviewProblemBaseData.APPLANPROBKEY);
 				}
