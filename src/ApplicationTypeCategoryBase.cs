@@ -150,20 +150,20 @@ namespace Welririx.CDR.Planning {
 				if (CanAutoLoad("PARENT")) {
 					LoadByKey();
 				}
-				Result _4_ret = null; 
-				IComponent _5_comp = null; 
+				Result _ret = null; 
+				IComponent _comp = null; 
 				if (_applicationTypeCategoryBaseData.PARENT == NullDefault.IntDefault) {
 					_applicationTypeCategoryBaseData.PARENT = 1;
 					_applicationTypeCategoryBaseData.SetNotNull("PARENT");
 				}
-				_4_ret = GetChild("Welririx.CDR.Planning.ApplicationTypeCategory", "ParentCategory", ref _5_comp, true);
-				if (_4_ret[0].Code == 30) {
-					((IApplicationTypeCategoryBase)(IApplicationTypeCategory)_5_comp).ApplicationTypeCategoryKey = _applicationTypeCategoryBaseData.PARENT;
-				} else if (_5_comp is IApplicationTypeCategory) {
-					_applicationTypeCategoryBaseData.PARENT = ((IApplicationTypeCategoryBase)(IApplicationTypeCategory)_5_comp).ApplicationTypeCategoryKey;
+				_ret = GetChild("Welririx.CDR.Planning.ApplicationTypeCategory", "ParentCategory", ref _comp, true);
+				if (_ret[0].Code == 30) {
+					((IApplicationTypeCategoryBase)(IApplicationTypeCategory)_comp).ApplicationTypeCategoryKey = _applicationTypeCategoryBaseData.PARENT;
+				} else if (_comp is IApplicationTypeCategory) {
+					_applicationTypeCategoryBaseData.PARENT = ((IApplicationTypeCategoryBase)(IApplicationTypeCategory)_comp).ApplicationTypeCategoryKey;
 					InternalOnPropertyChanged("PARENT", _applicationTypeCategoryBaseData.PARENT);
 				}
-				return (IApplicationTypeCategory)_5_comp;
+				return (IApplicationTypeCategory)_comp;
 			}
 			set {
 				if (CanAutoLoad("PARENT")) {

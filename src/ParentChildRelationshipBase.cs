@@ -76,7 +76,7 @@ namespace Welririx.CDR.Planning
 							if (CanAutoLoad("CAPACITY"))
 								LoadByKey();
 
-							Result oSuccessFlag = null;
+							Result oResult = null;
 							IComponent oReturnValue = null;
 
 							if (_parentChildRelationshipBaseData.CAPACITY == NullDefault.StringDefault)
@@ -85,9 +85,9 @@ namespace Welririx.CDR.Planning
 								_parentChildRelationshipBaseData.SetNotNull("CAPACITY");
 							}
 
-							oSuccessFlag = GetChild("Welririx.CDR.RelationCapacity", "Capacity", ref oReturnValue, true);
+							oResult = GetChild("Welririx.CDR.RelationCapacity", "Capacity", ref oReturnValue, true);
 
-							if (oSuccessFlag[0].Code == ResultCode.NO_DATA_FOUND)
+							if (oResult[0].Code == ResultCode.NO_DATA_FOUND)
 							{
 								((Welririx.Core.Business.IComponentCode)(Welririx.CDR.IRelationCapacity)oReturnValue).Code = _parentChildRelationshipBaseData.CAPACITY;
 							}
@@ -142,7 +142,7 @@ namespace Welririx.CDR.Planning
 							if (CanAutoLoad("CHILDKEY"))
 								LoadByKey();
 
-							Result oSuccessFlag = null;
+							Result oResult = null;
 							IComponent oReturnValue = null;
 
 							if (_parentChildRelationshipBaseData.CHILDKEY == NullDefault.IntDefault)
@@ -151,9 +151,9 @@ namespace Welririx.CDR.Planning
 								_parentChildRelationshipBaseData.SetNotNull("CHILDKEY");
 							}
 
-							oSuccessFlag = GetChild("Welririx.CDR.Planning.PlanningApplication", "ChildApplication", ref oReturnValue, true);
+							oResult = GetChild("Welririx.CDR.Planning.PlanningApplication", "ChildApplication", ref oReturnValue, true);
 
-							if (oSuccessFlag[0].Code == ResultCode.NO_DATA_FOUND)
+							if (oResult[0].Code == ResultCode.NO_DATA_FOUND)
 							{
 								((IPlanningApplicationBase)(IPlanningApplication)oReturnValue).PlanningApplicationKey = _parentChildRelationshipBaseData.CHILDKEY;
 							}
@@ -251,7 +251,7 @@ namespace Welririx.CDR.Planning
 							if (CanAutoLoad("PARENTKEY"))
 								LoadByKey();
 
-							Result oSuccessFlag = null;
+							Result oResult = null;
 							IComponent oReturnValue = null;
 
 							if (_parentChildRelationshipBaseData.PARENTKEY == NullDefault.IntDefault)
@@ -260,9 +260,9 @@ namespace Welririx.CDR.Planning
 								_parentChildRelationshipBaseData.SetNotNull("PARENTKEY");
 							}
 
-							oSuccessFlag = GetChild("Welririx.CDR.Planning.PlanningApplication", "ParentApplication", ref oReturnValue, true);
+							oResult = GetChild("Welririx.CDR.Planning.PlanningApplication", "ParentApplication", ref oReturnValue, true);
 
-							if (oSuccessFlag[0].Code == ResultCode.NO_DATA_FOUND)
+							if (oResult[0].Code == ResultCode.NO_DATA_FOUND)
 							{
 								((IPlanningApplicationBase)(IPlanningApplication)oReturnValue).PlanningApplicationKey = _parentChildRelationshipBaseData.PARENTKEY;
 							}
@@ -378,12 +378,12 @@ namespace Welririx.CDR.Planning
 
 			protected override Result CheckAllRequired()
 			{
-				Result oSuccessFlag = Result.Success;
+				Result oResult = Result.Success;
 				Result oCheckResult = Result.Success;
 
-				oSuccessFlag = base.CheckAllRequired();
+				oResult = base.CheckAllRequired();
 
-				return oSuccessFlag;
+				return oResult;
 			}
 
 			protected override Result CheckChildrenInDatabase()
@@ -518,7 +518,7 @@ namespace Welririx.CDR.Planning
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oSuccessFlag = Result.Success;
+			Result oResult = Result.Success;
 
 			if (!oFKRelationships.ContainsKey("FK_PLANPARENTCHILD_CAPACITY1"))
 			{
@@ -557,7 +557,7 @@ namespace Welririx.CDR.Planning
 			}
 
 
-			return oSuccessFlag;
+			return oResult;
 		}
 
 		static object					m_SchemaTableSync		= new object();
@@ -648,7 +648,7 @@ namespace Welririx.CDR.Planning
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result oSuccessFlag = Result.Success;
+			Result oResult = Result.Success;
 
 			if (m_SchemaTable == null)
 			{
@@ -796,7 +796,7 @@ namespace Welririx.CDR.Planning
 
 			oTable = m_SchemaTable;
 			
-			return oSuccessFlag;
+			return oResult;
 		}
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -806,16 +806,16 @@ namespace Welririx.CDR.Planning
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result oSuccessFlag = Result.Success;
+			Result oResult = Result.Success;
 
 			oTable = null;
 
-			oSuccessFlag = GetSchemaTable(out oTable);
+			oResult = GetSchemaTable(out oTable);
 
-			if (oSuccessFlag.IsSuccess)
-				oSuccessFlag = this.AppendParentClassColumnsToSchema(ref oTable);
+			if (oResult.IsSuccess)
+				oResult = this.AppendParentClassColumnsToSchema(ref oTable);
 			
-			return oSuccessFlag;
+			return oResult;
 		}
 
 

@@ -433,13 +433,13 @@ namespace Welririx.CDR.Planning
 			get 
 			{
 				Result results = null;
-				IComponent oButObj = null;
-				results = GetChild("Welririx.CDR.Planning.HearingTypeGroupLinkCollection", "FilterGroupLinks",out oButObj);
+				IComponent oBusObj = null;
+				results = GetChild("Welririx.CDR.Planning.HearingTypeGroupLinkCollection", "FilterGroupLinks",out oBusObj);
 				if(results[0].Code == 30)
 				{
-					((IHearingTypeGroupLinkCollectionBase)oButObj).HearingType = _planHearingTypeBaseData.HEARINGTYPEKEY;
+					((IHearingTypeGroupLinkCollectionBase)oBusObj).HearingType = _planHearingTypeBaseData.HEARINGTYPEKEY;
 				}
-				return ((IHearingTypeGroupLinkCollection)(oButObj));
+				return ((IHearingTypeGroupLinkCollection)(oBusObj));
 			}
 		}
 
@@ -451,13 +451,13 @@ namespace Welririx.CDR.Planning
 			get 
 			{
 				Result results = null;
-				IComponent oButObj = null;
-				results = GetChild("Welririx.CDR.Planning.HearingDetailTypeCollection", "HearingDetailTypes",out oButObj);
+				IComponent oBusObj = null;
+				results = GetChild("Welririx.CDR.Planning.HearingDetailTypeCollection", "HearingDetailTypes",out oBusObj);
 				if(results[0].Code == 30)
 				{
-					((IHearingDetailTypeCollectionBase)oButObj).HearingType = _planHearingTypeBaseData.HEARINGTYPEKEY;
+					((IHearingDetailTypeCollectionBase)oBusObj).HearingType = _planHearingTypeBaseData.HEARINGTYPEKEY;
 				}
-				return ((IHearingDetailTypeCollection)(oButObj));
+				return ((IHearingDetailTypeCollection)(oBusObj));
 			}
 		}
 
@@ -516,13 +516,13 @@ namespace Welririx.CDR.Planning
 			get 
 			{
 				Result results = null;
-				IComponent oButObj = null;
-				results = GetChild("Welririx.CDR.Planning.PlanHearingTypeAttendeeCollection", "HearingTypeAttendees",out oButObj);
+				IComponent oBusObj = null;
+				results = GetChild("Welririx.CDR.Planning.PlanHearingTypeAttendeeCollection", "HearingTypeAttendees",out oBusObj);
 				if(results[0].Code == 30)
 				{
-					((IPlanHearingTypeAttendeeCollectionBase)oButObj).HearingType = _planHearingTypeBaseData.HEARINGTYPEKEY;
+					((IPlanHearingTypeAttendeeCollectionBase)oBusObj).HearingType = _planHearingTypeBaseData.HEARINGTYPEKEY;
 				}
-				return ((IPlanHearingTypeAttendeeCollection)(oButObj));
+				return ((IPlanHearingTypeAttendeeCollection)(oBusObj));
 			}
 		}
 

@@ -50,15 +50,15 @@ namespace Welririx.CDR.Planning
 		{
 			get 
 			{
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 
-				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionInheritanceBuildingApplTypeCollection", "BuildingApplicationTypes", out abc);
+				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionInheritanceBuildingApplTypeCollection", "BuildingApplicationTypes", out child);
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IPlanningConditionInheritanceBuildingApplTypeCollection)abc))).PlanningConditionInheritanceRule=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
+					((((IPlanningConditionInheritanceBuildingApplTypeCollection)child))).PlanningConditionInheritanceRule=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
 				}
 
-				return (IPlanningConditionInheritanceBuildingApplTypeCollection)abc;
+				return (IPlanningConditionInheritanceBuildingApplTypeCollection)child;
 			}
 		}
 
@@ -74,25 +74,25 @@ namespace Welririx.CDR.Planning
 					LoadByKey();
 				}
 				Result r =null;
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 				
                 if ( _planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY == Welririx.Core.Business.NullDefault.IntDefault)
                 {
                     _planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY = 1;
                     _planningConditionInheritanceRuleBaseData.SetNotNull("BLDGINHERITFRMLAKEY");
                 }
-                r = base.GetChild("Welririx.Core.EventHandler", "BuildingInheritanceRuleFormula", ref abc, true);				
+                r = base.GetChild("Welririx.Core.EventHandler", "BuildingInheritanceRuleFormula", ref child, true);				
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IEventHandler)abc))).HandlerKey=_planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY;
-				}else if(abc!=null)
+					((((IEventHandler)child))).HandlerKey=_planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY;
+				}else if(child!=null)
 				{
-					_planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY = ((((IEventHandler)abc))).HandlerKey;
+					_planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY = ((((IEventHandler)child))).HandlerKey;
 					InternalOnPropertyChanged("BLDGINHERITFRMLAKEY", _planningConditionInheritanceRuleBaseData.BLDGINHERITFRMLAKEY);
 
 				}
 
-				return (IEventHandler)abc;
+				return (IEventHandler)child;
 			}
             set
             {
@@ -180,25 +180,25 @@ namespace Welririx.CDR.Planning
 					LoadByKey();
 				}
 				Result r =null;
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 				
                 if ( _planningConditionInheritanceRuleBaseData.INHERITFRMLA == Welririx.Core.Business.NullDefault.IntDefault)
                 {
                     _planningConditionInheritanceRuleBaseData.INHERITFRMLA = 1;
                     _planningConditionInheritanceRuleBaseData.SetNotNull("INHERITFRMLA");
                 }
-                r = base.GetChild("Welririx.Core.EventHandler", "InheritanceRuleFormula", ref abc, true);				
+                r = base.GetChild("Welririx.Core.EventHandler", "InheritanceRuleFormula", ref child, true);				
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IEventHandler)abc))).HandlerKey=_planningConditionInheritanceRuleBaseData.INHERITFRMLA;
-				}else if(abc!=null)
+					((((IEventHandler)child))).HandlerKey=_planningConditionInheritanceRuleBaseData.INHERITFRMLA;
+				}else if(child!=null)
 				{
-					_planningConditionInheritanceRuleBaseData.INHERITFRMLA = ((((IEventHandler)abc))).HandlerKey;
+					_planningConditionInheritanceRuleBaseData.INHERITFRMLA = ((((IEventHandler)child))).HandlerKey;
 					InternalOnPropertyChanged("INHERITFRMLA", _planningConditionInheritanceRuleBaseData.INHERITFRMLA);
 
 				}
 
-				return (IEventHandler)abc;
+				return (IEventHandler)child;
 			}
             set
             {
@@ -326,15 +326,15 @@ namespace Welririx.CDR.Planning
 		{
 			get 
 			{
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 
-				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionInheritancePlanningApplTypeCollection", "PlanningApplicationTypes", out abc);
+				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionInheritancePlanningApplTypeCollection", "PlanningApplicationTypes", out child);
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IPlanningConditionInheritancePlanningApplTypeCollection)abc))).PlanningConditionInheritance=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
+					((((IPlanningConditionInheritancePlanningApplTypeCollection)child))).PlanningConditionInheritance=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
 				}
 
-				return (IPlanningConditionInheritancePlanningApplTypeCollection)abc;
+				return (IPlanningConditionInheritancePlanningApplTypeCollection)child;
 			}
 		}
 
@@ -385,15 +385,15 @@ namespace Welririx.CDR.Planning
 		{
 			get 
 			{
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 
-				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionTypeCollection", "PlanningConditionTypes", out abc);
+				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionTypeCollection", "PlanningConditionTypes", out child);
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IPlanningConditionTypeCollection)abc))).Inheritance=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
+					((((IPlanningConditionTypeCollection)child))).Inheritance=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
 				}
 
-				return (IPlanningConditionTypeCollection)abc;
+				return (IPlanningConditionTypeCollection)child;
 			}
 		}
 
@@ -409,25 +409,25 @@ namespace Welririx.CDR.Planning
 					LoadByKey();
 				}
 				Result r =null;
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 				
                 if ( _planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY == Welririx.Core.Business.NullDefault.IntDefault)
                 {
                     _planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY = 1;
                     _planningConditionInheritanceRuleBaseData.SetNotNull("PLANINHERITFRMLAKEY");
                 }
-                r = base.GetChild("Welririx.Core.EventHandler", "PlanningInheritanceRuleFormula", ref abc, true);				
+                r = base.GetChild("Welririx.Core.EventHandler", "PlanningInheritanceRuleFormula", ref child, true);				
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IEventHandler)abc))).HandlerKey=_planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY;
-				}else if(abc!=null)
+					((((IEventHandler)child))).HandlerKey=_planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY;
+				}else if(child!=null)
 				{
-					_planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY = ((((IEventHandler)abc))).HandlerKey;
+					_planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY = ((((IEventHandler)child))).HandlerKey;
 					InternalOnPropertyChanged("PLANINHERITFRMLAKEY", _planningConditionInheritanceRuleBaseData.PLANINHERITFRMLAKEY);
 
 				}
 
-				return (IEventHandler)abc;
+				return (IEventHandler)child;
 			}
             set
             {
@@ -468,15 +468,15 @@ namespace Welririx.CDR.Planning
 		{
 			get 
 			{
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 
-				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionInheritanceProjectApplTypeCollection", "ProjectApplicationTypes", out abc);
+				Result r= base.GetChild("Welririx.CDR.Planning.PlanningConditionInheritanceProjectApplTypeCollection", "ProjectApplicationTypes", out child);
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IPlanningConditionInheritanceProjectApplTypeCollection)abc))).PlanningConditionInheritance=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
+					((((IPlanningConditionInheritanceProjectApplTypeCollection)child))).PlanningConditionInheritance=_planningConditionInheritanceRuleBaseData.APPLANPLCONDINHERITRULEKEY;
 				}
 
-				return (IPlanningConditionInheritanceProjectApplTypeCollection)abc;
+				return (IPlanningConditionInheritanceProjectApplTypeCollection)child;
 			}
 		}
 
@@ -492,25 +492,25 @@ namespace Welririx.CDR.Planning
 					LoadByKey();
 				}
 				Result r =null;
-				Welririx.Core.Business.IComponent abc = null;
+				Welririx.Core.Business.IComponent child = null;
 				
                 if ( _planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY == Welririx.Core.Business.NullDefault.IntDefault)
                 {
                     _planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY = 1;
                     _planningConditionInheritanceRuleBaseData.SetNotNull("PROJINHERITFRMLAKEY");
                 }
-                r = base.GetChild("Welririx.Core.EventHandler", "ProjectInheritanceRuleFormula", ref abc, true);				
+                r = base.GetChild("Welririx.Core.EventHandler", "ProjectInheritanceRuleFormula", ref child, true);				
 				if(r[0].Code == ReturnCode.FKeySet)
 				{
-					((((IEventHandler)abc))).HandlerKey=_planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY;
-				}else if(abc!=null)
+					((((IEventHandler)child))).HandlerKey=_planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY;
+				}else if(child!=null)
 				{
-					_planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY = ((((IEventHandler)abc))).HandlerKey;
+					_planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY = ((((IEventHandler)child))).HandlerKey;
 					InternalOnPropertyChanged("PROJINHERITFRMLAKEY", _planningConditionInheritanceRuleBaseData.PROJINHERITFRMLAKEY);
 
 				}
 
-				return (IEventHandler)abc;
+				return (IEventHandler)child;
 			}
             set
             {

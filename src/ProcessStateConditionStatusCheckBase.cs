@@ -53,19 +53,19 @@ public abstract class ProcessStateConditionStatusCheckBase : Welririx.Core.Busin
 				_processStateConditionStatusCheckBaseData.SetNotNull("APRV");
 			}
 			Result result = null;
-			IComponent axap = null;
-			result = GetChild("Welririx.CDR.Planning.ConditionApproval", "ApprovalCode", ref axap, true);	
+			IComponent child = null;
+			result = GetChild("Welririx.CDR.Planning.ConditionApproval", "ApprovalCode", ref child, true);	
 			if (result[0].Code == 30)			
 			{			
-				((IConditionApproval) axap).Code = _processStateConditionStatusCheckBaseData.APRV; 
+				((IConditionApproval) child).Code = _processStateConditionStatusCheckBaseData.APRV; 
 			}
-			else if (axap != null)
+			else if (child != null)
 			{
-				_processStateConditionStatusCheckBaseData.APRV = ((IConditionApproval) axap).Code; 
+				_processStateConditionStatusCheckBaseData.APRV = ((IConditionApproval) child).Code; 
 				InternalOnPropertyChanged("APRV", _processStateConditionStatusCheckBaseData.APRV);
 			}
 			
-			return (IConditionApproval) axap;
+			return (IConditionApproval) child;
 		}
 		set
 		{
@@ -118,19 +118,19 @@ public abstract class ProcessStateConditionStatusCheckBase : Welririx.Core.Busin
 				_processStateConditionStatusCheckBaseData.SetNotNull("APPLANCONDTYPEKEY");
 			}
 			Result result = null;
-			IComponent axap = null;
-			result = GetChild("Welririx.CDR.Planning.ConditionType", "ConditionType", ref axap, true);	
+			IComponent child = null;
+			result = GetChild("Welririx.CDR.Planning.ConditionType", "ConditionType", ref child, true);	
 			if (result[0].Code == 30)			
 			{			
-				((IConditionType) axap).ConditionTypeKey = _processStateConditionStatusCheckBaseData.APPLANCONDTYPEKEY; 
+				((IConditionType) child).ConditionTypeKey = _processStateConditionStatusCheckBaseData.APPLANCONDTYPEKEY; 
 			}
-			else if (axap != null)
+			else if (child != null)
 			{
-				_processStateConditionStatusCheckBaseData.APPLANCONDTYPEKEY = ((IConditionType) axap).ConditionTypeKey; 
+				_processStateConditionStatusCheckBaseData.APPLANCONDTYPEKEY = ((IConditionType) child).ConditionTypeKey; 
 				InternalOnPropertyChanged("APPLANCONDTYPEKEY", _processStateConditionStatusCheckBaseData.APPLANCONDTYPEKEY);
 			}
 			
-			return (IConditionType) axap;
+			return (IConditionType) child;
 		}
 		set
 		{
@@ -227,19 +227,19 @@ public abstract class ProcessStateConditionStatusCheckBase : Welririx.Core.Busin
 				_processStateConditionStatusCheckBaseData.SetNotNull("APPLANPROCSTATECHKKEY");
 			}
 			Result result = null;
-			IComponent axap = null;
-			result = GetChild("Welririx.CDR.Planning.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref axap, true);	
+			IComponent child = null;
+			result = GetChild("Welririx.CDR.Planning.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref child, true);	
 			if (result[0].Code == 30)			
 			{			
-				((IProcessStateStatusCheck) axap).ProcessStateStatusCheckKey = _processStateConditionStatusCheckBaseData.APPLANPROCSTATECHKKEY; 
+				((IProcessStateStatusCheck) child).ProcessStateStatusCheckKey = _processStateConditionStatusCheckBaseData.APPLANPROCSTATECHKKEY; 
 			}
-			else if (axap != null)
+			else if (child != null)
 			{
-				_processStateConditionStatusCheckBaseData.APPLANPROCSTATECHKKEY = ((IProcessStateStatusCheck) axap).ProcessStateStatusCheckKey; 
+				_processStateConditionStatusCheckBaseData.APPLANPROCSTATECHKKEY = ((IProcessStateStatusCheck) child).ProcessStateStatusCheckKey; 
 				InternalOnPropertyChanged("APPLANPROCSTATECHKKEY", _processStateConditionStatusCheckBaseData.APPLANPROCSTATECHKKEY);
 			}
 			
-			return (IProcessStateStatusCheck) axap;
+			return (IProcessStateStatusCheck) child;
 		}
 		set
 		{
