@@ -238,8 +238,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>Returns a result indicating success / fail and if fail why</returns>
     public static Result GetFKRelationships( ref RelationPool oFKRelationships )
 		{
-      Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 
 #endregion /* Children Loading */

@@ -383,8 +383,7 @@ namespace Welririx.CDR.Planning
 		/// <param name="oFKRelationships">An empty relationship pool to be filled.</param>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 		#endregion
 

@@ -353,8 +353,7 @@ namespace Welririx.CDR.Planning
         /// </returns>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result oReturnValue = Result.Success;
-            return oReturnValue;
+            return Result.Success;
         }
 
         /// <summary>
@@ -517,8 +516,7 @@ namespace Welririx.CDR.Planning
         /// <inheritdoc/>
         public static String GetTableNameOfChildCollection(String sFKCommonID)
         {
-            String sTableName = null;
-            return sTableName;
+            return null;
         }
 
         /// <inheritdoc/>

@@ -473,8 +473,7 @@ namespace Welririx.CDR.Planning {
         }
         
         public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships) {
-            Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-            return oResult;
+            return Welririx.Core.Result.Success;
         }
         
         protected override Welririx.Core.Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable) {

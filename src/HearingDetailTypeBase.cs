@@ -771,8 +771,7 @@ namespace Welririx.CDR.Planning
 		///</summary>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string returnValue = null;
-			return returnValue;
+			return null;
 		}
 		
 		/// <summary>

@@ -554,8 +554,7 @@ namespace Welririx.CDR.Planning
     	/// </returns>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
     {
-      string sResult = null;
-      return sResult;
+      return null;
     }
 
 		#endregion	// of Static SchemaTable Methods

@@ -1102,8 +1102,7 @@ namespace Welririx.CDR.Planning
 		/// </summary>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-		string sReturnValue = null;
-			return sReturnValue;
+			return null;
 		}
 
 		/// <summary>

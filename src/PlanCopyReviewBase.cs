@@ -577,8 +577,7 @@ namespace Welririx.CDR.Planning
 		/// </returns>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sTableName=null;
-			return sTableName;
+			return null;
 		}
 		
 		

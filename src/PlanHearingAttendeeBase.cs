@@ -781,8 +781,7 @@ namespace Welririx.CDR.Planning
       /// <param name="sFKCommonID">Common ID of FK as string</param>
       public static string GetTableNameOfChildCollection( string sFKCommonID )
       {
-         string sTableName = null;
-         return sTableName;
+         return null;
       }
       /// <summary>
       /// This method retrieves the schema information about this component.

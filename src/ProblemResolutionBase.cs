@@ -182,8 +182,7 @@ namespace Welririx.CDR.Planning
 		/// <returns>Result indicating success or failure</returns>
 		public static Result GetFKRelationships( ref RelationPool oFKRelationships )
 		{
-			Result oResult = Result.Success;
-			return oResult;
+			return Result.Success;
 		}	
 		   /// <summary>
 		   /// Gets a SchemaTable object that represents this class.  This data

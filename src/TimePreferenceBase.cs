@@ -279,8 +279,7 @@ namespace Welririx.CDR.Planning {
         }
         
         public static Result GetFKRelationships(ref RelationPool oFKRelationships) {
-            Result result = Result.Success;
-            return result;
+            return Result.Success;
         }
         
         public static Result GetSchemaTable(out SchemaTable oTable) {
