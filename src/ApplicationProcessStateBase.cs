@@ -818,13 +818,13 @@ namespace Welririx.CDR.Planning {
         /// </returns>
         protected override Result CheckAllRequired() {
             Result oResult = Result.Success;
-            Result oResult1 = Result.Success;
+            Result oChildResult = Result.Success;
             oResult = base.CheckAllRequired();
             if (ApplicationType != null) {
-                oResult1 = ApplicationType.CheckRequiredIDs();
+                oChildResult = ApplicationType.CheckRequiredIDs();
             }
-            if (ApplicationType == null || ApplicationType.IsNullRec || IsNull("APPLANDEFNKEY") || !oResult1.IsSuccess) {
-                oResult = oResult.Add(oResult1);
+            if (ApplicationType == null || ApplicationType.IsNullRec || IsNull("APPLANDEFNKEY") || !oChildResult.IsSuccess) {
+                oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Result(3464000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
                                 "ApplicationType", "ApplicationProcessState"})));
             }
@@ -846,14 +846,14 @@ namespace Welririx.CDR.Planning {
         /// </returns>
         protected override Result CheckChildrenInDatabase() {
             Result oResult = Result.Success;
-            Result oResult1 = Result.Success;
+            Result oChildResult = Result.Success;
             oResult = base.CheckChildrenInDatabase();
             if (ApplicationType != null) {
-                oResult1 = ApplicationType.CheckInDatabase();
-                if (!oResult1.IsSuccess) {
+                oChildResult = ApplicationType.CheckInDatabase();
+                if (!oChildResult.IsSuccess) {
                     oResult = oResult.Add(new Result(3464001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {
                                     "ApplicationType"})));
-                    oResult = oResult.Add(oResult1);
+                    oResult = oResult.Add(oChildResult);
                 }
                 else 
                     if (IsDirty("APPLANDEFNKEY") && !ApplicationType.IsEffective && ApplicationType.IsLoaded) {
@@ -865,11 +865,11 @@ namespace Welririx.CDR.Planning {
                     }
             }
             if (DefaultNextState != null) {
-                oResult1 = DefaultNextState.CheckInDatabase();
-                if (!oResult1.IsSuccess) {
+                oChildResult = DefaultNextState.CheckInDatabase();
+                if (!oChildResult.IsSuccess) {
                     oResult = oResult.Add(new Result(3464004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {
                                     "DefaultNextState"})));
-                    oResult = oResult.Add(oResult1);
+                    oResult = oResult.Add(oChildResult);
                 }
                 else 
                     if (IsDirty("NEXTSTATEKEY") && !DefaultNextState.IsEffective && DefaultNextState.IsLoaded) {
@@ -881,11 +881,11 @@ namespace Welririx.CDR.Planning {
                     }
             }
             if (NextStateFormula != null) {
-                oResult1 = NextStateFormula.CheckInDatabase();
-                if (!oResult1.IsSuccess) {
+                oChildResult = NextStateFormula.CheckInDatabase();
+                if (!oChildResult.IsSuccess) {
                     oResult = oResult.Add(new Result(3464003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {
                                     "NextStateFormula"})));
-                    oResult = oResult.Add(oResult1);
+                    oResult = oResult.Add(oChildResult);
                 }
                 else 
                     if (IsDirty("NEXTSTATEFRMLA") && !NextStateFormula.IsEffective && NextStateFormula.IsLoaded) {
@@ -897,11 +897,11 @@ namespace Welririx.CDR.Planning {
                     }
             }
             if (PlanApplicationStatus != null) {
-                oResult1 = PlanApplicationStatus.CheckInDatabase();
-                if (!oResult1.IsSuccess) {
+                oChildResult = PlanApplicationStatus.CheckInDatabase();
+                if (!oChildResult.IsSuccess) {
                     oResult = oResult.Add(new Result(3464005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {
                                     "PlanApplicationStatus"})));
-                    oResult = oResult.Add(oResult1);
+                    oResult = oResult.Add(oChildResult);
                 }
                 else 
                     if (IsDirty("PLANAPPLSTATUS") && !PlanApplicationStatus.IsEffective && PlanApplicationStatus.IsLoaded) {

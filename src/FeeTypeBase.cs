@@ -467,7 +467,7 @@ namespace Welririx.CDR.Planning
 			}
 			set
 			{
-				bool valueHasChanged2 = false;
+				bool notifyParent = false;
 				bool valueHasChanged = false;
 				if (m_FeeTypeBaseData.APPLANFEETYPEKEY != value)
 				{
@@ -479,7 +479,7 @@ namespace Welririx.CDR.Planning
 
 					// setting self to be invalid
 					IsLoaded = false;
-					valueHasChanged2 = true;
+					notifyParent = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -493,7 +493,7 @@ namespace Welririx.CDR.Planning
 					m_FeeTypeBaseData.APPLANFEETYPEKEY = value;
 				}
 
-				if (valueHasChanged2)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}

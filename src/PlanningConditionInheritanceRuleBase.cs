@@ -582,16 +582,16 @@ namespace Welririx.CDR.Planning
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result r, r0 = Result.Success;
+			Result r, childResult = Result.Success;
 			r = base.CheckChildrenInDatabase(); //check all children of base objects
 			if (BuildingInheritanceRuleFormula != null)
 			{			
-                r0 = BuildingInheritanceRuleFormula.CheckInDatabase();
+                childResult = BuildingInheritanceRuleFormula.CheckInDatabase();
                                 
-				if (!r0.IsSuccess)
+				if (!childResult.IsSuccess)
 				{
 					r = r.Add(new Result(3784000 , ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord","BuildingInheritanceRuleFormula")));
-					r = r.Add(r0);
+					r = r.Add(childResult);
 				}
                 else if (IsDirty("BLDGINHERITFRMLAKEY") && !BuildingInheritanceRuleFormula.IsEffective && BuildingInheritanceRuleFormula.IsLoaded) {
 						r = r.Add(new Result((int)Welririx.Core.CDRException.ErrorCode.EFFECTIVENOTLOADED, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective","BuildingInheritanceRuleFormula")));
@@ -601,12 +601,12 @@ namespace Welririx.CDR.Planning
             }
 			if (InheritanceRuleFormula != null)
 			{			
-                r0 = InheritanceRuleFormula.CheckInDatabase();
+                childResult = InheritanceRuleFormula.CheckInDatabase();
                                 
-				if (!r0.IsSuccess)
+				if (!childResult.IsSuccess)
 				{
 					r = r.Add(new Result(3784001 , ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord","InheritanceRuleFormula")));
-					r = r.Add(r0);
+					r = r.Add(childResult);
 				}
                 else if (IsDirty("INHERITFRMLA") && !InheritanceRuleFormula.IsEffective && InheritanceRuleFormula.IsLoaded) {
 						r = r.Add(new Result((int)Welririx.Core.CDRException.ErrorCode.EFFECTIVENOTLOADED, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective","InheritanceRuleFormula")));
@@ -616,12 +616,12 @@ namespace Welririx.CDR.Planning
             }
 			if (PlanningInheritanceRuleFormula != null)
 			{			
-                r0 = PlanningInheritanceRuleFormula.CheckInDatabase();
+                childResult = PlanningInheritanceRuleFormula.CheckInDatabase();
                                 
-				if (!r0.IsSuccess)
+				if (!childResult.IsSuccess)
 				{
 					r = r.Add(new Result(3784002 , ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord","PlanningInheritanceRuleFormula")));
-					r = r.Add(r0);
+					r = r.Add(childResult);
 				}
                 else if (IsDirty("PLANINHERITFRMLAKEY") && !PlanningInheritanceRuleFormula.IsEffective && PlanningInheritanceRuleFormula.IsLoaded) {
 						r = r.Add(new Result((int)Welririx.Core.CDRException.ErrorCode.EFFECTIVENOTLOADED, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective","PlanningInheritanceRuleFormula")));
@@ -631,12 +631,12 @@ namespace Welririx.CDR.Planning
             }
 			if (ProjectInheritanceRuleFormula != null)
 			{			
-                r0 = ProjectInheritanceRuleFormula.CheckInDatabase();
+                childResult = ProjectInheritanceRuleFormula.CheckInDatabase();
                                 
-				if (!r0.IsSuccess)
+				if (!childResult.IsSuccess)
 				{
 					r = r.Add(new Result(3784003 , ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidRecord","ProjectInheritanceRuleFormula")));
-					r = r.Add(r0);
+					r = r.Add(childResult);
 				}
                 else if (IsDirty("PROJINHERITFRMLAKEY") && !ProjectInheritanceRuleFormula.IsEffective && ProjectInheritanceRuleFormula.IsLoaded) {
 						r = r.Add(new Result((int)Welririx.Core.CDRException.ErrorCode.EFFECTIVENOTLOADED, ResultSeverity.Error,LoadLocalString("Component_ErrorNotEffective","ProjectInheritanceRuleFormula")));

@@ -772,15 +772,15 @@ namespace Welririx.CDR.Planning
                         set
                         {
 
-                                bool blnChanged1 = false;
-                                bool blnChanged2 = false;
+                                bool blnNotifyParent = false;
+                                bool blnChanged = false;
                                 if (this._planningConditionStatusBaseData.APPLANPLCONDSTATUSKEY != value)
                                 {
                                         this._planningConditionStatusBaseData.SetDirty("APPLANPLCONDSTATUSKEY");
-                                        blnChanged2 = true;
+                                        blnChanged = true;
                                         this.IsValid = false;
                                         this.IsLoaded = false;
-                                        blnChanged1 = true;
+                                        blnNotifyParent = true;
                                 }
 				if (IsEmptyValue(value))
 				{
@@ -793,11 +793,11 @@ namespace Welririx.CDR.Planning
                                         this._planningConditionStatusBaseData.APPLANPLCONDSTATUSKEY = value;
 				}
 				
-                                if (blnChanged1)
+                                if (blnNotifyParent)
                                 {
                                         this.NotifyParent();
                                 }
-                                if (blnChanged2)
+                                if (blnChanged)
                                 {
                                         this.InternalOnPropertyChanged("APPLANPLCONDSTATUSKEY", this._planningConditionStatusBaseData.APPLANPLCONDSTATUSKEY);
                                 }

@@ -73,11 +73,11 @@ namespace Welririx.CDR.Planning
 			{
 				if (CanAutoLoad("APPLANFEETYPEKEY"))
 					LoadByKey();
-				bool bDidValueChange1 = false;
+				bool bDidValueChange = false;
 				if (_processStateFeeStatusCheckBaseData.APPLANFEETYPEKEY != value)
 				{
 					_processStateFeeStatusCheckBaseData.SetDirty("APPLANFEETYPEKEY");
-					bDidValueChange1 = true;
+					bDidValueChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -89,7 +89,7 @@ namespace Welririx.CDR.Planning
 					_processStateFeeStatusCheckBaseData.SetNotNull("APPLANFEETYPEKEY");
 					_processStateFeeStatusCheckBaseData.APPLANFEETYPEKEY = value;
 				}
-				if (bDidValueChange1)
+				if (bDidValueChange)
 				{
 					InternalOnPropertyChanged("APPLANFEETYPEKEY",
 						_processStateFeeStatusCheckBaseData.APPLANFEETYPEKEY);
@@ -108,15 +108,15 @@ namespace Welririx.CDR.Planning
 			}
 			set
 			{
-				bool bDidValueChange1 = false;
-				bool bDidValueChange2 = false;
+				bool bNotifyParent = false;
+				bool bDidValueChange = false;
 				if (_processStateFeeStatusCheckBaseData.APPLANPROCSTATECHKFEEKEY != value)
 				{
 					_processStateFeeStatusCheckBaseData.SetDirty("APPLANPROCSTATECHKFEEKEY");
-					bDidValueChange2 = true;
+					bDidValueChange = true;
 					IsValid = false;
 					IsLoaded = false;
-					bDidValueChange1 = true;
+					bNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -128,11 +128,11 @@ namespace Welririx.CDR.Planning
 					_processStateFeeStatusCheckBaseData.SetNotNull("APPLANPROCSTATECHKFEEKEY");
 					_processStateFeeStatusCheckBaseData.APPLANPROCSTATECHKFEEKEY = value;
 				}
-				if (bDidValueChange1)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (bDidValueChange2)
+				if (bDidValueChange)
 				{
 					InternalOnPropertyChanged("APPLANPROCSTATECHKFEEKEY",
 						_processStateFeeStatusCheckBaseData.APPLANPROCSTATECHKFEEKEY);
@@ -155,11 +155,11 @@ namespace Welririx.CDR.Planning
 			{
 				if (CanAutoLoad("APPLANPROCSTATECHKKEY"))
 					LoadByKey();
-				bool bDidValueChange1 = false;
+				bool bDidValueChange = false;
 				if (_processStateFeeStatusCheckBaseData.APPLANPROCSTATECHKKEY != value)
 				{
 					_processStateFeeStatusCheckBaseData.SetDirty("APPLANPROCSTATECHKKEY");
-					bDidValueChange1 = true;
+					bDidValueChange = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -171,7 +171,7 @@ namespace Welririx.CDR.Planning
 					_processStateFeeStatusCheckBaseData.SetNotNull("APPLANPROCSTATECHKKEY");
 					_processStateFeeStatusCheckBaseData.APPLANPROCSTATECHKKEY = value;
 				}
-				if (bDidValueChange1)
+				if (bDidValueChange)
 				{
 					InternalOnPropertyChanged("APPLANPROCSTATECHKKEY",
 						_processStateFeeStatusCheckBaseData.APPLANPROCSTATECHKKEY);

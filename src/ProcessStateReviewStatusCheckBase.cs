@@ -40,15 +40,15 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 		}
 		set
 		{
-			var workflowNotification = false;
-			var flag = false;
+			var notifyParent = false;
+			var changed = false;
 			if(_processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKREVKEY != value)
 			{
 				_processStateReviewStatusCheckBaseData.SetDirty("APPLANPROCSTATECHKREVKEY");
-				flag = true;
+				changed = true;
 				IsValid = false;
 				IsLoaded = false;
-				workflowNotification = true;
+				notifyParent = true;
 			}
 
 			if(IsEmptyValue(value))
@@ -62,11 +62,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 				_processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKREVKEY = value;
 			}
 
-			if(workflowNotification)
+			if(notifyParent)
 			{
 				NotifyParent();
 			}
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APPLANPROCSTATECHKREVKEY", _processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKREVKEY);
 			}
@@ -106,11 +106,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 			{
 				LoadByKey();
 			}
-			var flag = false;
+			var changed = false;
 			if((value == null && _processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKKEY != ((IProcessStateStatusCheck) value).ProcessStateStatusCheckKey))
 			{
 				_processStateReviewStatusCheckBaseData.SetDirty("APPLANPROCSTATECHKKEY");
-				flag = true;	
+				changed = true;	
 			}
 			if(value == null || ((IProcessStateStatusCheck) value).ProcessStateStatusCheckKey == 0)
 			{
@@ -124,7 +124,7 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 				
 			}
 			_processStateReviewStatusCheckBaseData.SetNotNull("APPLANPROCSTATECHKKEY");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APPLANPROCSTATECHKKEY", _processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKKEY);
 			}
@@ -165,11 +165,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 			{
 				LoadByKey();
 			}
-			var flag = false;
+			var changed = false;
 			if((value == null && _processStateReviewStatusCheckBaseData.RESULT != Welririx.Core.Business.NullDefault.StringDefault) || (value != null && _processStateReviewStatusCheckBaseData.RESULT != ((IReviewResult) value).Code))
 			{
 				_processStateReviewStatusCheckBaseData.SetDirty("RESULT");
-				flag = true;	
+				changed = true;	
 			}
 			if(value == null || ((IReviewResult) value).Code == "")
 			{
@@ -183,7 +183,7 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 				
 			}
 			_processStateReviewStatusCheckBaseData.SetNotNull("RESULT");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("RESULT", _processStateReviewStatusCheckBaseData.RESULT);
 			}
@@ -224,11 +224,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 			{
 				LoadByKey();
 			}
-			var flag = false;
+			var changed = false;
 			if((value == null && _processStateReviewStatusCheckBaseData.APPLANREVIEWTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) || (value != null && _processStateReviewStatusCheckBaseData.APPLANREVIEWTYPEKEY != ((IReviewType) value).ReviewTypeKey))
 			{
 				_processStateReviewStatusCheckBaseData.SetDirty("APPLANREVIEWTYPEKEY");
-				flag = true;	
+				changed = true;	
 			}
 			if(value == null || ((IReviewType) value).ReviewTypeKey == 0)
 			{
@@ -242,7 +242,7 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 				
 			}
 			_processStateReviewStatusCheckBaseData.SetNotNull("APPLANREVIEWTYPEKEY");
-			if (flag)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APPLANREVIEWTYPEKEY", _processStateReviewStatusCheckBaseData.APPLANREVIEWTYPEKEY);
 			}
@@ -278,7 +278,7 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 	protected override Welririx.Core.Result CheckAllRequired()
 	{
 		var result = Welririx.Core.Result.Success;
-		var result2 = Welririx.Core.Result.Success;
+		var childResult = Welririx.Core.Result.Success;
 		result = base.CheckAllRequired();
 		if(IsNull("APPLANPROCSTATECHKREVKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Deleted)
         {
@@ -286,11 +286,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 		}
 		if(ProcessStateStatusCheck != null)
 		{
-			result2 = ProcessStateStatusCheck.CheckRequiredIDs();
+			childResult = ProcessStateStatusCheck.CheckRequiredIDs();
 		}
-		if(ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !result2.IsSuccess)
+		if(ProcessStateStatusCheck == null || ProcessStateStatusCheck.IsNullRec || IsNull("APPLANPROCSTATECHKKEY") || !childResult.IsSuccess)
 		{
-			result = result.Add(result2);
+			result = result.Add(childResult);
 			result = result.Add(new Welririx.Core.Result(3574000L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[] {"ProcessStateStatusCheck", "ProcessStateReviewStatusCheck"})));
 		}
 		return result;
@@ -298,15 +298,15 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 	protected override Welririx.Core.Result CheckChildrenInDatabase()
 	{
 		var result = Welririx.Core.Result.Success;
-		var result2 = Welririx.Core.Result.Success;
+		var childResult = Welririx.Core.Result.Success;
 		result = base.CheckChildrenInDatabase();
 		if (ProcessStateStatusCheck != null)
 		{
-			result2 = ProcessStateStatusCheck.CheckInDatabase();
-			if(!result2.IsSuccess)
+			childResult = ProcessStateStatusCheck.CheckInDatabase();
+			if(!childResult.IsSuccess)
 			{
 				result = result.Add(new Welririx.Core.Result(3574001L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",new string[] {"ProcessStateStatusCheck"})));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if(IsDirty("APPLANPROCSTATECHKKEY") && !ProcessStateStatusCheck.IsEffective && ProcessStateStatusCheck.IsLoaded)
 			{
@@ -320,11 +320,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 
 		if (ReviewResult != null)
 		{
-			result2 = ReviewResult.CheckInDatabase();
-			if(!result2.IsSuccess)
+			childResult = ReviewResult.CheckInDatabase();
+			if(!childResult.IsSuccess)
 			{
 				result = result.Add(new Welririx.Core.Result(3574004L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",new string[] {"ReviewResult"})));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if(IsDirty("RESULT") && !ReviewResult.IsEffective && ReviewResult.IsLoaded)
 			{
@@ -338,11 +338,11 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 
 		if (ReviewType != null)
 		{
-			result2 = ReviewType.CheckInDatabase();
-			if(!result2.IsSuccess)
+			childResult = ReviewType.CheckInDatabase();
+			if(!childResult.IsSuccess)
 			{
 				result = result.Add(new Welririx.Core.Result(3574003L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",new string[] {"ReviewType"})));
-				result = result.Add(result2);
+				result = result.Add(childResult);
 			}
 			else if(IsDirty("APPLANREVIEWTYPEKEY") && !ReviewType.IsEffective && ReviewType.IsLoaded)
 			{
@@ -732,13 +732,13 @@ public abstract class ProcessStateReviewStatusCheckBase : Welririx.Core.Business
 				{
 					if((int) value != _processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKREVKEY)
 					{
-						var workflowNotification = false;
+						var notifyParent = false;
 						_processStateReviewStatusCheckBaseData.SetDirty("APPLANPROCSTATECHKREVKEY");
 						IsValid = false;
 						IsLoaded = false;
-						workflowNotification = true;
+						notifyParent = true;
 						_processStateReviewStatusCheckBaseData.APPLANPROCSTATECHKREVKEY = (int) value;
-						if(workflowNotification)
+						if(notifyParent)
 						{
 							NotifyParent();
 						}

@@ -853,24 +853,24 @@ namespace Welririx.CDR.Planning
 		protected override Result CheckAllRequired()
 		{
 			Result res = Result.Success;
-			Result res1 = Result.Success;
+			Result childRes = Result.Success;
 			res = base.CheckAllRequired();
 			if( Attachment != null)
 			{
-				res1 = Attachment.CheckRequiredIDs();
+				childRes = Attachment.CheckRequiredIDs();
 			}
-			if (Attachment == null || Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !res1.IsSuccess)
+			if (Attachment == null || Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !childRes.IsSuccess)
 			{
-				res = res.Add(res1);
+				res = res.Add(childRes);
 				res = res.Add(new Result(3558002, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Attachment", "ReviewAttachment")));
 			}
 			if( Review != null)
 			{
-				res1 = Review.CheckRequiredIDs();
+				childRes = Review.CheckRequiredIDs();
 			}
-			if (Review == null || Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !res1.IsSuccess)
+			if (Review == null || Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !childRes.IsSuccess)
 			{
-				res = res.Add(res1);
+				res = res.Add(childRes);
 				res = res.Add(new Result(3558000, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Review", "ReviewAttachment")));
 			}
 
@@ -883,15 +883,15 @@ namespace Welririx.CDR.Planning
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result res = Result.Success;
-			Result res1 = Result.Success;
+			Result childRes = Result.Success;
 			res = base.CheckChildrenInDatabase();
 			if( Attachment != null)
 			{
-				res1 = Attachment.CheckInDatabase();
-				if (!res1.IsSuccess)
+				childRes = Attachment.CheckInDatabase();
+				if (!childRes.IsSuccess)
 				{
 					res = res.Add(new Result(3558003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Attachment")));
-					res = res.Add(res1);
+					res = res.Add(childRes);
 				}
 				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective &&
 						Attachment.IsLoaded)
@@ -905,11 +905,11 @@ namespace Welririx.CDR.Planning
 			}
 			if( Review != null)
 			{
-				res1 = Review.CheckInDatabase();
-				if (!res1.IsSuccess)
+				childRes = Review.CheckInDatabase();
+				if (!childRes.IsSuccess)
 				{
 					res = res.Add(new Result(3558001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Review")));
-					res = res.Add(res1);
+					res = res.Add(childRes);
 				}
 				else if (IsDirty("APPLANREVIEWKEY") && !Review.IsEffective &&
 						Review.IsLoaded)

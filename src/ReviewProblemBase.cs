@@ -682,15 +682,15 @@ namespace Welririx.CDR.Planning
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result result2 = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckAllRequired();
 			if (Review != null)
 			{
-				result2 = Review.CheckRequiredIDs();
+				childResult = Review.CheckRequiredIDs();
 			}
-			if (Review == null || Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !result2.IsSuccess)
+			if (Review == null || Review.IsNullRec || IsNull("APPLANREVIEWKEY") || !childResult.IsSuccess)
 			{
-				result = result.Add(result2);
+				result = result.Add(childResult);
 				result = result.Add(new Result(3494001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Review", "ReviewProblem")));
 			}
 			if (IsNull("APPLANPROBKEY") && base.ComponentStatus != ComponentProcessStatus.Insert)
@@ -703,15 +703,15 @@ namespace Welririx.CDR.Planning
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result result2 = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckChildrenInDatabase();
 			if (CodeViolation != null)
 			{
-				result2 = CodeViolation.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = CodeViolation.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(3494003L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "CodeViolation")));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("PROBLEM") && !CodeViolation.IsEffective && CodeViolation.IsLoaded)
 				{
@@ -724,11 +724,11 @@ namespace Welririx.CDR.Planning
 			}
 			if (RecordedBy != null)
 			{
-				result2 = RecordedBy.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = RecordedBy.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(3494004L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "RecordedBy")));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("RECBY") && !RecordedBy.IsEffective && RecordedBy.IsLoaded)
 				{
@@ -741,11 +741,11 @@ namespace Welririx.CDR.Planning
 			}
 			if (Resolution != null)
 			{
-				result2 = Resolution.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = Resolution.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(3494006L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Resolution")));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("RESOLVECODE") && !Resolution.IsEffective && Resolution.IsLoaded)
 				{
@@ -758,11 +758,11 @@ namespace Welririx.CDR.Planning
 			}
 			if (ResolvedBy != null)
 			{
-				result2 = ResolvedBy.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = ResolvedBy.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(3494005L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ResolvedBy")));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("RESBY") && !ResolvedBy.IsEffective && ResolvedBy.IsLoaded)
 				{
@@ -775,11 +775,11 @@ namespace Welririx.CDR.Planning
 			}
 			if (Review != null)
 			{
-				result2 = Review.CheckInDatabase();
-				if (!result2.IsSuccess)
+				childResult = Review.CheckInDatabase();
+				if (!childResult.IsSuccess)
 				{
 					result = result.Add(new Result(3494002L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Review")));
-					result = result.Add(result2);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("APPLANREVIEWKEY") && !Review.IsEffective && Review.IsLoaded)
 				{
