@@ -1,6 +1,6 @@
 // Stand-in for Welririx.Core.ComponentCode (framework replacement): the base of code-table components (key = a
 // code column, with description, effective and expire dates) and its nested ComponentCodeData<T>. The class lives
-// in namespace Welririx.Core; Welririx.Core.Business.ComponentCode is only a namespace (framework.md B4).
+// in namespace Welririx.Core; Welririx.Core.Business.ComponentCode is only a namespace.
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;

@@ -1,5 +1,5 @@
 // Stand-in for Welririx.Core's ComponentCodeCollection (framework replacement): a ComponentCollection of code
-// table components (class in namespace Welririx.Core, see framework.md B4).
+// table components (class in namespace Welririx.Core).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;

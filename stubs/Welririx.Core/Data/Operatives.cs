@@ -1,6 +1,6 @@
 // Stand-in for Welririx.Core.Data's query criteria (framework replacement): DBOperativeCollection, IDOperative,
 // IDOperativeByCommonID, IDOpNestCollection, IDOpFreeForm and the ComparisonOperator / Concatinator / OrderByDirection
-// enums. QueryBuilder turns them into SQL (framework.md §2.5, §2.6).
+// enums. QueryBuilder turns them into SQL.
 using System.Collections.Generic;
 
 namespace Welririx.Core.Data
@@ -21,7 +21,7 @@ namespace Welririx.Core.Data
         LessThanOrEqualByDate = 10, DateLessThanEqualTo = LessThanOrEqualByDate
     }
 
-    /// <summary>The two connectors given to a nest; IDOpNestCollection reads the pair (framework.md §2.6).</summary>
+    /// <summary>The two connectors given to a nest; IDOpNestCollection reads the pair.</summary>
     public enum Concatinator
     {
         None, NONE, And, AND, and, Or, start
@@ -75,7 +75,7 @@ namespace Welririx.Core.Data
     }
 
     /// <summary>
-    /// A parenthesised group of criteria. The call sites give the pair of connectors in several ways (framework.md §2.6):
+    /// A parenthesised group of criteria. The call sites give the pair of connectors in several ways:
     /// the items inside are joined with OR when either connector is Or, or the pair is (AND, NONE); otherwise with AND.
     /// The group itself is joined to its neighbours with AND.
     /// </summary>

@@ -1,5 +1,5 @@
 // Stand-in for Welririx.Core.Data's common-ID query engine (framework replacement): CDBSchema, SchemaLoader, DataSource,
-// SqlBuilder and the internal QueryBuilder that turns common-ID paths into SQL joins (framework.md §2.5, §2.6).
+// SqlBuilder and the internal QueryBuilder that turns common-ID paths into SQL joins.
 // A path "PlanningApplication.ApplicationType.ApplicationType" = table CommonID, navigations (an FK column → the
 // referenced table; a CRelation CommonID → the rows of the From table that point here), then a column CommonID.
 using System;
