@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	/// <summary>Jobs A1-A13 of the planning module: applications, applicants, sites.</summary>
+	/// <summary>Jobs of the planning module: applications, applicants, sites.</summary>
 	public class ApplicationJobsTests : PlanningTest
 	{
 		private ApplicationType _type;
@@ -185,7 +185,7 @@ namespace Welririx.CDR.Planning.Tests
 			return n;
 		}
 
-		// Issue 6: the example's chain — register, next state, two applicants, read back.
+		// The example's chain — register, next state, two applicants, read back.
 		[Fact]
 		public void RegisterMoveAndAddApplicants_StoresTheApplication()
 		{
@@ -207,7 +207,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("REVIEW", log.ProcessState.Code);
 		}
 
-		// A1: registered without processing: default status Open (linked to the type), start details added.
+		// Registered without processing: default status Open (linked to the type), start details added.
 		[Fact]
 		public void AddWithoutInitialProcessing_SetsOpenStatusAndStartDetails()
 		{
@@ -227,7 +227,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { shown.ApplicationDetailTypeKey }, details);
 		}
 
-		// A1 rules: no "Open" link leaves the status blank; a missing application number stores nothing.
+		// Rules: no "Open" link leaves the status blank; a missing application number stores nothing.
 		[Fact]
 		public void AddWithoutInitialProcessing_StatusOnlyWhenLinked_NumberRequired()
 		{
@@ -247,7 +247,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(1, CountReal(all));
 		}
 
-		// A2: an application with fees is deleted logically: status Deleted, row kept, applicants removed.
+		// An application with fees is deleted logically: status Deleted, row kept, applicants removed.
 		[Fact]
 		public void Delete_WithFees_MarksDeletedAndRemovesApplicants()
 		{
@@ -268,7 +268,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(0, CountReal(stored.Applicants));
 		}
 
-		// A2 branch: without fees the row itself is deleted.
+		// Branch: without fees the row itself is deleted.
 		[Fact]
 		public void Delete_WithoutFees_RemovesTheRow()
 		{
@@ -280,7 +280,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(stored.LoadByKey().IsNoDataFound);
 		}
 
-		// A3: the last activity is stamped with the server clock and stored.
+		// The last activity is stamped with the server clock and stored.
 		[Fact]
 		public void UpdateLastActivity_StoresTheClock()
 		{
@@ -291,7 +291,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new System.DateTime(2026, 3, 4, 10, 30, 0), Reload(application).LastActivityDateTime);
 		}
 
-		// A3 rules: address and parcel not both; the milestone must belong to the type; an address already used
+		// Rules: address and parcel not both; the milestone must belong to the type; an address already used
 		// as a site of the application may not become its address.
 		[Fact]
 		public void Validation_AddressParcelMilestoneAndSiteRules()
@@ -336,7 +336,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(associated.CanChange(typeof(Welririx.Property.IParcel), "ADDRKEY", 1, owner.Address.AddressKey));
 		}
 
-		// A4: a checked add of a new primary applicant demotes the old primary; the next state follows the add.
+		// A checked add of a new primary applicant demotes the old primary; the next state follows the add.
 		[Fact]
 		public void AddApplicant_NewPrimaryDemotesOldPrimary()
 		{
@@ -349,7 +349,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("REVIEW", Reload(application).ProcessState.Code);
 		}
 
-		// A4 rules: a duplicate applicant is refused with a warning; duplicate contacts are reported; an applicant
+		// Rules: a duplicate applicant is refused with a warning; duplicate contacts are reported; an applicant
 		// is updated and the applicants are deleted.
 		[Fact]
 		public void Applicants_DuplicateUpdateAndDelete()
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(StoredApplicants(application.PlanningApplicationKey));
 		}
 
-		// A5: the current owners of the primary address become applicants (the first one primary) and are stored
+		// The current owners of the primary address become applicants (the first one primary) and are stored
 		// with the application.
 		[Fact]
 		public void FillPrimarySiteCurrentOwners_AddsTheAddressOwners()
@@ -394,7 +394,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Moss*", "Hale" }, StoredApplicants(application.PlanningApplicationKey));
 		}
 
-		// A5 branches: an address without owners falls back to its parcels' owners; moving to another site removes
+		// Branches: an address without owners falls back to its parcels' owners; moving to another site removes
 		// the owners filled from the previous one, and the new site's first owner becomes the primary applicant.
 		[Fact]
 		public void FillPrimarySiteCurrentOwners_ParcelFallbackAndSiteChange()
@@ -425,7 +425,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Hale*" }, StoredApplicants(application.PlanningApplicationKey));
 		}
 
-		// A6: the parcel and property linked to the primary address become linked sites, stored with the application.
+		// The parcel and property linked to the primary address become linked sites, stored with the application.
 		[Fact]
 		public void FillLinkedProperties_StoresTheSitesOfThePrimaryAddress()
 		{
@@ -443,7 +443,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Parcel:" + parcel.ParcelKey, "Property:" + property.PropertyKey }, sites);
 		}
 
-		// A6 rules: more than one primary site is refused (3789001) and nothing is linked; associated sites need
+		// Rules: more than one primary site is refused (3789001) and nothing is linked; associated sites need
 		// exactly one primary site too.
 		[Fact]
 		public void FillLinkedProperties_NeedsExactlyOnePrimarySite()
@@ -463,7 +463,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(3789001L, (long)noSite.FillAssociatedProperties().Code);
 		}
 
-		// A7: the fields given on a template application are written to each listed application.
+		// The fields given on a template application are written to each listed application.
 		[Fact]
 		public void UpdateMultipleApplications_WritesTheTemplateFields()
 		{
@@ -486,7 +486,7 @@ namespace Welririx.CDR.Planning.Tests
 			}
 		}
 
-		// A7 rule: a work type the application type's filter group does not allow leaves that application as it was
+		// Rule: a work type the application type's filter group does not allow leaves that application as it was
 		// and hands its key back.
 		[Fact]
 		public void UpdateMultipleApplications_ReturnsKeysWithWorkTypesNotAllowed()
@@ -529,7 +529,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("NEW", Reload(application).WorkType.Code);
 		}
 
-		// A8: one applicant added to several applications, then removed from them again.
+		// One applicant added to several applications, then removed from them again.
 		[Fact]
 		public void ApplicantOnManyApplications_AddedAndRemoved()
 		{
@@ -549,7 +549,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(StoredApplicants(second.PlanningApplicationKey));
 		}
 
-		// A8 rules: the collection adds the applicant only with an approval given; removing leaves other applicants.
+		// Rules: the collection adds the applicant only with an approval given; removing leaves other applicants.
 		[Fact]
 		public void AddApplicantToAll_NeedsApproval_RemoveKeepsOthers()
 		{
@@ -575,7 +575,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Hale*" }, StoredApplicants(first.PlanningApplicationKey));
 		}
 
-		// A9: without the "CDR Billing" licence the transfer stops at the licence check: nothing is logged or moved.
+		// Without the "CDR Billing" licence the transfer stops at the licence check: nothing is logged or moved.
 		[Fact]
 		public void ProcessBillingAccountTransfer_WithoutLicence_ChangesNothing()
 		{
@@ -597,7 +597,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(0, CountReal(approvals));
 		}
 
-		// A9 rule: the account parameters come from the responsible account holder; without one, 2290988.
+		// Rule: the account parameters come from the responsible account holder; without one, 2290988.
 		[Fact]
 		public void SetAccountParams_NeedsAResponsibleAccountHolder()
 		{
@@ -615,7 +615,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(moss.Identity.IdentityKey, parameters.nIdentityKey);
 		}
 
-		// A10: a group-created application takes the source's own conditions (not its inherited ones).
+		// A group-created application takes the source's own conditions (not its inherited ones).
 		[Fact]
 		public void GroupAppPlanningConditions_CopiesOwnConditions()
 		{
@@ -641,7 +641,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Landscaping" }, titles);
 		}
 
-		// A10: a group-created application gets the source's plan copies, restarted as "in planning".
+		// A group-created application gets the source's plan copies, restarted as "in planning".
 		[Fact]
 		public void GroupAddPlanCopies_CopiesTheSourcePlanCopies()
 		{
@@ -673,7 +673,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "1:InPlanning:DESK", "2:InPlanning:DESK" }, stored);
 		}
 
-		// A10: parent and child links are added for the listed applications; a link to itself is skipped.
+		// Parent and child links are added for the listed applications; a link to itself is skipped.
 		[Fact]
 		public void GroupAddParentChildLinks_SkipsTheApplicationItself()
 		{
@@ -695,7 +695,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "PL-0001>PL-0003", "PL-0003>PL-0002" }, pairs);
 		}
 
-		// A11: linking a planning application to a project application stores the link and relates the two shared
+		// Linking a planning application to a project application stores the link and relates the two shared
 		// records; deleting the link removes both.
 		[Fact]
 		public void PlanningProjectApplication_AddAndDeleteKeepTheRelatedLinkInStep()
@@ -719,7 +719,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(Related(application, project));
 		}
 
-		// A11 branches: SetRelatedRecord skips the related link once; an update to another project moves the link.
+		// Branches: SetRelatedRecord skips the related link once; an update to another project moves the link.
 		[Fact]
 		public void PlanningProjectApplication_SetRelatedRecordAndUpdate()
 		{
@@ -745,7 +745,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(Related(application, first));
 		}
 
-		// A12: applications are found by number, by an associated site, and by their own or a linked address.
+		// Applications are found by number, by an associated site, and by their own or a linked address.
 		[Fact]
 		public void Search_ByNumberSiteAndLinkedAddress()
 		{
@@ -772,7 +772,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "PL-0001", "PL-0002" }, Numbers(both));
 		}
 
-		// A12: the open applications are listed by number; closed and cancelled ones are left out.
+		// The open applications are listed by number; closed and cancelled ones are left out.
 		[Fact]
 		public void LoadAPInfoByContractorID_ListsOpenApplications()
 		{
@@ -795,7 +795,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "PL-0001", "PL-0003" }, numbers);
 		}
 
-		// A12 rule: reaching the maximum count is reported (2140989, information) and the linked search is skipped.
+		// Rule: reaching the maximum count is reported (2140989, information) and the linked search is skipped.
 		[Fact]
 		public void Search_TooManyResultsIsReported()
 		{
@@ -817,7 +817,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "PL-0001", "PL-0002" }, Numbers(found));
 		}
 
-		// A13: the map shows a stored application by its label, its type's icon and its address's coordinates.
+		// The map shows a stored application by its label, its type's icon and its address's coordinates.
 		[Fact]
 		public void Gis_LabelIconAndCoordinatesOfTheAddress()
 		{
@@ -840,7 +840,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(128.5, stored.GPSYCoordinate);
 		}
 
-		// A13 rules: the parcel comes before the address, no site locates nothing, street search is not supported.
+		// Rules: the parcel comes before the address, no site locates nothing, street search is not supported.
 		[Fact]
 		public void Gis_SitePrecedenceAndUnsupportedFormats()
 		{

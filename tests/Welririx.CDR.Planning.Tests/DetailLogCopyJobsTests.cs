@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	/// <summary>Jobs H1 (details with change logs), H2 (activity and status logs), I1 (plan copies).</summary>
+	/// <summary>Jobs of details with change logs, activity and status logs, and plan copies.</summary>
 	public class DetailLogCopyJobsTests : PlanningTest
 	{
 		private ApplicationType _type;
@@ -159,7 +159,7 @@ namespace Welririx.CDR.Planning.Tests
 			return !r.IsNoDataFound;
 		}
 
-		// H1: the details of the state the application enters are added with a change log each; deleting them also
+		// The details of the state the application enters are added with a change log each; deleting them also
 		// removes their agency page-extension record and their logs.
 		[Fact]
 		public void ProcessStateDetails_AreAddedWithLogs_AndDeletedWithExtensionAndLogs()
@@ -187,7 +187,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(ExtensionStored(detail.ApplicationDetailKey));
 		}
 
-		// H1 rules: an unknown state adds no details; of the named state's types, one that its formula turns down is
+		// Rules: an unknown state adds no details; of the named state's types, one that its formula turns down is
 		// skipped, and types of other states are not added.
 		[Fact]
 		public void ProcessStateDetails_FollowTheStateAndTheFormula()
@@ -207,7 +207,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Soil" }, Descriptions(plan.ApplicationDetails));
 		}
 
-		// H1 rules: a second detail of a type the application has is not added; the sorted list follows the types'
+		// Rules: a second detail of a type the application has is not added; the sorted list follows the types'
 		// display order; each update adds a change log; a detail without its application is refused.
 		[Fact]
 		public void Details_OnePerType_SortedByDisplayOrder_LoggedPerChange()
@@ -237,7 +237,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(2, Stored<ApplicationDetail>("Welririx.CDR.Planning.ApplicationDetailCollection", c => { }).Count);
 		}
 
-		// H2: an activity log and a status log of an application are stored, changed, read back and deleted.
+		// An activity log and a status log of an application are stored, changed, read back and deleted.
 		[Fact]
 		public void ActivityAndStatusLogs_AreStoredChangedAndDeleted()
 		{
@@ -272,7 +272,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(Stored<StatusLog>("Welririx.CDR.Planning.StatusLogCollection", c => ((StatusLogCollection)c).PlanningApplication = plan.PlanningApplicationKey));
 		}
 
-		// H2 rules: an activity log or a status log without its application, or a hearing log without its log type, is
+		// Rules: an activity log or a status log without its application, or a hearing log without its log type, is
 		// refused and nothing is stored.
 		[Fact]
 		public void Logs_WithoutTheirOwnerOrType_AreRefused()
@@ -294,7 +294,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(Stored<PlanHearingLog>("Welririx.CDR.Planning.PlanHearingLogCollection", c => { }));
 		}
 
-		// I1: a copy is created checked in at its location, checked out to a reviewer and checked in again, each move
+		// A copy is created checked in at its location, checked out to a reviewer and checked in again, each move
 		// logged; the reviewer's name is read from the employee's contact.
 		[Fact]
 		public void PlanCopy_CreatedCheckedOutAndIn_LogsEachMove()
@@ -320,7 +320,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.All(logs, l => Assert.Equal("DESK", l.Location.Code));
 		}
 
-		// I1 rules: check-outs to the applicant or an outsourcer set the status and log the kind of check-out; a
+		// Rules: check-outs to the applicant or an outsourcer set the status and log the kind of check-out; a
 		// reassignment checks the copy out to the new reviewer; the reviewer's name falls back to the last name alone,
 		// then to the employee ID; a copy at an unknown location is refused.
 		[Fact]
@@ -354,7 +354,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Single(Copies(plan));
 		}
 
-		// I1 rules: a review takes the copy whose number its type names, and assigning a review to a copy gives the
+		// Rules: a review takes the copy whose number its type names, and assigning a review to a copy gives the
 		// copy the review's reviewer; a copy tied to a review cannot be deleted (6525999); once untied, the
 		// application's DeletePlanCopies removes its copies with their logs.
 		[Fact]
@@ -388,7 +388,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(CopyLogs(second.PlanCopyKey));
 		}
 
-		// I1 rules: moving a review to another copy warns (6525997) when a copy is missing or the new copy is not
+		// Rules: moving a review to another copy warns (6525997) when a copy is missing or the new copy is not
 		// available; otherwise the new copy takes the reviewer and the location, the old one goes to the given location
 		// without a reviewer, the check-in and check-out are logged and the review link follows the new copy.
 		[Fact]
@@ -428,7 +428,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(newCopy.PlanCopyKey, storedLink.PlanCopy.PlanCopyKey);
 		}
 
-		// H1 for reviews, inspections and hearings: a new review or inspection adds the details of its type, and every
+		// Reviews, inspections and hearings: a new review or inspection adds the details of its type, and every
 		// add and update of a detail is logged; deleting a review or inspection detail, or a hearing detail through
 		// DeleteHearingDetail, also removes its agency page-extension record and its logs.
 		[Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	/// <summary>Jobs F1-F8: fees, payments, deposits of a planning application.</summary>
+	/// <summary>Jobs of fees, payments, deposits of a planning application.</summary>
 	public class FeeJobsTests : PlanningTest
 	{
 		private IApplicationType _type;
@@ -114,7 +114,7 @@ namespace Welririx.CDR.Planning.Tests
 			return applicant;
 		}
 
-		/// <summary>Takes a counter payment of the amount for the fees (F3 path) and returns the stored payment.</summary>
+		/// <summary>Takes a counter payment of the amount for the fees and returns the stored payment.</summary>
 		private IFeePayment Pay(PlanningApplication pa, decimal amount, params IFee[] fees)
 		{
 			IFeePayment pay = New<IFeePayment>("Welririx.CDR.FeePayment");

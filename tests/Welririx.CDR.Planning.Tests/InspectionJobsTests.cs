@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	/// <summary>Jobs E1-E6: inspections.</summary>
+	/// <summary>Jobs of inspections.</summary>
 	public class InspectionJobsTests : PlanningTest
 	{
 		private static readonly Dictionary<string, Func<object[], object>> s_hooks = new Dictionary<string, Func<object[], object>>();
@@ -155,7 +155,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		#endregion
 
-		// E1: an inspection added by type code is numbered per location and type, made the relevant one, and its
+		// An inspection added by type code is numbered per location and type, made the relevant one, and its
 		// inspector is found through the assignment-group formula, group (plan property) and assignment row.
 		[Fact]
 		public void E1_AddInspection_NumbersAndAutoAssignsInspector()
@@ -179,7 +179,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(LoadInspection(first.InspectionKey).IsRelevantInspection);
 		}
 
-		// E1 by code: a type in effect with no expiry date is added; an unknown code adds nothing and stores nothing.
+		// By code: a type in effect with no expiry date is added; an unknown code adds nothing and stores nothing.
 		[Fact]
 		public void E1_AddInspectionByCode_NoExpiryAndUnknownCode()
 		{
@@ -197,7 +197,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Single(Inspections(plan));
 		}
 
-		// E1 user request: a requested inspection of a valid type is stored as scheduled by the user, numbered after
+		// User request: a requested inspection of a valid type is stored as scheduled by the user, numbered after
 		// the relevant one of its location and type (which is demoted); an unknown type is refused (4730003), and so is a
 		// type of another application type (4730999).
 		[Fact]
@@ -234,7 +234,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(2, Inspections(plan).Length);
 		}
 
-		// E1 process state: the inspections of a state are added, skipping a type whose add-on formula says false.
+		// Process state: the inspections of a state are added, skipping a type whose add-on formula says false.
 		// Assignment: an expired inspector is not assigned and an auto-assign failure log (fixed type "IRAAsnFail")
 		// is written instead; a group property the application does not have is the formula error 4736998.
 		[Fact]
@@ -272,7 +272,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(4736998, plan.GetAssignedInspector(probe, out found).Code);
 		}
 
-		// E2: adding an inspection adds one detail per effective detail type, skipping expired ones and ones whose
+		// Adding an inspection adds one detail per effective detail type, skipping expired ones and ones whose
 		// add-on formula says false.
 		[Fact]
 		public void E2_AddInspection_AddsEffectiveDetails()
@@ -305,7 +305,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(keep.InspectionDetailTypeKey, detail.InspectionDetailType.InspectionDetailTypeKey);
 		}
 
-		// E2 rule: a completed date before the start date fails validation (4730998); the same day passes.
+		// Rule: a completed date before the start date fails validation (4730998); the same day passes.
 		[Fact]
 		public void E2_DataValidation_CompletedBeforeStart()
 		{
@@ -317,7 +317,7 @@ namespace Welririx.CDR.Planning.Tests
 			Ok(inspection.DataValidation());
 		}
 
-		// E3: scheduling runs the agency hooks around the update, stamps who scheduled and the application's last
+		// Scheduling runs the agency hooks around the update, stamps who scheduled and the application's last
 		// activity; assigning an inspector runs its hooks too.
 		[Fact]
 		public void E3_ScheduleAndAssign_RunHooks()
@@ -348,7 +348,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), Reload(plan).LastActivityDateTime);
 		}
 
-		// E3 branches: a failing Before hook vetoes scheduling; a schedule-condition formula that says false blocks
+		// Branches: a failing Before hook vetoes scheduling; a schedule-condition formula that says false blocks
 		// (4730992); the call date records who took the call; a MinValue date unschedules.
 		[Fact]
 		public void E3_VetoConditionCallDateAndUnschedule()
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(stored.IsScheduled);
 		}
 
-		// E4: a Reinspection result adds a relevant re-inspection numbered after the source, with the open violations
+		// A Reinspection result adds a relevant re-inspection numbered after the source, with the open violations
 		// copied, closes the source's open violations with the status "Transfer", and (the maximum-inspection formula
 		// saying the limit is reached) adds the type's maximum-inspection fee.
 		[Fact]
@@ -413,7 +413,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(extra.FeeTypeKey, fees.Cast<Welririx.CDR.IFee>().Single().FeeType);
 		}
 
-		// E4 schedule check: a re-inspection whose date the schedule formula refuses is stored unscheduled, without a
+		// Schedule check: a re-inspection whose date the schedule formula refuses is stored unscheduled, without a
 		// date; the refusal (4730992) is still reported to the caller.
 		[Fact]
 		public void E4_ReInspection_RefusedDateIsCleared()
@@ -436,7 +436,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(2, Inspections(plan).Length);
 		}
 
-		// E4 rules of a result entered directly: Reinspection needs the re-inspection (4730994) unless the result is
+		// Rules of a result entered directly: Reinspection needs the re-inspection (4730994) unless the result is
 		// confirmed; Compliance with open violations needs an auto status (4730993), with one it closes them.
 		[Fact]
 		public void E4_DirectResultRules()
@@ -467,7 +467,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Single(Inspections(plan));
 		}
 
-		// E5: violations are recorded on an inspection, singly and in bulk, counted while open and closed together.
+		// Violations are recorded on an inspection, singly and in bulk, counted while open and closed together.
 		[Fact]
 		public void E5_RecordCountAndCloseViolations()
 		{
@@ -491,7 +491,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(0u, LoadInspection(inspection.InspectionKey).GetOpenCodeViolationCount());
 		}
 
-		// E5 checks: a second violation with the same code and location is not unique (another location is); a
+		// Checks: a second violation with the same code and location is not unique (another location is); a
 		// status without a status date fails validation (4732995), and so does a status date without a status
 		// (4732996); a bulk add with an unknown code rolls back.
 		[Fact]
@@ -525,7 +525,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(1u, LoadInspection(inspection.InspectionKey).GetOpenCodeViolationCount());
 		}
 
-		// D6 (inspection side): assignment rules are re-pointed and removed in bulk by key; a duplicate area for the
+		// Inspection side: assignment rules are re-pointed and removed in bulk by key; a duplicate area for the
 		// same type and group is found, and a group in use is reported.
 		[Fact]
 		public void D6_InspectionAssignmentRules()
@@ -560,7 +560,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(found);
 		}
 
-		// E6: deleting the relevant inspection removes it and makes the latest remaining one of its type relevant again.
+		// Deleting the relevant inspection removes it and makes the latest remaining one of its type relevant again.
 		[Fact]
 		public void E6_DeleteInspection_RestoresLatestRelevant()
 		{
@@ -578,7 +578,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(left[0].IsRelevantInspection);
 		}
 
-		// E6: deleting all of an application's inspections leaves none.
+		// Deleting all of an application's inspections leaves none.
 		[Fact]
 		public void E6_DeleteInspections_RemovesAll()
 		{

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.CDR.Planning.Tests
 {
-	/// <summary>Jobs D1-D6: reviews, review types, reviewer assignment (and I1's reviewer of a review's plan copy).</summary>
+	/// <summary>Jobs of reviews, review types, reviewer assignment (and the reviewer of a review's plan copy).</summary>
 	public class ReviewJobsTests : PlanningTest
 	{
 		private static Func<object[], object> s_beforeAssign;
@@ -121,7 +121,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		#endregion
 
-		// D1: a review added by type code is numbered, made the relevant one of its type, and its reviewer is found
+		// A review added by type code is numbered, made the relevant one of its type, and its reviewer is found
 		// through the assignment-group formula, group (plan property) and assignment row.
 		[Fact]
 		public void D1_AddReview_NumbersAndAutoAssignsReviewer()
@@ -145,7 +145,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(LoadReview(first.ReviewKey).IsRelevantReview);
 		}
 
-		// D1 by code: a type in effect with no expiry date, or with no dates at all, is added; an unknown code adds
+		// By code: a type in effect with no expiry date, or with no dates at all, is added; an unknown code adds
 		// nothing and stores nothing.
 		[Fact]
 		public void D1_AddReview_OpenDatesAndUnknownCode()
@@ -165,7 +165,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "ENG", "FIRE" }, Reload(plan).Reviews.Cast<Review>().Select(r => r.ReviewType.Code).OrderBy(c => c).ToArray());
 		}
 
-		// D1 branches: no assignment row leaves the review unassigned; an expired reviewer is not assigned and an
+		// Branches: no assignment row leaves the review unassigned; an expired reviewer is not assigned and an
 		// auto-assign failure log (fixed type "IRAAsnFail") is written instead; a group property the application
 		// does not have is the formula error 3487998.
 		[Fact]
@@ -199,7 +199,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(3487998, plan.GetAssignedReviewer(eng, out found).Code);
 		}
 
-		// D1: the reviews of a process state are added, skipping a type whose add-on condition formula says false.
+		// The reviews of a process state are added, skipping a type whose add-on condition formula says false.
 		[Fact]
 		public void D1_AddProcessStateReviews_FollowsAddOnCondition()
 		{
@@ -218,7 +218,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "ENG" }, Reload(plan).Reviews.Cast<Review>().Select(r => r.ReviewType.Code).ToArray());
 		}
 
-		// D2: adding a review computes the due date from the issue date (business days when due on work days), adds
+		// Adding a review computes the due date from the issue date (business days when due on work days), adds
 		// one detail per detail type of the review type and links the plan copy whose number the type names.
 		[Fact]
 		public void D2_AddReview_DueDateDetailsAndPlanCopy()
@@ -255,7 +255,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(copies[1].PlanCopyKey, links.Cast<PlanCopyReview>().Single().PlanCopy.PlanCopyKey);
 		}
 
-		// D2 rules: a completed date needs a start date (3485997) and may not precede it (3485996); calendar days
+		// Rules: a completed date needs a start date (3485997) and may not precede it (3485996); calendar days
 		// count weekends; deleting a review removes its problems and the review row.
 		[Fact]
 		public void D2_ValidationCalendarDaysAndDelete()
@@ -290,7 +290,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(0, problems.Count);
 		}
 
-		// D3: assigning a reviewer runs the agency hooks around the update and stamps the application's last activity.
+		// Assigning a reviewer runs the agency hooks around the update and stamps the application's last activity.
 		[Fact]
 		public void D3_AssignReview_RunsHooksAndStoresAssignee()
 		{
@@ -313,7 +313,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), Reload(plan).LastActivityDateTime);
 		}
 
-		// D3: the single-column updates store the assigned and started flags and the result (by the user, dated now).
+		// The single-column updates store the assigned and started flags and the result (by the user, dated now).
 		[Fact]
 		public void D3_AssignStartCompleteReview_Stored()
 		{
@@ -334,7 +334,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new DateTime(2026, 12, 14, 9, 30, 0), stored.ResultDateTime);
 		}
 
-		// D3 branches: a failing Before hook vetoes the assignment, and a department is assigned.
+		// Branches: a failing Before hook vetoes the assignment, and a department is assigned.
 		[Fact]
 		public void D3_VetoAssignAndDepartment()
 		{
@@ -355,7 +355,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("PLAN", LoadReview(review.ReviewKey).Department.Code);
 		}
 
-		// D4: a Transfer result adds a relevant re-review numbered after the source, carries the open problems over,
+		// A Transfer result adds a relevant re-review numbered after the source, carries the open problems over,
 		// makes the source irrelevant and closes its open problems with the system code "Transfer".
 		[Fact]
 		public void D4_TransferResult_AddsReReview()
@@ -385,7 +385,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(1u, all[1].GetOpenProblemCount());
 		}
 
-		// D4: a Transfer whose open problems cannot be closed (no "Transfer" resolution code is set up) is refused and
+		// A Transfer whose open problems cannot be closed (no "Transfer" resolution code is set up) is refused and
 		// leaves no re-review, no result and the problem open.
 		[Fact]
 		public void D4_TransferThatCannotCloseProblems_KeepsNothing()
@@ -410,7 +410,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(1u, stored.GetOpenProblemCount());
 		}
 
-		// D4 branches: a ResolveProblem result closes the open problems with the result's auto-resolve code and adds
+		// Branches: a ResolveProblem result closes the open problems with the result's auto-resolve code and adds
 		// no re-review; a result code that is not stored changes nothing.
 		[Fact]
 		public void D4_ResolveProblemAndUnknownResult()
@@ -439,7 +439,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("FIXED", stored.ReviewProblems.Cast<ReviewProblem>().Single().Resolution.Code);
 		}
 
-		// D5: problems are recorded in bulk in one transaction, counted while open and closed together.
+		// Problems are recorded in bulk in one transaction, counted while open and closed together.
 		[Fact]
 		public void D5_BulkAddCountAndCloseProblems()
 		{
@@ -464,7 +464,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(0u, LoadReview(review.ReviewKey).GetOpenProblemCount());
 		}
 
-		// D5 errors: a bulk add with one problem naming an unknown violation code rolls back the whole batch; the
+		// Errors: a bulk add with one problem naming an unknown violation code rolls back the whole batch; the
 		// system resolution "Transfer" is kept when deleted (3811999, an information) while another code is removed.
 		[Fact]
 		public void D5_BulkRollbackAndSystemResolution()
@@ -500,7 +500,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.True(fixedCode.LoadByKey().IsNoDataFound);
 		}
 
-		// D6: assignment rules are re-pointed and removed in bulk by key.
+		// Assignment rules are re-pointed and removed in bulk by key.
 		[Fact]
 		public void D6_ReassignAndDeleteAssignments()
 		{
@@ -529,7 +529,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(used);
 		}
 
-		// I1: reassigning the reviewer of a review's plan copy stores the review's new reviewer on the copy.
+		// Reassigning the reviewer of a review's plan copy stores the review's new reviewer on the copy.
 		[Fact]
 		public void I1_PlanCopyReview_ReassignReviewer_StoresCopy()
 		{
@@ -558,7 +558,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal("REV2", stored.Reviewer.EmployeeID);
 		}
 
-		// D6 checks: a duplicate area for the same type and group is found (but not against the row itself); a group
+		// Checks: a duplicate area for the same type and group is found (but not against the row itself); a group
 		// in use is reported; group names are matched without regard to case; valid groups are listed.
 		[Fact]
 		public void D6_DuplicateAndUsageChecks()
