@@ -261,14 +261,14 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(r.IsSuccess);
 
 			// An agency hook before the recalculation can veto it: nothing is recalculated.
-			PlanningApplication vetoed = NewApp("VETO-F2");
+			PlanningApplication vetoed = NewApp("VETO");
 			FeeType type10 = NewFeeType("PLN", 10);
 			IFee fee = AddFee(vetoed, type10);
 			Welririx.CDR.IFeeTypeVersion version = type10.FeeLibraryType.CurrentFeeTypeVersion;
 			version.Value = 20;
 			Ok(version.Update());
 			ServerApplication.RegisterAgencyEvent(typeof(PlanningApplication).FullName, "BeforeRecalculateFees", args =>
-				args.Length > 0 && args[0] is IPlanningApplication && ((IPlanningApplication)args[0]).ApplicationNumber == "VETO-F2"
+				args.Length > 0 && args[0] is IPlanningApplication && ((IPlanningApplication)args[0]).ApplicationNumber == "VETO"
 					? new Result(77L, ResultSeverity.Error, "Not now") : null);
 			Assert.False(vetoed.RecalculateFees(Fees(vetoed)).IsSuccess);
 			Assert.Equal(10m, Stored(fee).TotalAmount);
