@@ -107,7 +107,7 @@ namespace Welririx.CDR.Planning.Example
 
 		private static T New<T>(UserInfo user) where T : class
 		{
-			return (T)ServerApplication.NewComponent(typeof(T).FullName, (object)null, user);
+			return (T)ServerApplication.NewComponent(typeof(T).FullName, null, user);
 		}
 
 		private static Contact NewContact(UserInfo user, string firstName, string lastName)

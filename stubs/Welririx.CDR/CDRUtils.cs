@@ -173,7 +173,7 @@ namespace Welririx.CDR
 			Dictionary<string, object> byCode = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 			byCode["APTYPE"] = code;
 			DataTable rows = Rows.Select(provider, types, byCode);
-			return rows.Rows.Count > 0 ? (object)CDRSchema.Int(rows.Rows[0]["APPLANDEFNKEY"]) : null;
+			return rows.Rows.Count > 0 ? CDRSchema.Int(rows.Rows[0]["APPLANDEFNKEY"]) : null;
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Welririx.CDR.Planning.Tests
 		/// <summary>The milestone of the application as another user's connection sees it: committed work only.</summary>
 		private string CommittedState(PlanningApplication application)
 		{
-			PlanningApplication stored = (PlanningApplication)ServerApplication.NewComponent(PlanningApplication.ClassName, (object)null, new UserInfo("TESTER"));
+			PlanningApplication stored = (PlanningApplication)ServerApplication.NewComponent(PlanningApplication.ClassName, null, new UserInfo("TESTER"));
 			stored.PlanningApplicationKey = application.PlanningApplicationKey;
 			Ok(stored.LoadByKey());
 			return stored.ProcessState.Code;
@@ -95,7 +95,7 @@ namespace Welririx.CDR.Planning.Tests
 		public void K1_PartBatchCommitsAfterAnErrorAndOnHalt()
 		{
 			NewWorkflow("ERR");
-			m_next.NextStateFormula = Formula(a => ((IPlanningApplication)a[0]).ApplicationNumber == "E-1" ? (object)42 : null);
+			m_next.NextStateFormula = Formula(a => ((IPlanningApplication)a[0]).ApplicationNumber == "E-1" ? 42 : null);
 			Ok(m_next.Update());
 			PlanningApplication broken = NewApp("E-1", m_initial), two = NewApp("E-2", m_initial), three = NewApp("E-3", m_initial);
 			Ok(Run(Task("1", "ERR", 5)));

@@ -216,9 +216,9 @@ namespace Welririx.CDR.Planning.Tests
 			ApplicationDetailType late = NewDetailType("Late", 5);
 			ApplicationDetailType early = NewDetailType("Early", 1);
 			ApplicationDetailCollection details = (ApplicationDetailCollection)plan.ApplicationDetails;
-			Ok(details.Add((IComponent)NewDetail(plan, late)));
-			Ok(details.Add((IComponent)NewDetail(plan, early)));
-			Ok(details.Add((IComponent)NewDetail(plan, late)));
+			Ok(details.Add(NewDetail(plan, late)));
+			Ok(details.Add(NewDetail(plan, early)));
+			Ok(details.Add(NewDetail(plan, late)));
 			Assert.Equal(2, details.Count);
 			Ok(plan.Update());
 

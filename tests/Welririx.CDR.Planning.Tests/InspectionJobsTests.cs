@@ -456,11 +456,11 @@ namespace Welririx.CDR.Planning.Tests
 			inspection.InspectionResult.Code = "FAIL";
 			Assert.Equal(4730994, inspection.RecordInspectionResult("OTHER").Code);
 			inspection.InspectionResult.Code = "PASSNOAUTO";
-			Assert.Equal(4730993, inspection.RecordInspectionResult((string)null).Code);
+			Assert.Equal(4730993, inspection.RecordInspectionResult(null).Code);
 
 			inspection.InspectionResult.Code = "PASS";
 			inspection.CompletedDateTime = new DateTime(2026, 12, 14);
-			Ok(inspection.RecordInspectionResult((string)null));
+			Ok(inspection.RecordInspectionResult(null));
 			Inspection stored = LoadInspection(inspection.InspectionKey);
 			Assert.Equal("PASS", stored.InspectionResult.Code);
 			Assert.Equal(0u, stored.GetOpenCodeViolationCount());

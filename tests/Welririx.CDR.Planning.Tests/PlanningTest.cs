@@ -35,7 +35,7 @@ namespace Welririx.CDR.Planning.Tests
 		/// <summary>A new component of the module (or a stand-in) for the test's user.</summary>
 		protected T New<T>(string moniker) where T : class
 		{
-			return (T)ServerApplication.NewComponent(moniker, (object)null, User);
+			return (T)ServerApplication.NewComponent(moniker, null, User);
 		}
 
 		protected static void Ok(Result r)
