@@ -186,8 +186,7 @@ namespace Welririx.CDR
 		{
 			if (_data.APRELLINKKEY > 1)
 				return LoadByKey();
-			Result result = LoadByID();
-			return result;
+			return LoadByID();
 		}
 
 		public Result AddLink()
