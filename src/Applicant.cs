@@ -252,32 +252,19 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
         public Result AddApplicant()
         {
-            Result oRes = Result.Success;
-
-            oRes = this.Add();
-
-
-            return oRes;
+            return this.Add();
         }
 
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateApplicant()
         {
-            Result oRes = Result.Success;
-
-            oRes = this.Update();
-
-            return oRes;
+            return this.Update();
         }
 
         [Obsolete("This method has been deprecated, use the Delete method")]
         public Result DeleteApplicant()
         {
-            Result oRes = Result.Success;
-
-            oRes = Delete();
-
-            return oRes;
+            return Delete();
         }
 
         #endregion

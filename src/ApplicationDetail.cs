@@ -151,11 +151,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
 		public Result AddApplicationDetail()
 		{
-			Result oResult = Result.Success;
-
-			oResult = Add();
-			
-			return oResult;
+			return Add();
 		}
 
         /// <summary>
@@ -164,11 +160,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
 		public Result UpdateApplicationDetail()
 		{
-			Result oResult = Result.Success;
-
-			oResult = Update();			
-
-			return oResult;
+			return Update();
 		}
 
         /// <summary>

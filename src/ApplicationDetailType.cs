@@ -34,9 +34,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
         public Result AddApplicationDetailType()
 		{
-			Result oResult = Result.Success;
-            oResult = this.Add();
-			return oResult;
+			return this.Add();
 		}
 
 		/// <summary>
@@ -46,9 +44,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateApplicationDetailType()
 		{
-			Result oResult = Result.Success;
-            oResult = this.Update();
-			return oResult;
+			return this.Update();
 		}
 
 		/// <summary>

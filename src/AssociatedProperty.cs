@@ -171,9 +171,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Add method")]
         public Result AddAssociatedProperty()
         {
-            Result result = Result.Success;
-            result = this.Add();
-            return result;
+            return this.Add();
         }
 
         /// <summary>
@@ -182,9 +180,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateAssociatedProperty()
         {
-            Result result = Result.Success;
-            result = this.Update();
-            return result;
+            return this.Update();
         }
 
         /// <summary>

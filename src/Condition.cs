@@ -46,9 +46,7 @@ namespace Welririx.CDR.Planning
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateCondition()
         {
-            Result rslt = Result.Success;
-            rslt = this.Update();
-            return rslt;
+            return this.Update();
         }
 
         /// <summary>

@@ -100,16 +100,12 @@ public class HearingDetail : HearingDetailBase, IHearingDetail {
 
     [Obsolete("This method has been deprecated, use the Add method")]
     public Result AddHearingDetail() {
-        Result rResult = Result.Success;
-        rResult = Add();
-        return rResult;
+        return Add();
     }
 
     [Obsolete("This method has been deprecated, use the Update method")]
     public Result UpdateHearingDetail() {
-        Result rResult = Result.Success;
-        rResult = Update();
-        return rResult;
+        return Update();
     }
 
     /// <summary>

@@ -1018,15 +1018,11 @@ namespace Welririx.CDR.Planning
     }
     public Result AddWithDtls()
     {
-        Result oResult = Result.Success;
-        oResult = Add();
-        return oResult;
+        return Add();
     }
     public Result AddInspectionDetailsWithOverride()
     {
-        Result oResult = Result.Success;
-        oResult = this.AddInspectionDetails();
-        return oResult;
+        return this.AddInspectionDetails();
     }
     /// <summary>
     /// Attachments are deleted before the inspection row inside the same savepoint. The first

@@ -47,17 +47,13 @@ namespace Welririx.CDR.Planning
     [Obsolete("This method has been deprecated, use the Add method")]
     public Result AddInspectionDetail()
     {
-        Result result = Result.Success;
-        result = Add();
-        return result;
+        return Add();
     }
 
     [Obsolete("This method has been deprecated, use the Update method")]
     public Result UpdateInspectionDetail()
     {
-        Result result = Result.Success;
-        result = Update();
-        return result;
+        return Update();
     }
 
  		public override Result Add()

@@ -30,11 +30,7 @@ namespace Welririx.CDR.Planning
 		[ System.Obsolete( "This method has been deprecated, use the Delete method" ) ]
 		public Result DeleteLog( )
 		{
-			Result theResult = Result.Success;
-
-			theResult = this.Delete( );
-            
-			return theResult;
+			return this.Delete( );
 		}
 		#endregion
   
@@ -42,11 +38,7 @@ namespace Welririx.CDR.Planning
 		[ System.Obsolete( "This method has been deprecated, use the Add method" ) ]
 		public Result AddLog( )
 		{
-			Result theResult = Result.Success;
-
-			theResult = this.Add( );
-            
-			return theResult;
+			return this.Add( );
 		}
 		#endregion
   
@@ -54,11 +46,7 @@ namespace Welririx.CDR.Planning
 		[ System.Obsolete( "This method has been deprecated, use the Update method" ) ]
 		public Result UpdateLog( )
 		{
-			Result theResult = Result.Success;
-
-			theResult = this.Update( );
-            
-			return theResult;
+			return this.Update( );
 		}
 		#endregion
   

@@ -150,11 +150,7 @@ namespace Welririx.CDR.Planning
         /// <param name="sComment">User entered transaction comment.</param>
         public Result WaiveFees(ArrayList SelectedFees, string sComment)
         {
-            Result result = Result.Success;
-
-            result = WaiveFees(SelectedFees, sComment, false);
-
-            return result;
+            return WaiveFees(SelectedFees, sComment, false);
         }
 
         /// <summary>
