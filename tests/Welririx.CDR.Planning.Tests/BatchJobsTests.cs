@@ -45,7 +45,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void K1_BatchRunAdvancesTheMatchingApplications()
+		public void BatchRunAdvancesTheMatchingApplications()
 		{
 			NewWorkflow("OTHER");
 			PlanningApplication other = NewApp("O-1", m_initial);
@@ -65,7 +65,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void K1_FailuresAreLoggedHaltingAndOtherTaskTypesDoNothing()
+		public void FailuresAreLoggedHaltingAndOtherTaskTypesDoNothing()
 		{
 			NewWorkflow();
 			FormulaCheck(m_initial, a => ((IPlanningApplication)a[0]).ApplicationNumber == "P-1"
@@ -92,7 +92,7 @@ namespace Welririx.CDR.Planning.Tests
 		// A batch of five left part-filled by an application that throws, or by a halt, still commits the
 		// applications processed in it.
 		[Fact]
-		public void K1_PartBatchCommitsAfterAnErrorAndOnHalt()
+		public void PartBatchCommitsAfterAnErrorAndOnHalt()
 		{
 			NewWorkflow("ERR");
 			m_next.NextStateFormula = Formula(a => ((IPlanningApplication)a[0]).ApplicationNumber == "E-1" ? 42 : null);

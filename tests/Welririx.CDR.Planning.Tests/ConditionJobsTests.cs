@@ -153,7 +153,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C1_AddUpdateDeleteCondition()
+		public void AddUpdateDeleteCondition()
 		{
 			IApplicationType type = NewType("SUB");
 			IConditionType ct = NewConditionType(type, "FIRE");
@@ -175,7 +175,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C1_ConditionChecks_RefuseUnsavedOrForeignCondition()
+		public void ConditionChecks_RefuseUnsavedOrForeignCondition()
 		{
 			IApplicationType type = NewType("SUB");
 			IConditionType ct = NewConditionType(type, "FIRE");
@@ -198,7 +198,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C1_AddConditionByType_OnlyWhileTypeIsEffective()
+		public void AddConditionByType_OnlyWhileTypeIsEffective()
 		{
 			IApplicationType type = NewType("SUB");
 			ConditionType fire = NewConditionType(type, "FIRE");
@@ -224,7 +224,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C1_AddProcessStateConditions_AddOnFormulaMayVeto()
+		public void AddProcessStateConditions_AddOnFormulaMayVeto()
 		{
 			IApplicationType type = NewType("SUB");
 			IApplicationProcessState state = NewState(type, "INTAKE");
@@ -247,7 +247,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C2_CheckPlanningConditions_UnmetRequirementPastMilestoneBlocks()
+		public void CheckPlanningConditions_UnmetRequirementPastMilestoneBlocks()
 		{
 			IApplicationType type = NewType("SUB");
 			PlanningApplication app = NewApp(type, "P-1");
@@ -261,7 +261,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C2_CheckPlanningConditions_MilestoneNotReachedOrMetDoesNotBlock()
+		public void CheckPlanningConditions_MilestoneNotReachedOrMetDoesNotBlock()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -283,7 +283,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C2_MilestoneKinds_ProcessStateAndFormula()
+		public void MilestoneKinds_ProcessStateAndFormula()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -315,7 +315,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C2_AutoStatusFormula_SetsStatusAndLogs_UnknownCodeWarns()
+		public void AutoStatusFormula_SetsStatusAndLogs_UnknownCodeWarns()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -345,7 +345,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C3_UpdateStatus_LogsAndCascadesToInheritedCopies()
+		public void UpdateStatus_LogsAndCascadesToInheritedCopies()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C3_StatusChangeRules_StaleOldStatusEditedCopyApprovalAndOverride()
+		public void StatusChangeRules_StaleOldStatusEditedCopyApprovalAndOverride()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -417,7 +417,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C4_LinkingParentAndChild_InheritsParentConditions()
+		public void LinkingParentAndChild_InheritsParentConditions()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -436,7 +436,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C4_InheritanceRules_TypeListFormulaExcludedStatusNoRuleAndDuplicates()
+		public void InheritanceRules_TypeListFormulaExcludedStatusNoRuleAndDuplicates()
 		{
 			IApplicationType sub = NewType("SUB");
 			IApplicationType other = NewType("OTHER");
@@ -469,7 +469,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C5_LinkingProject_InheritsPlanningConditions()
+		public void LinkingProject_InheritsPlanningConditions()
 		{
 			IApplicationType type = NewType("SUB");
 			PlanningApplication app = NewApp(type, "P-1");
@@ -486,7 +486,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C5_ProjectInheritance_SkipsExcludedStatusNoRuleAndHeldTitles()
+		public void ProjectInheritance_SkipsExcludedStatusNoRuleAndHeldTitles()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -510,7 +510,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C4_C5_ApplicationRule_BuildingAndProjectTypeLists()
+		public void ApplicationRule_BuildingAndProjectTypeLists()
 		{
 			PlanningConditionInheritanceRule rule = NewInheritance(InheritanceRuleTypeEnum.APPLICATION);
 			Welririx.CDR.Building.ApplicationType newBuild = New<Welririx.CDR.Building.ApplicationType>("Welririx.CDR.Building.ApplicationType");
@@ -552,7 +552,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C6_RemovingLink_CountsAndDeletesInheritedConditions()
+		public void RemovingLink_CountsAndDeletesInheritedConditions()
 		{
 			IApplicationType type = NewType("SUB");
 			PlanningApplication parent = NewApp(type, "P-1");
@@ -573,7 +573,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C6_RemovingLink_KeepsConditionsStillSuppliedOrOwned()
+		public void RemovingLink_KeepsConditionsStillSuppliedOrOwned()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -597,7 +597,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C7_CopyNewPlanningConditions_OwnOnceAndNoRepeat()
+		public void CopyNewPlanningConditions_OwnOnceAndNoRepeat()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -624,7 +624,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C6_ProjectLink_RemovesOnlyCopiesFromThatPlanningApplication()
+		public void ProjectLink_RemovesOnlyCopiesFromThatPlanningApplication()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);
@@ -646,7 +646,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void C6_ProjectLink_CountsCopiesNoOtherPlanningApplicationSupplies()
+		public void ProjectLink_CountsCopiesNoOtherPlanningApplicationSupplies()
 		{
 			IApplicationType type = NewType("SUB");
 			IPlanningConditionStatus open = NewStatus("OPEN", false);

@@ -28,7 +28,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J1_SetUpApplicationTypeWithDefaultsAndDeleteIt()
+		public void SetUpApplicationTypeWithDefaultsAndDeleteIt()
 		{
 			NewStatus(ThePlanningStatus.Open);
 			NewStatus(ThePlanningStatus.Closed);
@@ -54,7 +54,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J1_TypeRulesForStatusesConstraintsAndStates()
+		public void TypeRulesForStatusesConstraintsAndStates()
 		{
 			StatusCode open = NewStatus("ACTIVE"), other = NewStatus("OTHER");
 			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
@@ -84,7 +84,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J1_ProcessStateConditionTypesAreTheEffectiveOnesOfTheState()
+		public void ProcessStateConditionTypesAreTheEffectiveOnesOfTheState()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState init = NewState(type, "INIT", initial: true);
@@ -123,7 +123,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J2_CloneApplicationTypeCopiesTypeWithItsSetups()
+		public void CloneApplicationTypeCopiesTypeWithItsSetups()
 		{
 			ApplicationType type = New<ApplicationType>("Welririx.CDR.Planning.ApplicationType");
 			type.ApplicationType = "SUB";
@@ -168,7 +168,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J2_CodeViolationGroupsAndAtCostFeeLinksFollowTheClone()
+		public void CodeViolationGroupsAndAtCostFeeLinksFollowTheClone()
 		{
 			ApplicationType type = NewType("SUB");
 			CodeViolationGroup group = New<CodeViolationGroup>("Welririx.CDR.Planning.CodeViolationGroup");
@@ -224,7 +224,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J2_CloneWithoutCodeIsRefusedAndLeavesNothing()
+		public void CloneWithoutCodeIsRefusedAndLeavesNothing()
 		{
 			ApplicationType type = NewType("SUB");
 			Link(type, NewStatus("OPEN"));
@@ -241,7 +241,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J3_DeleteProcessStateRemovesItsSetups()
+		public void DeleteProcessStateRemovesItsSetups()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState state = New<ApplicationProcessState>("Welririx.CDR.Planning.ApplicationProcessState");
@@ -261,7 +261,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J3_StatusCheckDeleteAndDescription()
+		public void StatusCheckDeleteAndDescription()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState state = NewState(type, "INIT", initial: true);
@@ -299,7 +299,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J4_LookUpConditionTypeAndRefuseDuplicate()
+		public void LookUpConditionTypeAndRefuseDuplicate()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState init = NewState(type, "INIT", initial: true);
@@ -321,7 +321,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J4_ConditionTypeRules()
+		public void ConditionTypeRules()
 		{
 			ApplicationType type = NewType("SUB");
 			ConditionType a = NewConditionType(type, null, "A", "First", DateTime.MinValue);
@@ -347,7 +347,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J4_ReviewAndInspectionTypesLookUpAndGuardDeletes()
+		public void ReviewAndInspectionTypesLookUpAndGuardDeletes()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState init = NewState(type, "INIT", initial: true);
@@ -398,7 +398,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J5_StatusLinkIsRemovedOnlyWhenNoApplicationUsesIt()
+		public void StatusLinkIsRemovedOnlyWhenNoApplicationUsesIt()
 		{
 			ApplicationType type = NewType("SUB");
 			StatusCode open = NewStatus("OPEN"), closed = NewStatus("CLOSED");
@@ -417,7 +417,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J5_RemoveVirtualItemsDeletesTheStatusCodesAccessItems()
+		public void RemoveVirtualItemsDeletesTheStatusCodesAccessItems()
 		{
 			Welririx.Core.AccessControl.AccessItem item = New<Welririx.Core.AccessControl.AccessItem>("Welririx.Core.AccessControl.AccessItem");
 			item.AccessPath = "CDR/Planning/Status Codes/OPEN";
@@ -441,7 +441,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J6_LookupMaintenanceThroughItsTransactions()
+		public void LookupMaintenanceThroughItsTransactions()
 		{
 			WorkType work = New<WorkType>("Welririx.CDR.Planning.WorkType");
 			work.Code = "NEW";
@@ -458,7 +458,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void J6_FailedAddIsRolledBack()
+		public void FailedAddIsRolledBack()
 		{
 			ApplicationTypeCategory unnamed = New<ApplicationTypeCategory>("Welririx.CDR.Planning.ApplicationTypeCategory");
 

@@ -132,7 +132,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F1_AddProcessStateFees_AddsTheFeesOfTheState()
+		public void AddProcessStateFees_AddsTheFeesOfTheState()
 		{
 			PlanningApplication pa = NewApp();
 			IApplicationProcessState submitted = NewState(Type(), "SUB");
@@ -153,7 +153,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F1_StateFees_SurchargeCountsTheFeesOfLowerCalculationOrder()
+		public void StateFees_SurchargeCountsTheFeesOfLowerCalculationOrder()
 		{
 			PlanningApplication pa = NewApp();
 			IApplicationProcessState submitted = NewState(Type(), "SUB");
@@ -170,7 +170,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F1_FeeRules_UnknownStateAddsNothing_TypeWithoutVersionIsSkipped_UserFeeNeedsAKnownType()
+		public void FeeRules_UnknownStateAddsNothing_TypeWithoutVersionIsSkipped_UserFeeNeedsAKnownType()
 		{
 			PlanningApplication pa = NewApp();
 			NewState(Type(), "SUB");
@@ -212,7 +212,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F2_RecalculateFees_TakesTheCurrentVersionAmounts()
+		public void RecalculateFees_TakesTheCurrentVersionAmounts()
 		{
 			PlanningApplication pa = NewApp();
 			FeeType type = NewFeeType("PLN", 50, 2);
@@ -227,7 +227,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F2_FormulaCallbacksAndSurchargeBase_FromTheFeeType_UnknownFeeOrAgencyVetoStopsTheRecalculation()
+		public void FormulaCallbacksAndSurchargeBase_FromTheFeeType_UnknownFeeOrAgencyVetoStopsTheRecalculation()
 		{
 			PlanningApplication pa = NewApp();
 			FeeType type = NewFeeType("SUR", 0.5, 3, l => { l.CalculationOrder = 4; l.IsSurcharge = true; });
@@ -275,7 +275,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F3_ApplyRegularPayments_PaysTheFeesAndKeepsTheRestAsCredit()
+		public void ApplyRegularPayments_PaysTheFeesAndKeepsTheRestAsCredit()
 		{
 			PlanningApplication pa = NewApp();
 			IFee a = AddFee(pa, NewFeeType("PLN", 50, 2));
@@ -291,7 +291,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F3_PaymentRules_PartialPayment_CreditUsedFirst_NoFeesSelected_AutomaticConfirmation()
+		public void PaymentRules_PartialPayment_CreditUsedFirst_NoFeesSelected_AutomaticConfirmation()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 100));
@@ -329,7 +329,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F3_Cashiering_PaysTheAmountsGivenPerPlanningApplication_AndSourceBudgetPaymentsPayTheirOwnFees()
+		public void Cashiering_PaysTheAmountsGivenPerPlanningApplication_AndSourceBudgetPaymentsPayTheirOwnFees()
 		{
 			PlanningApplication first = NewApp("P-1");
 			PlanningApplication second = NewApp("P-2");
@@ -380,7 +380,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F3_EscrowPayment_DrawsOnTheAccount_AndBelowItsMinimumAsksForSupervisorApproval()
+		public void EscrowPayment_DrawsOnTheAccount_AndBelowItsMinimumAsksForSupervisorApproval()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 80));
@@ -420,7 +420,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F3_EscrowPaymentWithoutAccount_FailsThePayments_ALaterOneDoesNotHideIt_AnEarlierOneStillPays()
+		public void EscrowPaymentWithoutAccount_FailsThePayments_ALaterOneDoesNotHideIt_AnEarlierOneStillPays()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 80));
@@ -463,7 +463,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F4_ReversePayment_TakesThePaymentBackFromTheFees()
+		public void ReversePayment_TakesThePaymentBackFromTheFees()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 100));
@@ -479,7 +479,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F4_PaymentCorrections_Confirm_Void_Waive_AndBillingReversalNeedsTheLicence()
+		public void PaymentCorrections_Confirm_Void_Waive_AndBillingReversalNeedsTheLicence()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 100));
@@ -518,7 +518,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F4_VoidCDRPlanningPayments_VoidsThePaymentsOfEachPlanningApplication()
+		public void VoidCDRPlanningPayments_VoidsThePaymentsOfEachPlanningApplication()
 		{
 			PlanningApplication first = NewApp("P-1");
 			PlanningApplication second = NewApp("P-2");
@@ -536,7 +536,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F5_RefundFee_GivesBackWhatWasPaid()
+		public void RefundFee_GivesBackWhatWasPaid()
 		{
 			PlanningApplication pa = NewApp();
 			IFee fee = AddFee(pa, NewFeeType("PLN", 100));
@@ -555,7 +555,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F5_Overpayments_RefundTransferAndErrors()
+		public void Overpayments_RefundTransferAndErrors()
 		{
 			PlanningApplication pa = NewApp();
 			PlanningApplication other = NewApp("P-2");
@@ -612,7 +612,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F6_PaySelectedAtCostFees_PaysFromTheInitialDeposit()
+		public void PaySelectedAtCostFees_PaysFromTheInitialDeposit()
 		{
 			PlanningApplication pa = NewApp();
 			IFee deposit;
@@ -639,7 +639,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F6_DepositRules_MinimumBalanceKept_FeeWithoutDepositUnpaid_TypeLookups_RefundOfTheRest()
+		public void DepositRules_MinimumBalanceKept_FeeWithoutDepositUnpaid_TypeLookups_RefundOfTheRest()
 		{
 			PlanningApplication pa = NewApp();
 			IFee deposit;
@@ -676,7 +676,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F6_UpdateAllAtCostFees_RecalculatesTheAtCostFeesOfEachDepositByTheirUse()
+		public void UpdateAllAtCostFees_RecalculatesTheAtCostFeesOfEachDepositByTheirUse()
 		{
 			PlanningApplication pa = NewApp();
 			IFee deposit = AddFee(pa, NewFeeType("DEP", 500, library: l => l.FeeClass = ApplicationFeeType.Deposit));
@@ -706,7 +706,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F6_NextState_AtTheDepositsPayMilestone_PaysOnlyTheAutoPayAtCostFees()
+		public void NextState_AtTheDepositsPayMilestone_PaysOnlyTheAutoPayAtCostFees()
 		{
 			PlanningApplication pa = NewApp();
 			IApplicationProcessState paying = NewState(Type(), "PAY");
@@ -733,7 +733,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F6_LowDeposit_MovesTheApplicationToTheAdditionalDepositMilestone()
+		public void LowDeposit_MovesTheApplicationToTheAdditionalDepositMilestone()
 		{
 			NewEmployee(User.UserName);
 			PlanningApplication pa = NewApp();
@@ -779,7 +779,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F7_GetUnpaidFeesInterface_ListsTheUnpaidFeesOfTheApplicationsFound()
+		public void GetUnpaidFeesInterface_ListsTheUnpaidFeesOfTheApplicationsFound()
 		{
 			PlanningApplication pa = NewApp("P-1");
 			PlanningApplication other = NewApp("Q-1");
@@ -798,7 +798,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F7_UnpaidFees_NeedTheRightToPay_AndSkipPendingFees()
+		public void UnpaidFees_NeedTheRightToPay_AndSkipPendingFees()
 		{
 			PlanningApplication pa = NewApp();
 			IFee pending = AddFee(pa, NewFeeType("PLN", 40));
@@ -830,7 +830,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F8_FeeTypeMaintenance_AddUpdateListDelete_WithoutBillingLineItems()
+		public void FeeTypeMaintenance_AddUpdateListDelete_WithoutBillingLineItems()
 		{
 			FeeType type = NewFeeType("PLN", 50);
 			type.FeeLibraryTypeUsedToDate = DateTime.Today.AddYears(1);
@@ -854,7 +854,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void F8_FeeTypeSearchAndLinks_FilterByCodeAndDates_DuplicateReviewTypeLink()
+		public void FeeTypeSearchAndLinks_FilterByCodeAndDates_DuplicateReviewTypeLink()
 		{
 			FeeType plan = NewFeeType("PLN", 50);
 			NewFeeType("OTH", 5);

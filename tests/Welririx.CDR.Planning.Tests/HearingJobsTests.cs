@@ -99,7 +99,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G1_ScheduleHearingFromType()
+		public void ScheduleHearingFromType()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
@@ -120,7 +120,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G1_MaximumLoad_MovesToNextFreeDay_CompletedHearingsDoNotCount()
+		public void MaximumLoad_MovesToNextFreeDay_CompletedHearingsDoNotCount()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 1);
@@ -143,7 +143,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G1_HearingDetails_OnlyEffectiveTypesTheFormulaAllows()
+		public void HearingDetails_OnlyEffectiveTypesTheFormulaAllows()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
@@ -167,7 +167,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G1_RefusedHearing_KeepsItsLogsOnce()
+		public void RefusedHearing_KeepsItsLogsOnce()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
@@ -190,7 +190,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G2_RecordResultOnSeveralHearings()
+		public void RecordResultOnSeveralHearings()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
@@ -214,7 +214,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G2_ResultRules_CompleteDateRequiredAndFilteredCodesRefused()
+		public void ResultRules_CompleteDateRequiredAndFilteredCodesRefused()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G2_MoveAndDeleteHearings()
+		public void MoveAndDeleteHearings()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = NewHearingType(appType, "PUB", 0);
@@ -277,7 +277,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G2_DeleteHearingTakesItsAttendeesDetailsAndLogs()
+		public void DeleteHearingTakesItsAttendeesDetailsAndLogs()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearing hearing = Schedule(NewApp(appType, "P-1"), NewHearingType(appType, "PUB", 0));
@@ -297,7 +297,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G3_MaintainHearingTypeWithAttendees()
+		public void MaintainHearingTypeWithAttendees()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType type = New<PlanHearingType>("Welririx.CDR.Planning.PlanHearingType");
@@ -322,7 +322,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void G3_HearingTypeRules_NamelessAttendeeExpiredTypeAndStatusChecks()
+		public void HearingTypeRules_NamelessAttendeeExpiredTypeAndStatusChecks()
 		{
 			IApplicationType appType = NewType("SUB");
 			PlanHearingType nameless = New<PlanHearingType>("Welririx.CDR.Planning.PlanHearingType");

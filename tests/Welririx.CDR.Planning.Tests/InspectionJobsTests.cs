@@ -158,7 +158,7 @@ namespace Welririx.CDR.Planning.Tests
 		// An inspection added by type code is numbered per location and type, made the relevant one, and its
 		// inspector is found through the assignment-group formula, group (plan property) and assignment row.
 		[Fact]
-		public void E1_AddInspection_NumbersAndAutoAssignsInspector()
+		public void AddInspection_NumbersAndAutoAssignsInspector()
 		{
 			ApplicationType type = NewType("SUB");
 			Employee inspector = NewEmployee("INS1");
@@ -181,7 +181,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// By code: a type in effect with no expiry date is added; an unknown code adds nothing and stores nothing.
 		[Fact]
-		public void E1_AddInspectionByCode_NoExpiryAndUnknownCode()
+		public void AddInspectionByCode_NoExpiryAndUnknownCode()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT", t => t.ExpireDate = DateTime.MinValue);
@@ -201,7 +201,7 @@ namespace Welririx.CDR.Planning.Tests
 		// the relevant one of its location and type (which is demoted); an unknown type is refused (4730003), and so is a
 		// type of another application type (4730999).
 		[Fact]
-		public void E1_RequestedInspection_ValidatesTypeAndSchedules()
+		public void RequestedInspection_ValidatesTypeAndSchedules()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");
@@ -238,7 +238,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Assignment: an expired inspector is not assigned and an auto-assign failure log (fixed type "IRAAsnFail")
 		// is written instead; a group property the application does not have is the formula error 4736998.
 		[Fact]
-		public void E1_ProcessStateInspectionsAndFormulaError()
+		public void ProcessStateInspectionsAndFormulaError()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState state = NewState(type, "BUILD");
@@ -275,7 +275,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Adding an inspection adds one detail per effective detail type, skipping expired ones and ones whose
 		// add-on formula says false.
 		[Fact]
-		public void E2_AddInspection_AddsEffectiveDetails()
+		public void AddInspection_AddsEffectiveDetails()
 		{
 			ApplicationType type = NewType("SUB");
 			InspectionType it = NewInspectionType(type, "FOOT");
@@ -307,7 +307,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Rule: a completed date before the start date fails validation (4730998); the same day passes.
 		[Fact]
-		public void E2_DataValidation_CompletedBeforeStart()
+		public void DataValidation_CompletedBeforeStart()
 		{
 			Inspection inspection = New<Inspection>("Welririx.CDR.Planning.Inspection");
 			inspection.StartDateTime = new DateTime(2026, 12, 14);
@@ -320,7 +320,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Scheduling runs the agency hooks around the update, stamps who scheduled and the application's last
 		// activity; assigning an inspector runs its hooks too.
 		[Fact]
-		public void E3_ScheduleAndAssign_RunHooks()
+		public void ScheduleAndAssign_RunHooks()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");
@@ -351,7 +351,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Branches: a failing Before hook vetoes scheduling; a schedule-condition formula that says false blocks
 		// (4730992); the call date records who took the call; a MinValue date unschedules.
 		[Fact]
-		public void E3_VetoConditionCallDateAndUnschedule()
+		public void VetoConditionCallDateAndUnschedule()
 		{
 			ApplicationType type = NewType("SUB");
 			int no = Formula(a => false).HandlerKey;
@@ -381,7 +381,7 @@ namespace Welririx.CDR.Planning.Tests
 		// copied, closes the source's open violations with the status "Transfer", and (the maximum-inspection formula
 		// saying the limit is reached) adds the type's maximum-inspection fee.
 		[Fact]
-		public void E4_ReinspectionResult_AddsReInspection()
+		public void ReinspectionResult_AddsReInspection()
 		{
 			ApplicationType type = NewType("SUB");
 			FeeType extra = NewFeeType(type, "XINSP", 75);
@@ -416,7 +416,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Schedule check: a re-inspection whose date the schedule formula refuses is stored unscheduled, without a
 		// date; the refusal (4730992) is still reported to the caller.
 		[Fact]
-		public void E4_ReInspection_RefusedDateIsCleared()
+		public void ReInspection_RefusedDateIsCleared()
 		{
 			ApplicationType type = NewType("SUB");
 			int no = Formula(a => false).HandlerKey;
@@ -439,7 +439,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Rules of a result entered directly: Reinspection needs the re-inspection (4730994) unless the result is
 		// confirmed; Compliance with open violations needs an auto status (4730993), with one it closes them.
 		[Fact]
-		public void E4_DirectResultRules()
+		public void DirectResultRules()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");
@@ -469,7 +469,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Violations are recorded on an inspection, singly and in bulk, counted while open and closed together.
 		[Fact]
-		public void E5_RecordCountAndCloseViolations()
+		public void RecordCountAndCloseViolations()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");
@@ -495,7 +495,7 @@ namespace Welririx.CDR.Planning.Tests
 		// status without a status date fails validation (4732995), and so does a status date without a status
 		// (4732996); a bulk add with an unknown code rolls back.
 		[Fact]
-		public void E5_UniquenessValidationAndBulkRollback()
+		public void UniquenessValidationAndBulkRollback()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");
@@ -528,7 +528,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Inspection side: assignment rules are re-pointed and removed in bulk by key; a duplicate area for the
 		// same type and group is found, and a group in use is reported.
 		[Fact]
-		public void D6_InspectionAssignmentRules()
+		public void InspectionAssignmentRules()
 		{
 			ApplicationType type = NewType("SUB");
 			InspectionType it = NewInspectionType(type, "FOOT");
@@ -562,7 +562,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Deleting the relevant inspection removes it and makes the latest remaining one of its type relevant again.
 		[Fact]
-		public void E6_DeleteInspection_RestoresLatestRelevant()
+		public void DeleteInspection_RestoresLatestRelevant()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");
@@ -580,7 +580,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Deleting all of an application's inspections leaves none.
 		[Fact]
-		public void E6_DeleteInspections_RemovesAll()
+		public void DeleteInspections_RemovesAll()
 		{
 			ApplicationType type = NewType("SUB");
 			NewInspectionType(type, "FOOT");

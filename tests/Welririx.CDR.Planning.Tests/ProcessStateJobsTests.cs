@@ -58,7 +58,7 @@ namespace Welririx.CDR.Planning.Tests
 	public class ProcessStateJobsTests : MilestoneWorkflowTest
 	{
 		[Fact]
-		public void B1_ProcessNextStateAdvancesThroughTheChain()
+		public void ProcessNextStateAdvancesThroughTheChain()
 		{
 			NewWorkflow();
 			PlanningApplication app = NewApp("P-1", m_initial);
@@ -72,7 +72,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B1_ProcessNextStateStopsAtPendingCheckCompletedStateAndForeignMilestone()
+		public void ProcessNextStateStopsAtPendingCheckCompletedStateAndForeignMilestone()
 		{
 			NewWorkflow();
 			FormulaCheck(m_next, a => true);
@@ -98,7 +98,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B2_NextStateFromFormulaElseDefaultElseWarning()
+		public void NextStateFromFormulaElseDefaultElseWarning()
 		{
 			NewWorkflow();
 			string answer = "DONE";
@@ -120,7 +120,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B3_StatusChecksDecidePendingAndReport()
+		public void StatusChecksDecidePendingAndReport()
 		{
 			NewWorkflow();
 			bool pending = true;
@@ -143,7 +143,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B3_HoldCheckAndFailingFormula()
+		public void HoldCheckAndFailingFormula()
 		{
 			NewWorkflow();
 			IConditionType fire = New<IConditionType>("Welririx.CDR.Planning.ConditionType");
@@ -178,7 +178,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B4_StateStampsItsDateOnceAndExpiration()
+		public void StateStampsItsDateOnceAndExpiration()
 		{
 			NewWorkflow();
 			DateTime expiry = new DateTime(2031, 3, 20);
@@ -203,7 +203,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B5_ManualStateAndStatusChangeWithLog()
+		public void ManualStateAndStatusChangeWithLog()
 		{
 			NewWorkflow();
 			PlanningApplication app = NewApp("P-1", m_initial);
@@ -229,7 +229,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B5_BulkStatusAndMilestoneChange()
+		public void BulkStatusAndMilestoneChange()
 		{
 			NewWorkflow();
 			PlanningApplication one = NewApp("P-1", m_initial);
@@ -254,7 +254,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B6_RequiredConstraintBlocksTheMilestone()
+		public void RequiredConstraintBlocksTheMilestone()
 		{
 			NewWorkflow();
 			m_type.ProcessCollectionsRecursively = true;
@@ -290,7 +290,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B6_LinkedLocationConstraintNeedsALinkedSite()
+		public void LinkedLocationConstraintNeedsALinkedSite()
 		{
 			NewWorkflow();
 			IConstraint linkedSite = New<IConstraint>("Welririx.CDR.Planning.Constraint");
@@ -318,7 +318,7 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		[Fact]
-		public void B7_SupervisorOverrideSkipsChecks()
+		public void SupervisorOverrideSkipsChecks()
 		{
 			NewWorkflow();
 			FormulaCheck(m_initial, a => true);

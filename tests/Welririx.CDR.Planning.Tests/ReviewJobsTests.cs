@@ -124,7 +124,7 @@ namespace Welririx.CDR.Planning.Tests
 		// A review added by type code is numbered, made the relevant one of its type, and its reviewer is found
 		// through the assignment-group formula, group (plan property) and assignment row.
 		[Fact]
-		public void D1_AddReview_NumbersAndAutoAssignsReviewer()
+		public void AddReview_NumbersAndAutoAssignsReviewer()
 		{
 			ApplicationType type = NewType("SUB");
 			Employee reviewer = NewEmployee("REV1");
@@ -148,7 +148,7 @@ namespace Welririx.CDR.Planning.Tests
 		// By code: a type in effect with no expiry date, or with no dates at all, is added; an unknown code adds
 		// nothing and stores nothing.
 		[Fact]
-		public void D1_AddReview_OpenDatesAndUnknownCode()
+		public void AddReview_OpenDatesAndUnknownCode()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG", t => t.ExpireDate = NullDefault.DateTimeDefault);
@@ -169,7 +169,7 @@ namespace Welririx.CDR.Planning.Tests
 		// auto-assign failure log (fixed type "IRAAsnFail") is written instead; a group property the application
 		// does not have is the formula error 3487998.
 		[Fact]
-		public void D1_AssignmentBranches()
+		public void AssignmentBranches()
 		{
 			ApplicationType type = NewType("SUB");
 			Employee gone = NewEmployee("OLD");
@@ -201,7 +201,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// The reviews of a process state are added, skipping a type whose add-on condition formula says false.
 		[Fact]
-		public void D1_AddProcessStateReviews_FollowsAddOnCondition()
+		public void AddProcessStateReviews_FollowsAddOnCondition()
 		{
 			ApplicationType type = NewType("SUB");
 			ApplicationProcessState state = NewState(type, "REVIEW");
@@ -221,7 +221,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Adding a review computes the due date from the issue date (business days when due on work days), adds
 		// one detail per detail type of the review type and links the plan copy whose number the type names.
 		[Fact]
-		public void D2_AddReview_DueDateDetailsAndPlanCopy()
+		public void AddReview_DueDateDetailsAndPlanCopy()
 		{
 			ApplicationType type = NewType("SUB");
 			ReviewType rt = NewReviewType(type, "ENG", t => { t.DueByDays = 3; t.IsDueOnWorkDays = true; t.PlanCopyNumber = 2; });
@@ -258,7 +258,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Rules: a completed date needs a start date (3485997) and may not precede it (3485996); calendar days
 		// count weekends; deleting a review removes its problems and the review row.
 		[Fact]
-		public void D2_ValidationCalendarDaysAndDelete()
+		public void ValidationCalendarDaysAndDelete()
 		{
 			ApplicationType type = NewType("SUB");
 			ReviewType rt = NewReviewType(type, "ENG", t => t.DueByDays = 3);
@@ -292,7 +292,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Assigning a reviewer runs the agency hooks around the update and stamps the application's last activity.
 		[Fact]
-		public void D3_AssignReview_RunsHooksAndStoresAssignee()
+		public void AssignReview_RunsHooksAndStoresAssignee()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -315,7 +315,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// The single-column updates store the assigned and started flags and the result (by the user, dated now).
 		[Fact]
-		public void D3_AssignStartCompleteReview_Stored()
+		public void AssignStartCompleteReview_Stored()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -336,7 +336,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Branches: a failing Before hook vetoes the assignment, and a department is assigned.
 		[Fact]
-		public void D3_VetoAssignAndDepartment()
+		public void VetoAssignAndDepartment()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -358,7 +358,7 @@ namespace Welririx.CDR.Planning.Tests
 		// A Transfer result adds a relevant re-review numbered after the source, carries the open problems over,
 		// makes the source irrelevant and closes its open problems with the system code "Transfer".
 		[Fact]
-		public void D4_TransferResult_AddsReReview()
+		public void TransferResult_AddsReReview()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -388,7 +388,7 @@ namespace Welririx.CDR.Planning.Tests
 		// A Transfer whose open problems cannot be closed (no "Transfer" resolution code is set up) is refused and
 		// leaves no re-review, no result and the problem open.
 		[Fact]
-		public void D4_TransferThatCannotCloseProblems_KeepsNothing()
+		public void TransferThatCannotCloseProblems_KeepsNothing()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -413,7 +413,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Branches: a ResolveProblem result closes the open problems with the result's auto-resolve code and adds
 		// no re-review; a result code that is not stored changes nothing.
 		[Fact]
-		public void D4_ResolveProblemAndUnknownResult()
+		public void ResolveProblemAndUnknownResult()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -441,7 +441,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Problems are recorded in bulk in one transaction, counted while open and closed together.
 		[Fact]
-		public void D5_BulkAddCountAndCloseProblems()
+		public void BulkAddCountAndCloseProblems()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -467,7 +467,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Errors: a bulk add with one problem naming an unknown violation code rolls back the whole batch; the
 		// system resolution "Transfer" is kept when deleted (3811999, an information) while another code is removed.
 		[Fact]
-		public void D5_BulkRollbackAndSystemResolution()
+		public void BulkRollbackAndSystemResolution()
 		{
 			ApplicationType type = NewType("SUB");
 			NewReviewType(type, "ENG");
@@ -502,7 +502,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Assignment rules are re-pointed and removed in bulk by key.
 		[Fact]
-		public void D6_ReassignAndDeleteAssignments()
+		public void ReassignAndDeleteAssignments()
 		{
 			ApplicationType type = NewType("SUB");
 			ReviewType rt = NewReviewType(type, "ENG");
@@ -531,7 +531,7 @@ namespace Welririx.CDR.Planning.Tests
 
 		// Reassigning the reviewer of a review's plan copy stores the review's new reviewer on the copy.
 		[Fact]
-		public void I1_PlanCopyReview_ReassignReviewer_StoresCopy()
+		public void PlanCopyReview_ReassignReviewer_StoresCopy()
 		{
 			ApplicationType type = NewType("SUB");
 			ReviewType rt = NewReviewType(type, "ENG", t => t.PlanCopyNumber = 1);
@@ -561,7 +561,7 @@ namespace Welririx.CDR.Planning.Tests
 		// Checks: a duplicate area for the same type and group is found (but not against the row itself); a group
 		// in use is reported; group names are matched without regard to case; valid groups are listed.
 		[Fact]
-		public void D6_DuplicateAndUsageChecks()
+		public void DuplicateAndUsageChecks()
 		{
 			ApplicationType type = NewType("SUB");
 			ReviewType rt = NewReviewType(type, "ENG");
