@@ -801,7 +801,9 @@ namespace Welririx.CDR.Planning
                 // first failed update.
                 if ((oProbCode.Resolution == null) || (oProbCode.Resolution.Code.CompareTo(" ") == 0))
                 {
-                    oProbCode.Resolution.Code = sResolutionCode;
+                    IProblemResolution oResolution = oProbCode.Resolution ?? (IProblemResolution)ServerApplication.NewComponent("Welririx.CDR.Planning.ProblemResolution", null, this.UserInfo);
+                    oResolution.Code = sResolutionCode;
+                    oProbCode.Resolution = oResolution;
                     oProbCode.ResolutionDate = dtResolvedDtTm;
                     oProbCode.ResolvedBy = this.UserInfo.Employee;
 
