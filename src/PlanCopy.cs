@@ -531,20 +531,28 @@ namespace Welririx.CDR.Planning
 
 		/// <summary>
 		/// This method updates the plan copies passed in with the correct number.  The plan
-		/// copy number is determined by the order of the plan copy collection.
+		/// copy number is determined by the order of the plan copy collection: the copies take
+		/// their own numbers in reverse order, so two copies swap their numbers.
 		/// </summary>
 		/// <param name="PlanCopies">This is a list of ordered plan copies.  </param>
-		/// I.E. - NewPlanCopyList.Add(copy1); NewPlanCopyList.Add(copy2) -> means copy1's new copy number is 1
-		/// while copy2's new copy number is 2.
+		/// I.E. - NewPlanCopyList.Add(copy1); NewPlanCopyList.Add(copy2) -> means copy1's new copy number is
+		/// copy2's old number while copy2's new copy number is copy1's old number.
 		/// <returns></returns>
 		private Result UpdateCopyNumbers(IPlanCopyCollection PlanCopies)
 		{
 			Result result = Result.Success;
+			Stack numbers = new Stack();
+
+			foreach (IPlanCopy copy in PlanCopies)
+			{
+				numbers.Push(copy.CopyNumber);
+			}
 
 			// This stops at the first copy whose update fails, and only that failure is returned.
 			// Copies saved before it stay saved because no rollback happens here.
 			foreach (IPlanCopy copy in PlanCopies)
 			{
+				copy.CopyNumber = (int)numbers.Pop();
 				result = copy.UpdateCopy();
 
 				if (!result.IsSuccess)

@@ -389,8 +389,8 @@ namespace Welririx.CDR.Planning.Tests
 		}
 
 		// Rules: moving a review to another copy warns (6525997) when a copy is missing or the new copy is not
-		// available; otherwise the new copy takes the reviewer and the location, the old one goes to the given location
-		// without a reviewer, the check-in and check-out are logged and the review link follows the new copy.
+		// available; otherwise the new copy takes the reviewer, the location and the old copy's number, the old one goes
+		// to the given location without a reviewer, the check-in and check-out are logged and the review link follows the new copy.
 		[Fact]
 		public void ReassignReviewPlanCopy_WarnsOnBadCopies_ElseMovesTheReview()
 		{
@@ -418,6 +418,7 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new object[] { CopyStatus.Reviewer, "RV1", "DESK" }, new object[] { nowNew.CopyStatus, nowNew.Reviewer.EmployeeID, nowNew.CurrentLocation.Code });
 			PlanCopy nowOld = StoredCopy(oldCopy.PlanCopyKey);
 			Assert.Equal(new object[] { CopyStatus.CheckedIn, "", "VAULT" }, new object[] { nowOld.CopyStatus, nowOld.Reviewer.EmployeeID.Trim(), nowOld.CurrentLocation.Code });
+			Assert.Equal(new[] { 1, 2 }, new[] { nowNew.CopyNumber, nowOld.CopyNumber });
 			PlanCopyLog checkIn = CopyLogs(oldCopy.PlanCopyKey).Last();
 			Assert.True(checkIn.IsCopyCheckedIn);
 			Assert.Equal("VAULT", checkIn.Location.Code);
