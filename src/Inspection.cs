@@ -549,6 +549,11 @@ namespace Welririx.CDR.Planning
         {
             if (oCV.ViolationStatus == null || oCV.ViolationStatus.Code.CompareTo(" ") == 0)
             {
+              if (oCV.ViolationStatus == null)
+              {
+                oCV.ViolationStatus      = (ICodeViolationStatus)ServerApplication.NewComponent
+                                             ("Welririx.CDR.Planning.CodeViolationStatus", null, this.UserInfo);
+              }
               oCV.ViolationStatus.Code   = sStatus;
               oCV.StatusDateTime         = dtStatusDtTm;
               oResult                    = oCV.Update();
