@@ -73,11 +73,13 @@ namespace Welririx.CDR.Planning
 								int nInspectionKey = 0;
 
 								// Picks the highest InspectionTypeNumber of the deleted
-								// inspection's type across all locations, not the next number
-								// above the deleted one.
+								// inspection's type at its location (compared case-insensitively),
+								// skipping the deleted inspection itself.
 								foreach (IInspection oObject in this.Inspections)
 								{
 									if ((oObject.InspectionType.InspectionTypeKey == nInspectionTypeKey)
+										&& (oObject.InspectionKey != oInspection.InspectionKey)
+										&& (oObject.Location.ToUpper() == oInspection.Location.ToUpper())
 										&& (oObject.InspectionTypeNumber > nLatestInspTypeNumber))
 									{
 										nLatestInspTypeNumber = oObject.InspectionTypeNumber;

@@ -583,7 +583,8 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(found);
 		}
 
-		// Deleting the relevant inspection removes it and makes the latest remaining one of its type relevant again.
+		// Deleting the relevant inspection removes it and makes the latest remaining one of its type and location
+		// relevant again, even when the application's inspections were read before and another location numbers higher.
 		[Fact]
 		public void DeleteInspection_RestoresLatestRelevant()
 		{
@@ -592,13 +593,20 @@ namespace Welririx.CDR.Planning.Tests
 			PlanningApplication plan = NewPlan(type);
 			Inspection first = AddSavedInspection(plan, "FOOT");
 			Inspection second = AddSavedInspection(Reload(plan), "FOOT");
+			for (int n = 0; n < 2; n++)
+			{
+				Inspection south = New<Inspection>("Welririx.CDR.Planning.Inspection");
+				south.InspectionType.Code = "FOOT";
+				south.Location = "SOUTH";
+				Ok(Reload(plan).AddInspection(south));
+			}
 
 			PlanningApplication owner = Reload(plan);
-			Ok(owner.DeleteInspection(LoadInspection(second.InspectionKey)));
+			Ok(owner.DeleteInspection(owner.Inspections.Cast<Inspection>().Single(i => i.InspectionKey == second.InspectionKey)));
 
 			Inspection[] left = Inspections(plan);
-			Assert.Equal(first.InspectionKey, left.Single().InspectionKey);
-			Assert.True(left[0].IsRelevantInspection);
+			Assert.Equal(new[] { true, false, true }, left.Select(i => i.IsRelevantInspection).ToArray());
+			Assert.Equal(first.InspectionKey, left[0].InspectionKey);
 		}
 
 		// Deleting all of an application's inspections leaves none.
