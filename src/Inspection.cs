@@ -698,7 +698,7 @@ namespace Welririx.CDR.Planning
             }
             if (oResult.IsSuccess)
             {
-              CommitTransaction("AutoRecordResult");
+              oResult += CommitTransaction("AutoRecordResult");
             }
             else
             {
