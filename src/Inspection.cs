@@ -549,12 +549,10 @@ namespace Welririx.CDR.Planning
         {
             if (oCV.ViolationStatus == null || oCV.ViolationStatus.Code.CompareTo(" ") == 0)
             {
-              if (oCV.ViolationStatus == null)
-              {
-                oCV.ViolationStatus      = (ICodeViolationStatus)ServerApplication.NewComponent
+              ICodeViolationStatus oStatus = oCV.ViolationStatus ?? (ICodeViolationStatus)ServerApplication.NewComponent
                                              ("Welririx.CDR.Planning.CodeViolationStatus", null, this.UserInfo);
-              }
-              oCV.ViolationStatus.Code   = sStatus;
+              oStatus.Code               = sStatus;
+              oCV.ViolationStatus        = oStatus;
               oCV.StatusDateTime         = dtStatusDtTm;
               oResult                    = oCV.Update();
               if (oResult.HasFailed)

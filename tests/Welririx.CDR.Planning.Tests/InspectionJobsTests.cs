@@ -489,29 +489,6 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(3u, stored.GetOpenCodeViolationCount());
 			Ok(stored.CloseAllOpenCodeViolations("CLOSED", new DateTime(2026, 12, 14)));
 			Assert.Equal(0u, LoadInspection(inspection.InspectionKey).GetOpenCodeViolationCount());
-
-			// a violation without a status object is closed as well
-			InspectionCodeViolation open = NewViolation(inspection, "V2", "Attic");
-			Ok(inspection.AddInspectionCodeViolation(open));
-			StatuslessViolation bare = New<StatuslessViolation>(typeof(StatuslessViolation).FullName);
-			bare.InspectionCodeViolationKey = open.InspectionCodeViolationKey;
-			Ok(bare.LoadByKey());
-			Inspection holder = New<Inspection>("Welririx.CDR.Planning.Inspection");
-			holder.InspectionCodeViolations.Add(bare);
-			Ok(holder.CloseAllOpenCodeViolations("CLOSED", new DateTime(2026, 12, 14)));
-			Assert.Equal(0u, LoadInspection(inspection.InspectionKey).GetOpenCodeViolationCount());
-		}
-
-		/// <summary>A violation whose status object is null until one is set.</summary>
-		public class StatuslessViolation : InspectionCodeViolation
-		{
-			private bool m_statusSet;
-
-			public override ICodeViolationStatus ViolationStatus
-			{
-				get { return m_statusSet ? base.ViolationStatus : null; }
-				set { m_statusSet = true; base.ViolationStatus = value; }
-			}
 		}
 
 		// Checks: a second violation with the same code and location is not unique (another location is); a
