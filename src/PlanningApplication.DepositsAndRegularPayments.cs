@@ -263,8 +263,7 @@ namespace Welririx.CDR.Planning
                             {
                                 oFeeType.FeeTypeKey = oFee.FeeType;
                                 // Each fee type load overwrites oResult. A failed load only skips
-                                // that fee, and the method returns the result of whatever step ran
-                                // last.
+                                // that fee; a failed link returns at once below.
                                 oResult = oFeeType.LoadByKey();
 
                                 // Matching is by fee type key, not by deposit fee instance. If two
@@ -294,7 +293,7 @@ namespace Welririx.CDR.Planning
                                                 }
                                                 else
                                                 {
-                                                    oResult = oFee.RollBackTransaction("LinkDepositFees");
+                                                    oResult += oFee.RollBackTransaction("LinkDepositFees");
                                                 }
                                             }
                                             catch (Exception e)
@@ -304,11 +303,10 @@ namespace Welririx.CDR.Planning
                                             }
                                         }
 
-                                        // This break leaves only the inner loop over the
-                                        // application's fees. The outer loop still goes on to the
-                                        // next deposit fee, with oResult holding the failure.
+                                        // A failed link ends both loops, so no later deposit fee
+                                        // overwrites the failure.
                                         if (!oResult.IsSuccess)
-                                            break;
+                                            return oResult;
                                     }
                                 }
                             }

@@ -669,6 +669,26 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(0m, DepositBalance(pa, deposit));
 		}
 
+		[Fact]
+		public void DepositLinks_FeesOfTheDepositTypeAreLinked_AFailedLinkIsReported_ALaterDepositDoesNotHideIt()
+		{
+			NewEmployee(User.UserName);
+			PlanningApplication pa = NewApp();
+			FeeType depositType = NewFeeType("DEP", 500, library: l => l.FeeClass = ApplicationFeeType.Deposit);
+			IFee deposit = AddFee(pa, depositType);
+			IFee linked = AddFee(pa, NewFeeType("PLN", 40, library: l => l.InitialDepositFee = depositType.FeeLibraryType));
+			IFee gone = AddFee(pa, NewFeeType("GON", 40, library: l => l.InitialDepositFee = depositType.FeeLibraryType));
+
+			// A fee of the listed fees is deleted elsewhere, so its link fails.
+			foreach (IFee fee in pa.Application.Fees) { }
+			Ok(Stored(gone).Delete());
+			Assert.False(pa.UpdateProcessState(New<IStatusLog>("Welririx.CDR.Planning.StatusLog")).IsSuccess);
+			Assert.Equal(deposit.ApplicationFeeKey, Stored(linked).InitialDepositFee.ApplicationFeeKey);
+
+			AddFee(pa, NewFeeType("DP2", 100, library: l => l.FeeClass = ApplicationFeeType.Deposit));
+			Assert.False(pa.UpdateProcessState(New<IStatusLog>("Welririx.CDR.Planning.StatusLog")).IsSuccess);
+		}
+
 		/// <summary>Quantity formula of the at-cost review fee: three hours of review.</summary>
 		public static object ReviewHours(object[] args)
 		{
