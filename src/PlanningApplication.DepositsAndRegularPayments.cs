@@ -353,7 +353,7 @@ namespace Welririx.CDR.Planning
 
                         if (oResult.IsSuccess)
                         {
-                            this.CommitTransaction("RefundDeposit");
+                            oResult += this.CommitTransaction("RefundDeposit");
                         }
                         else
                         {
