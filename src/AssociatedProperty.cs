@@ -346,7 +346,7 @@ namespace Welririx.CDR.Planning
                     //Check if it's the same as one of the linked sites
                     if (this.isLinkedLocation)
                     {
-                        if (this.PlanningApplication.AssociatedSites.Cast<IAssociatedProperty>().Any(p => p.Address.AddressKey == newFK))
+                        if (this.PlanningApplication.LinkedSites.Cast<IAssociatedProperty>().Any(p => p.Address.AddressKey == newFK))
                         {
                             result = false;
                         }
@@ -354,7 +354,7 @@ namespace Welririx.CDR.Planning
                     //Check if it's the same as one of the assoc sites
                     else
                     {
-                        if (this.PlanningApplication.LinkedSites.Cast<IAssociatedProperty>().Any(p => p.Address.AddressKey == newFK))
+                        if (this.PlanningApplication.AssociatedSites.Cast<IAssociatedProperty>().Any(p => p.Address.AddressKey == newFK))
                         {
                             result = false;
                         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -318,20 +319,26 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.False(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, site.AddressKey));
 			Assert.True(stored.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, NewAddress("16").AddressKey));
 
-			// A site's address may not become the application's address, nor a site of the other kind.
+			// A site's address may not become the application's address, nor that of another site of its own kind.
 			PlanningApplication owner = NewApplication("PL-0002");
 			owner.Address = NewAddress("20");
 			Ok(owner.AddWithoutInitialProcessing());
 			Welririx.Property.Address linkedAddress = NewAddress("22");
+			Welririx.Property.Address otherSite = NewAddress("26");
+			Welririx.Property.Address otherLinked = NewAddress("28");
 			AssociateSite(owner, site);
 			AssociateSite(owner, linkedAddress, true);
+			AssociateSite(owner, otherSite);
+			AssociateSite(owner, otherLinked, true);
 			PlanningApplication withSites = Reload(owner);
-			AssociatedProperty associated = (AssociatedProperty)Assert.Single(withSites.AssociatedSites);
-			AssociatedProperty linked = (AssociatedProperty)Assert.Single(withSites.LinkedSites);
+			AssociatedProperty associated = withSites.AssociatedSites.Cast<AssociatedProperty>().First();
+			AssociatedProperty linked = withSites.LinkedSites.Cast<AssociatedProperty>().First();
 			System.Type address = typeof(Welririx.Property.IAddress);
 			Assert.False(associated.CanChange(address, "ADDRKEY", 1, owner.Address.AddressKey));
-			Assert.False(associated.CanChange(address, "ADDRKEY", 1, linkedAddress.AddressKey));
-			Assert.False(linked.CanChange(address, "ADDRKEY", 1, site.AddressKey));
+			Assert.False(associated.CanChange(address, "ADDRKEY", 1, otherSite.AddressKey));
+			Assert.False(linked.CanChange(address, "ADDRKEY", 1, otherLinked.AddressKey));
+			Assert.True(associated.CanChange(address, "ADDRKEY", 1, linkedAddress.AddressKey));
+			Assert.True(linked.CanChange(address, "ADDRKEY", 1, site.AddressKey));
 			Assert.True(associated.CanChange(address, "ADDRKEY", 1, NewAddress("24").AddressKey));
 			Assert.True(associated.CanChange(typeof(Welririx.Property.IParcel), "ADDRKEY", 1, owner.Address.AddressKey));
 		}
