@@ -450,7 +450,7 @@ namespace Welririx.CDR.Planning
 
                     foreach (Welririx.Property.IPropertyHierarchy h in Property.PropertyParents)
                     {
-                        if (h.ChildProperty.IsCurrent)
+                        if (h.ParentProperty.IsCurrent)
                         {
                             IAssociatedProperty ap = ServerApplication.NewComponent<IAssociatedProperty>();
                             ap.AutoLoad = false;
@@ -482,7 +482,7 @@ namespace Welririx.CDR.Planning
 
                     foreach (Welririx.Property.IPropertyHierarchy h in Property.PropertyChildren)
                     {
-                        if (h.ParentProperty.IsCurrent)
+                        if (h.ChildProperty.IsCurrent)
                         {
                             IAssociatedProperty ap = ServerApplication.NewComponent<IAssociatedProperty>();
                             ap.AutoLoad = false;

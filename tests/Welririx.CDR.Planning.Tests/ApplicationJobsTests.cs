@@ -470,6 +470,38 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(3789001L, (long)noSite.FillAssociatedProperties().Code);
 		}
 
+		// Branch: a property as the primary site links its current parent and child properties, not the expired ones.
+		[Fact]
+		public void FillLinkedProperties_LinksOnlyCurrentParentAndChildProperties()
+		{
+			SetUpType();
+			List<Welririx.Property.PropertyInformation> properties = new List<Welririx.Property.PropertyInformation>();
+			foreach (string id in new[] { "PR-1", "PR-PARENT", "PR-OLDPARENT", "PR-CHILD", "PR-OLDCHILD" })
+			{
+				Welririx.Property.PropertyInformation property = New<Welririx.Property.PropertyInformation>("Welririx.Property.PropertyInformation");
+				property.PropertyID = id;
+				if (id.Contains("OLD"))
+					property.ExpireDate = System.DateTime.Today.AddDays(-1);
+				Ok(property.Add());
+				properties.Add(property);
+			}
+			for (int i = 1; i < properties.Count; i++)
+			{
+				Welririx.Property.PropertyHierarchy link = New<Welririx.Property.PropertyHierarchy>("Welririx.Property.PropertyHierarchy");
+				link.ParentProperty = i < 3 ? properties[i] : properties[0];
+				link.ChildProperty = i < 3 ? properties[0] : properties[i];
+				Ok(link.Add());
+			}
+			PlanningApplication application = NewApplication("PL-0001");
+			application.Property = properties[0];
+			Ok(application.FillLinkedProperties());
+
+			List<int> linked = new List<int>();
+			foreach (IAssociatedProperty site in application.LinkedSites)
+				linked.Add(site.Property.PropertyKey);
+			Assert.Equal(new[] { properties[1].PropertyKey, properties[3].PropertyKey }, linked);
+		}
+
 		// The fields given on a template application are written to each listed application.
 		[Fact]
 		public void UpdateMultipleApplications_WritesTheTemplateFields()
