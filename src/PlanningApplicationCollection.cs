@@ -213,10 +213,9 @@ namespace Welririx.CDR.Planning
 						oTempResult += BeginTransaction( sMethodKey );
 						if( oTempResult.IsSuccess )
 						{
-							// oNewApplicant is replaced by the caller's object here. Every
-							// application in the loop gets the same applicant instance, and its
-							// PlanningApplication is reassigned on each pass.
-							oNewApplicant = oAddApplicant;
+							// Each application gets its own copy of the caller's applicant, so the
+							// caller's object is left as it was.
+							oTempResult += ((Applicant) oNewApplicant).CopyFrom( oAddApplicant );
 							oNewApplicant.PlanningApplication = oPlanningApplication;
 							
 							oTempResult += oPlanningApplication.AddApplicant( oNewApplicant, true );

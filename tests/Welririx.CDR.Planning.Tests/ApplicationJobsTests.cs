@@ -588,14 +588,15 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Empty(StoredApplicants(second.PlanningApplicationKey));
 		}
 
-		// Rules: the collection adds the applicant only with an approval given; removing leaves other applicants.
+		// Rules: the collection adds the applicant only with an approval given, each application its own copy (the
+		// caller's applicant is left unsaved); removing leaves other applicants.
 		[Fact]
 		public void AddApplicantToAll_NeedsApproval_RemoveKeepsOthers()
 		{
 			SetUpType();
 			PlanningApplication first = Registered("PL-0001");
 			Ok(first.AddApplicant(NewApplicant(NewContact("Ben", "Hale"), true)));
-			Registered("PL-0002");
+			PlanningApplication second = Registered("PL-0002");
 			PlanningApplicationCollection all = New<PlanningApplicationCollection>("Welririx.CDR.Planning.PlanningApplicationCollection");
 			Ok(all.Load());
 			Contact agent = NewContact("Ada", "Moss");
@@ -605,9 +606,13 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "Hale*" }, StoredApplicants(first.PlanningApplicationKey));
 
 			ISupervisorApproval approval = New<ISupervisorApproval>("Welririx.CDR.Planning.SupervisorApproval");
-			Ok(all.AddApplicantToAll(NewApplicant(agent, false), approval, BillingAccountChangeTransferType.Simple, out failed));
+			Applicant added = NewApplicant(agent, false);
+			Ok(all.AddApplicantToAll(added, approval, BillingAccountChangeTransferType.Simple, out failed));
 			Assert.Equal(0, failed.Count);
 			Assert.Equal(new[] { "Hale*", "Moss" }, StoredApplicants(first.PlanningApplicationKey));
+			Assert.Equal(new[] { "Moss" }, StoredApplicants(second.PlanningApplicationKey));
+			Assert.False(added.IsLoaded);
+			Assert.NotEqual(second.PlanningApplicationKey, added.PlanningApplication.PlanningApplicationKey);
 
 			System.Collections.ArrayList keys = new System.Collections.ArrayList { first.PlanningApplicationKey };
 			Ok(first.RemoveApplicantsForMultipleApplications(keys, NewApplicant(agent, false)));
