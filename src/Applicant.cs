@@ -187,8 +187,8 @@ namespace Welririx.CDR.Planning
 
         #region public class methods
         /// <summary>
-        /// Lists open planning applications ordered by application number. ReturnData is set only
-        /// on success and stays null otherwise.
+        /// Lists the open planning applications that have this applicant's contact as an applicant,
+        /// ordered by application number. ReturnData is set only on success and stays null otherwise.
         /// </summary>
         public Result LoadAPInfoByContractorID(out DataSetPager ReturnData)
         {
@@ -211,6 +211,7 @@ namespace Welririx.CDR.Planning
             // Both filters must hold, so closed and cancelled applications are both excluded.
             oFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningApplication.ApplicationStatus", ComparisonOperator.NotEqual, ApplicationStatus.Closed));
             oFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningApplication.ApplicationStatus", ComparisonOperator.NotEqual, ApplicationStatus.Cancelled));
+            oFilter.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningApplication.Applicants.Contact", ComparisonOperator.Equal, this.Contact.ContactKey));
 
             DBOperativeCollection oOrderBy = new DBOperativeCollection();
             oOrderBy.Add(new IDOperativeByCommonID("CDR.Planning", "PlanningApplication.ApplicationNumber"));
@@ -226,8 +227,7 @@ namespace Welririx.CDR.Planning
 
             oLoader.AddToSchemaByCommonID("CDR.Planning", "PlanningApplication.ApplicationType", ref oSchema);
             oLoader.AddToSchemaByCommonID("CDR.Planning", "PlanningApplication.ProcessState", ref oSchema);
-            // The Applicants table is joined into the schema though none of its columns are
-            // retrieved.
+            // The Applicants table is joined into the schema for the contact filter.
             oLoader.AddToSchemaByCommonID("CDR.Planning", "PlanningApplication.Applicants", ref oSchema);
 
             // get a hold of the Data Source schema

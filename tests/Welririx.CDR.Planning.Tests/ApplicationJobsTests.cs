@@ -816,12 +816,15 @@ namespace Welririx.CDR.Planning.Tests
 			Assert.Equal(new[] { "PL-0001", "PL-0002" }, Numbers(both));
 		}
 
-		// The open applications are listed by number; closed and cancelled ones are left out.
+		// The open applications of the applicant's contact are listed by number, once each; closed and cancelled
+		// ones and those of other contacts only are left out.
 		[Fact]
 		public void LoadAPInfoByContractorID_ListsOpenApplications()
 		{
 			SetUpType();
-			foreach (string number in new[] { "PL-0003", "PL-0001", "PL-0002", "PL-0004" })
+			Contact moss = NewContact("Ada", "Moss");
+			Contact hale = NewContact("Ben", "Hale");
+			foreach (string number in new[] { "PL-0003", "PL-0001", "PL-0002", "PL-0004", "PL-0005" })
 			{
 				PlanningApplication application = NewApplication(number);
 				if (number == "PL-0002")
@@ -829,9 +832,15 @@ namespace Welririx.CDR.Planning.Tests
 				if (number == "PL-0004")
 					application.ApplicationStatus = ApplicationStatus.Cancelled;
 				Ok(application.AddWithoutInitialProcessing());
+				foreach (Contact contact in number == "PL-0005" ? new[] { hale } : new[] { hale, moss })
+				{
+					Applicant applicant = NewApplicant(contact, false);
+					applicant.PlanningApplication = application;
+					Ok(applicant.Add());
+				}
 			}
 			Welririx.Core.Data.Paging.DataSetPager rows;
-			Ok(New<Applicant>("Welririx.CDR.Planning.Applicant").LoadAPInfoByContractorID(out rows));
+			Ok(NewApplicant(moss, false).LoadAPInfoByContractorID(out rows));
 			List<string> numbers = new List<string>();
 			foreach (System.Data.DataRow row in rows.Tables[0].Rows)
 				if (System.Convert.ToInt32(row["APPLANKEY"]) > 1)
